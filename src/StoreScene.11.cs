@@ -1,0 +1,807 @@
+using Spine.Unity;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public partial class StoreScene : SceneBase
+{
+	/// <summary>
+	/// Each accessor below looks its object up on first use and caches it. Unity's overloaded null
+	/// test also treats a destroyed object as missing, so the lookup runs again after a destroy.
+	/// </summary>
+	public UnityEngine.UI.Text ccRankResNum_Text
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankResNum_Text == (UnityEngine.Object)null )
+				this.mRankResNum_Text = this.ccRankResNum.GetComponent<UnityEngine.UI.Text>();
+			return this.mRankResNum_Text;
+		}
+	}
+
+	/// <summary>
+	/// GameObject accessors search every child by name, so each of these names must exist under
+	/// this scene object or the accessor returns null.
+	/// </summary>
+	public UnityEngine.GameObject ccResIcon
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mResIcon )
+				this.mResIcon = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ResIcon");
+			return this.mResIcon;
+		}
+	}
+
+	public UnityEngine.Transform ccResIconTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mResIconTransform )
+				this.mResIconTransform = this.ccResIcon.transform;
+			return this.mResIconTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccResIcon_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mResIcon_RectTransform == (UnityEngine.Object)null )
+				this.mResIcon_RectTransform = this.ccResIcon.GetComponent<UnityEngine.RectTransform>();
+			return this.mResIcon_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccResIcon_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mResIcon_CanvasRenderer == (UnityEngine.Object)null )
+				this.mResIcon_CanvasRenderer = this.ccResIcon.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mResIcon_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Image ccResIcon_Image
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mResIcon_Image == (UnityEngine.Object)null )
+				this.mResIcon_Image = this.ccResIcon.GetComponent<UnityEngine.UI.Image>();
+			return this.mResIcon_Image;
+		}
+	}
+
+	public UnityEngine.GameObject ccRankGet
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGet )
+				this.mRankGet = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGet");
+			return this.mRankGet;
+		}
+	}
+
+	public UnityEngine.Transform ccRankGetTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetTransform )
+				this.mRankGetTransform = this.ccRankGet.transform;
+			return this.mRankGetTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccRankGet_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGet_RectTransform == (UnityEngine.Object)null )
+				this.mRankGet_RectTransform = this.ccRankGet.GetComponent<UnityEngine.RectTransform>();
+			return this.mRankGet_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccRankGet_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGet_CanvasRenderer == (UnityEngine.Object)null )
+				this.mRankGet_CanvasRenderer = this.ccRankGet.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mRankGet_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Image ccRankGet_Image
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGet_Image == (UnityEngine.Object)null )
+				this.mRankGet_Image = this.ccRankGet.GetComponent<UnityEngine.UI.Image>();
+			return this.mRankGet_Image;
+		}
+	}
+
+	public UnityEngine.UI.Button ccRankGet_Button
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGet_Button == (UnityEngine.Object)null )
+				this.mRankGet_Button = this.ccRankGet.GetComponent<UnityEngine.UI.Button>();
+			return this.mRankGet_Button;
+		}
+	}
+
+	public UITweenMotion ccRankGet_UITweenMotion
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGet_UITweenMotion == (UnityEngine.Object)null )
+				this.mRankGet_UITweenMotion = this.ccRankGet.GetComponent<UITweenMotion>();
+			return this.mRankGet_UITweenMotion;
+		}
+	}
+
+	public UnityEngine.GameObject ccRankGetText
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetText )
+				this.mRankGetText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetText");
+			return this.mRankGetText;
+		}
+	}
+
+	public UnityEngine.Transform ccRankGetTextTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetTextTransform )
+				this.mRankGetTextTransform = this.ccRankGetText.transform;
+			return this.mRankGetTextTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccRankGetText_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetText_RectTransform == (UnityEngine.Object)null )
+				this.mRankGetText_RectTransform = this.ccRankGetText.GetComponent<UnityEngine.RectTransform>();
+			return this.mRankGetText_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccRankGetText_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetText_CanvasRenderer == (UnityEngine.Object)null )
+				this.mRankGetText_CanvasRenderer = this.ccRankGetText.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mRankGetText_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Text ccRankGetText_Text
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetText_Text == (UnityEngine.Object)null )
+				this.mRankGetText_Text = this.ccRankGetText.GetComponent<UnityEngine.UI.Text>();
+			return this.mRankGetText_Text;
+		}
+	}
+
+	public UnityEngine.GameObject ccRankGetGray
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetGray )
+				this.mRankGetGray = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetGray");
+			return this.mRankGetGray;
+		}
+	}
+
+	public UnityEngine.Transform ccRankGetGrayTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayTransform )
+				this.mRankGetGrayTransform = this.ccRankGetGray.transform;
+			return this.mRankGetGrayTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccRankGetGray_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGray_RectTransform == (UnityEngine.Object)null )
+				this.mRankGetGray_RectTransform = this.ccRankGetGray.GetComponent<UnityEngine.RectTransform>();
+			return this.mRankGetGray_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccRankGetGray_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGray_CanvasRenderer == (UnityEngine.Object)null )
+				this.mRankGetGray_CanvasRenderer = this.ccRankGetGray.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mRankGetGray_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Image ccRankGetGray_Image
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGray_Image == (UnityEngine.Object)null )
+				this.mRankGetGray_Image = this.ccRankGetGray.GetComponent<UnityEngine.UI.Image>();
+			return this.mRankGetGray_Image;
+		}
+	}
+
+	public UnityEngine.GameObject ccRankGetGrayText
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayText )
+				this.mRankGetGrayText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetGrayText");
+			return this.mRankGetGrayText;
+		}
+	}
+
+	public UnityEngine.Transform ccRankGetGrayTextTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayTextTransform )
+				this.mRankGetGrayTextTransform = this.ccRankGetGrayText.transform;
+			return this.mRankGetGrayTextTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccRankGetGrayText_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGrayText_RectTransform == (UnityEngine.Object)null )
+				this.mRankGetGrayText_RectTransform = this.ccRankGetGrayText.GetComponent<UnityEngine.RectTransform>();
+			return this.mRankGetGrayText_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccRankGetGrayText_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGrayText_CanvasRenderer == (UnityEngine.Object)null )
+				this.mRankGetGrayText_CanvasRenderer = this.ccRankGetGrayText.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mRankGetGrayText_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Text ccRankGetGrayText_Text
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankGetGrayText_Text == (UnityEngine.Object)null )
+				this.mRankGetGrayText_Text = this.ccRankGetGrayText.GetComponent<UnityEngine.UI.Text>();
+			return this.mRankGetGrayText_Text;
+		}
+	}
+
+	public UnityEngine.GameObject ccRankDes
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankDes )
+				this.mRankDes = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankDes");
+			return this.mRankDes;
+		}
+	}
+
+	public UnityEngine.Transform ccRankDesTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mRankDesTransform )
+				this.mRankDesTransform = this.ccRankDes.transform;
+			return this.mRankDesTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccRankDes_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankDes_RectTransform == (UnityEngine.Object)null )
+				this.mRankDes_RectTransform = this.ccRankDes.GetComponent<UnityEngine.RectTransform>();
+			return this.mRankDes_RectTransform;
+		}
+	}
+
+	public UnityEngine.CanvasRenderer ccRankDes_CanvasRenderer
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankDes_CanvasRenderer == (UnityEngine.Object)null )
+				this.mRankDes_CanvasRenderer = this.ccRankDes.GetComponent<UnityEngine.CanvasRenderer>();
+			return this.mRankDes_CanvasRenderer;
+		}
+	}
+
+	public UnityEngine.UI.Text ccRankDes_Text
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mRankDes_Text == (UnityEngine.Object)null )
+				this.mRankDes_Text = this.ccRankDes.GetComponent<UnityEngine.UI.Text>();
+			return this.mRankDes_Text;
+		}
+	}
+
+	public UnityEngine.GameObject ccTipsPoint
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mTipsPoint )
+				this.mTipsPoint = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TipsPoint");
+			return this.mTipsPoint;
+		}
+	}
+
+	public UnityEngine.Transform ccTipsPointTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mTipsPointTransform )
+				this.mTipsPointTransform = this.ccTipsPoint.transform;
+			return this.mTipsPointTransform;
+		}
+	}
+
+	public UnityEngine.RectTransform ccTipsPoint_RectTransform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mTipsPoint_RectTransform == (UnityEngine.Object)null )
+				this.mTipsPoint_RectTransform = this.ccTipsPoint.GetComponent<UnityEngine.RectTransform>();
+			return this.mTipsPoint_RectTransform;
+		}
+	}
+
+	public UnityEngine.GameObject ccCanvasCamera
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mCanvasCamera )
+				this.mCanvasCamera = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CanvasCamera");
+			return this.mCanvasCamera;
+		}
+	}
+
+	public UnityEngine.Transform ccCanvasCameraTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mCanvasCameraTransform )
+				this.mCanvasCameraTransform = this.ccCanvasCamera.transform;
+			return this.mCanvasCameraTransform;
+		}
+	}
+
+	public UnityEngine.Transform ccCanvasCamera_Transform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mCanvasCamera_Transform == (UnityEngine.Object)null )
+				this.mCanvasCamera_Transform = this.ccCanvasCamera.GetComponent<UnityEngine.Transform>();
+			return this.mCanvasCamera_Transform;
+		}
+	}
+
+	public UnityEngine.Camera ccCanvasCamera_Camera
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mCanvasCamera_Camera == (UnityEngine.Object)null )
+				this.mCanvasCamera_Camera = this.ccCanvasCamera.GetComponent<UnityEngine.Camera>();
+			return this.mCanvasCamera_Camera;
+		}
+	}
+
+	public UnityEngine.GameObject ccEventSystem
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mEventSystem )
+				this.mEventSystem = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "EventSystem");
+			return this.mEventSystem;
+		}
+	}
+
+	public UnityEngine.Transform ccEventSystemTransform
+	{
+		get
+		{
+			if ( !(bool)(UnityEngine.Object)this.mEventSystemTransform )
+				this.mEventSystemTransform = this.ccEventSystem.transform;
+			return this.mEventSystemTransform;
+		}
+	}
+
+	public UnityEngine.Transform ccEventSystem_Transform
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mEventSystem_Transform == (UnityEngine.Object)null )
+				this.mEventSystem_Transform = this.ccEventSystem.GetComponent<UnityEngine.Transform>();
+			return this.mEventSystem_Transform;
+		}
+	}
+
+	public UnityEngine.EventSystems.EventSystem ccEventSystem_EventSystem
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mEventSystem_EventSystem == (UnityEngine.Object)null )
+				this.mEventSystem_EventSystem = this.ccEventSystem.GetComponent<UnityEngine.EventSystems.EventSystem>();
+			return this.mEventSystem_EventSystem;
+		}
+	}
+
+	public UnityEngine.EventSystems.StandaloneInputModule ccEventSystem_StandaloneInputModule
+	{
+		get
+		{
+			if ( (UnityEngine.Object)this.mEventSystem_StandaloneInputModule == (UnityEngine.Object)null )
+				this.mEventSystem_StandaloneInputModule = this.ccEventSystem.GetComponent<UnityEngine.EventSystems.StandaloneInputModule>();
+			return this.mEventSystem_StandaloneInputModule;
+		}
+	}
+
+	protected override void Awake()
+	{
+		// Config is reset before base.Awake so that any template read during base setup or the
+		// init calls below sees fresh data.
+		ConfigManager.Reset();
+
+		base.Awake();
+
+		// Only the first StoreScene to wake becomes Instance. A later one keeps running but does
+		// not replace it.
+		if (Instance == null)
+		{
+			Instance = this;
+		}
+
+		SampleSound2D.PlayBackground("1001", 1f, 1f);
+
+		// Init fills these with Dictionary.Add, which throws on a key already present, so they are
+		// emptied first.
+		FightersFigherId_ObjDic.Clear();
+		FighersObjList.Clear();
+
+		// Order matters. Init must create the fighter models before RefreshRoleData can use them,
+		// and InitRolesInfo must build PageInfoDic before InitPageObj counts its pages.
+		Init();
+
+		InitRolesInfo();
+
+		InitPageObj();
+
+		UpdateLocalizeText();
+
+		UpdateProgress();
+
+		RefreshRoleData(false);
+
+		UpdateRes(0.0f);
+
+		UpdateUpgradeInfo();
+
+		UpdateCombat(0.0f);
+
+		UpdateRankInfo();
+
+		ccButtonSetting_Button.onClick.AddListener(OnClickOpenSetting);
+		ccButtonPlayerChoose_Button.onClick.AddListener(OnClickOpenChooseInfo);
+		ccButtonPlayerUpgrade_Button.onClick.AddListener(OnClickOpenUpgradeInfo);
+		ccButtonPlayerRank_Button.onClick.AddListener(OnClickRankInfo);
+
+		ccStartButton_Button.onClick.AddListener(OnClickStart);
+		ccButtonBack_Button.onClick.AddListener(OnClickBack);
+
+		ccRankButtonBack_Button.onClick.AddListener(OnClickRankBack);
+		ccRankGet_Button.onClick.AddListener(OnClickRewardGet);
+
+		ccJumpUpgradeOrChoose_Button.onClick.AddListener(OnClickJumpToChooseOrUpgrade);
+
+		ccItem1ButtonGreen_Button.onClick.AddListener(OnClickUpgrade1);
+		ccItem2ButtonGreen_Button.onClick.AddListener(OnClickUpgrade2);
+		ccItem3ButtonGreen_Button.onClick.AddListener(OnClickUpgrade3);
+		ccItem4ButtonGreen_Button.onClick.AddListener(OnClickUpgrade4);
+		ccItem5ButtonGreen_Button.onClick.AddListener(OnClickUpgrade5);
+
+		ccItem1Icon_Button.onClick.AddListener(OnClickItem1Icon1);
+		ccItem2Icon_Button.onClick.AddListener(OnClickItem1Icon2);
+		ccItem3Icon_Button.onClick.AddListener(OnClickItem1Icon3);
+		ccItem4Icon_Button.onClick.AddListener(OnClickItem1Icon4);
+		ccItem5Icon_Button.onClick.AddListener(OnClickItem1Icon5);
+
+		ccSkillIcon1_Button.onClick.AddListener(OnClickSkillIcon1);
+		ccSkillIcon2_Button.onClick.AddListener(OnClickSkillIcon2);
+		ccSkillIcon3_Button.onClick.AddListener(OnClickSkillIcon3);
+		ccSkillIcon4_Button.onClick.AddListener(OnClickSkillIcon4);
+		ccSkillIcon5_Button.onClick.AddListener(OnClickSkillIcon5);
+
+		ccPopOutWindowBack_Button.onClick.AddListener(OnClickCloseSkillPop);
+		ccPopOutPlayerWindowBack_Button.onClick.AddListener(OnClickCloseRolePop);
+
+		ccPopoutBuyCrystal_Button.onClick.AddListener(OnClickResBuySkill);
+		ccPopoutAds_Button.onClick.AddListener(OnClickAdsBuySkill);
+		ccPopoutEquipment_Button.onClick.AddListener(OnClickEquipSkill);
+
+		ccPopoutPlayerBuyCrystal_Button.onClick.AddListener(OnClickResBuyRole);
+		ccPopoutPlayerAds_Button.onClick.AddListener(OnClickAdsBuyRole);
+
+		ccBuyCrystalGoldBack_Button.onClick.AddListener(OnClickCloseAdsBuyRes);
+		ccBuyCrystalGoldAds_Button.onClick.AddListener(OnClickWatchAdBuyRes);
+
+		ccRecommondSkillButton_Button.onClick.AddListener(OnClickRecommondSkill);
+		ccRecommondSkillNo_Button.onClick.AddListener(OnClickRecommondNo);
+		ccRecommondSkillButtonGet_Button.onClick.AddListener(OnClickResommondGet);
+
+		ccPlayerChooseText_Text.text = StringTemplate.Tem("@2017").text;
+		ccPlayerUpgradeText_Text.text = StringTemplate.Tem("@2018").text;
+		ccStartText_Text.text = StringTemplate.Tem("@2016").text;
+
+		ccSetting.AddComponent<UISetting>();
+
+		CurrentScene = EnumUISceneType.Main;
+
+		// On levels 1 and 2 the choose and upgrade entries are hidden. From level 3 on they are
+		// shown.
+		if (PlayerData.Instance.GetLevelNum() == 2 || PlayerData.Instance.GetLevelNum() == 1)
+		{
+			ccPlayerChoose.SetActive(false);
+			ccPlayerUpgrade.SetActive(false);
+		}
+		else
+		{
+			ccPlayerChoose.SetActive(true);
+			ccPlayerUpgrade.SetActive(true);
+		}
+
+		// Level 3 tutorial. While it is unfinished, the main controls are switched off so that the
+		// player is steered to the upgrade button and the first item's green button, and a finger
+		// marker points the way.
+		if (PlayerData.Instance.GetLevelNum() == 3)
+		{
+			if (PlayerData.Instance.IsGuideLevel3() == false)
+			{
+				// Each control carries both a Button and a CustomButton, and both are disabled so
+				// neither one reacts.
+				ccButtonSetting_Button.enabled = false;
+				ccButtonSetting_CustomButton.enabled = false;
+
+				ccButtonPlayerChoose_Button.enabled = false;
+				ccButtonPlayerChoose_CustomButton.enabled = false;
+
+				ccStartButton_Button.enabled = false;
+				ccStartButton_CustomButton.enabled = false;
+
+				ccButtonBack_Button.enabled = false;
+				ccButtonBack_CustomButton.enabled = false;
+
+				ccJumpUpgradeOrChoose_Button.enabled = false;
+				ccJumpUpgradeOrChoose_CustomButton.enabled = false;
+
+				ccItem2ButtonGreen_Button.enabled = false;
+				ccItem2ButtonGreen_CustomButton.enabled = false;
+				ccItem3ButtonGreen_Button.enabled = false;
+				ccItem3ButtonGreen_CustomButton.enabled = false;
+				ccItem4ButtonGreen_Button.enabled = false;
+				ccItem4ButtonGreen_CustomButton.enabled = false;
+				ccItem5ButtonGreen_Button.enabled = false;
+				ccItem5ButtonGreen_CustomButton.enabled = false;
+
+				ccItem1Icon_Button.enabled = false;
+				ccItem2Icon_Button.enabled = false;
+				ccItem3Icon_Button.enabled = false;
+				ccItem4Icon_Button.enabled = false;
+				ccItem5Icon_Button.enabled = false;
+
+				ccButtonPlayerUpgradeClickFinger.SetActive(true);
+			}
+			else
+			{
+				// Once the tutorial is done, the level 3 guide state is written as 3 on every
+				// later entry at this level.
+				PlayerData.Instance.SetGuideLevel3(3);
+			}
+		}
+
+		// The recommendation popup appears only when both a recommended role id and a recommended
+		// skill id are set.
+		if (GameManager.Instance.RecommendRoleId != "" && GameManager.Instance.RecommendSkillId != "")
+		{
+			ccRecommondSkill.SetActive(true);
+			InitRecommendSkill(false);
+		}
+
+		// The threshold comes from config, and int.Parse throws FormatException if
+		// RankButtonOpenLevel is not a plain integer. Example: with threshold 5, levels 5 and
+		// above show the rank button.
+		if (PlayerData.Instance.GetLevelNum() >= int.Parse(CommonTemplate.Tem("RankButtonOpenLevel").Para))
+		{
+			ccPlayerRank.SetActive(true);
+		}
+		else
+		{
+			ccPlayerRank.SetActive(false);
+		}
+
+		// This is a one-shot request. The flag is cleared once the rank panel opens, so later
+		// loads of this scene do not open it again.
+		if (GameManager.Instance.NeedOpenRank == true)
+		{
+			ccRank.SetActive(true);
+			GameManager.Instance.NeedOpenRank = false;
+		}
+	}
+
+	protected override void Start()
+	{
+		base.Start();
+
+		// Touch handlers are hooked in Start rather than Awake, so every handler runs against
+		// state that Awake has fully built.
+		ScreenEvent.onPointerDown += OnScreenTouchBegin;
+		ScreenEvent.onDrag += OnScreenDrag;
+		ScreenEvent.onPointerUp += OnScreenTouchEnd;
+
+		ccMovePointEvent_UGUIEvent.onPointerDown += OnMovePointTouchBegin;
+		ccMovePointEvent_UGUIEvent.onDrag += OnMovePointDrag;
+		ccMovePointEvent_UGUIEvent.onPointerUp += OnMovePointTouchEnd;
+	}
+
+	/// <summary>
+	/// This is left empty, so any per-frame logic in the base Update does not run in this scene.
+	/// </summary>
+	protected override void Update()
+	{
+	}
+
+	/// <summary>
+	/// Builds two hidden copies of every fighter. Pass 0 goes under the fighter point and is
+	/// indexed by id and in a list. Pass 1 goes under the third show point, on its own layer.
+	/// </summary>
+	public void Init()
+	{
+		for (int ii = 0; ii < 2; ii++)
+		{
+			foreach (KeyValuePair<string, FighterTemplate> item in FighterTemplate.Dic())
+			{
+				FighterTemplate tempF = FighterTemplate.Tem(item.Key);
+
+				Transform tempT = ccFighterPointTransform;
+				if (ii == 1)
+				{
+					tempT = ccShowPoint3rdTransform;
+				}
+
+				// The show model name is the skill model name with its last character replaced by
+				// "show". For example, "Hero1" becomes "Heroshow". An empty model name makes
+				// Substring throw.
+				GameObject tempFigher = YHUtils.Instantiate(tempF.SkillStorage1.Model.Substring(0, tempF.SkillStorage1.Model.Length - 1) + "show", tempT);
+
+				// This sets the world position, not the local one, so the copy sits at the world
+				// origin whatever its parent's placement.
+				tempFigher.transform.position = Vector3.zero;
+				tempFigher.name = "Fighter";
+
+				// All copies start inactive. Only the current fighter is switched on after both
+				// passes.
+				tempFigher.SetActive(false);
+
+				if (ii == 0)
+				{
+					FightersFigherId_ObjDic.Add(item.Key, tempFigher);
+					FighersObjList.Add(tempFigher);
+				}
+				else
+				{
+					Transform[] arrt = tempFigher.GetComponentsInChildren<Transform>();
+					for (int iii = 0; iii < arrt.Length; iii++)
+					{
+						// Layer 5 is Unity's built-in UI layer. Every child is moved so the whole
+						// model renders only for cameras that draw that layer.
+						arrt[iii].gameObject.layer = 5;
+					}
+					Show3rd_ObjDic.Add(item.Key, tempFigher);
+				}
+			}
+		}
+
+		// The saved fighter id must be a key of FighterTemplate.Dic(), or this lookup throws
+		// KeyNotFoundException.
+		FightersFigherId_ObjDic[PlayerData.Instance.GetFighterId()].SetActive(true);
+		CurrentFighterID = PlayerData.Instance.GetFighterId();
+	}
+
+	/// <summary>
+	/// Splits the fighters into pages of eight. Page and slot numbers both start at 1, and the
+	/// order follows the template dictionary's enumeration.
+	/// </summary>
+	public void InitRolesInfo()
+	{
+		PageInfoDic.Clear();
+
+		List<FighterTemplate> tempFighterList = new List<FighterTemplate>();
+
+		foreach (KeyValuePair<string, FighterTemplate> item in FighterTemplate.Dic())
+		{
+			FighterTemplate tempF = FighterTemplate.Tem(item.Key);
+			tempFighterList.Add(tempF);
+		}
+
+		for (int ii = 0; ii < tempFighterList.Count; ii++)
+		{
+			// Examples: index 7 gives page 1, slot 8. Index 9 gives page 2, slot 2.
+			int tempPageIndex = ii / 8 + 1;
+			int tempIndex = ii % 8 + 1;
+
+			if (PageInfoDic.ContainsKey(tempPageIndex))
+			{
+				PageInfoDic[tempPageIndex].RolePageDic.Add(tempIndex, tempFighterList[ii]);
+			}
+			else
+			{
+				RolePageInfo tempPInfo = new RolePageInfo();
+				tempPInfo.PageIndex = tempPageIndex;
+				tempPInfo.RolePageDic.Add(tempIndex, tempFighterList[ii]);
+				PageInfoDic.Add(tempPageIndex, tempPInfo);
+			}
+		}
+
+		// With eight or fewer fighters there is only one page, so ForbidUguiEvent is set. With no
+		// fighters at all it is also set, and no page exists.
+		if (tempFighterList.Count <= 8)
+		{
+			ForbidUguiEvent = true;
+		}
+		else
+		{
+			ForbidUguiEvent = false;
+		}
+
+		// The view always starts on page 1, even when PageInfoDic is empty.
+		CurrentPage = 1;
+	}
+
+	/// <summary>
+	/// Clones one indicator point per page, keyed from 1 to match PageInfoDic. PointModel itself
+	/// stays hidden as the template.
+	/// </summary>
+	public void InitPageObj()
+	{
+		PointModel.SetActive(false);
+
+		for (int ii = 0; ii < PageInfoDic.Count; ii++)
+		{
+			GameObject tempObj = Instantiate(PointModel);
+			PagePoint tempP = tempObj.GetComponent<PagePoint>();
+			// SetParent keeps world scale by default, so the clone's scale is reset to one under
+			// the parent.
+			tempObj.transform.SetParent(PointModel.transform.parent);
+			tempObj.transform.localScale = Vector3.one;
+			tempObj.SetActive(true);
+			PagePointDic.Add(ii + 1, tempP);
+		}
+	}
+}
