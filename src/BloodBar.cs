@@ -28,7 +28,7 @@ public class BloodBar : MonoBehaviour
             if (_Fighter != null)
             {
                 // Both directions use the same 4.5 unit offset above the target.
-                if (_Fighter.CurrentDirection == Fighter.Direction.Right)
+                if (_Fighter.CurrentDirection == EnumDirection.Right)
                 {
                     gameObject.transform.position = Obj_Follow.transform.position + new Vector3(0, 4.5f, 0);
                 }

@@ -1,10 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine.U2D;
 using DG.Tweening;
-using DG.Tweening.Core;
-using DG.Tweening.Plugins.Options;
 
 public class FightUnit : MonoBehaviour
 {
@@ -974,7 +971,7 @@ public class FightUnit : MonoBehaviour
 	public void SetMaterial()
 	{
         if (IsEnemy && PlayerData.Instance.GetFighterId() == FighterId)
-            BodyGlowMaterial = _RenderEnemy.materials[_Render.materials.Length - 1];
+            BodyGlowMaterial = _RenderEnemy.materials[_RenderEnemy.materials.Length - 1];
         else
 		    BodyGlowMaterial = _Render.materials[_Render.materials.Length - 1];
 
@@ -1097,7 +1094,7 @@ public class FightUnit : MonoBehaviour
 			targetFighter._Rigidbody.useGravity = false;
 			targetFighter.IsHit = true;
 			targetFighter.ReleaseSkill = true;
-			targetFighter.SkillStage = EnumSkillStage.None;
+			targetFighter.SkillStage = 0;
 			targetFighter.CurrentStatus = EnumFightStatus.Stand;
 			targetFighter.SetGlowEffect(false);
 			targetFighter.SetGlowStage(0);
@@ -1282,8 +1279,7 @@ public class FightUnit : MonoBehaviour
 	public void UpdateFightStatus()
     {
        
-        // Jump is turned into Attack first, so that a Jump also falls into the Attack case of the
-        // next check.
+        // A Jump turns into Attack (the dive) and stops there.
         if (CurrentStatus ==EnumFightStatus.Jump)
         {
             CurrentStatus = EnumFightStatus.Attack;
@@ -1291,7 +1287,7 @@ public class FightUnit : MonoBehaviour
 
         // && binds tighter than ||, so the roll check only applies to Attack. Stand and HitGround
         // always become Jump.
-        if (CurrentStatus == EnumFightStatus.Stand || CurrentStatus == EnumFightStatus.HitGround|| CurrentStatus == EnumFightStatus.Attack&&!IsRollAnimPlay)
+        else if (CurrentStatus == EnumFightStatus.Stand || CurrentStatus == EnumFightStatus.HitGround|| CurrentStatus == EnumFightStatus.Attack&&!IsRollAnimPlay)
         {
             CurrentStatus = EnumFightStatus.Jump;
             RollJump = false;

@@ -1,9 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using CSJsonFramework;
 using UnityEngine.UI;
-using GameUtils;
 using DG.Tweening;
 
 public class GameApplication : YHApplicationImp

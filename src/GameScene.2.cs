@@ -1303,6 +1303,411 @@ public partial class GameScene : SceneBase
             return mWatchAdRewardNumber_RectTransform;
         }
     }
-
-
+    public Button ccButtonStart_Button
+    {
+        get
+        {
+            if (mButtonStart_Button == null)
+            {
+                mButtonStart_Button = ccButtonStart.GetComponent<Button>();
+            }
+            return mButtonStart_Button;
+        }
+    }
+    public RectTransform ccCanvas_RectTransform
+    {
+        get
+        {
+            if (mCanvas_RectTransform == null)
+            {
+                mCanvas_RectTransform = ccCanvas.GetComponent<RectTransform>();
+            }
+            return mCanvas_RectTransform;
+        }
+    }
+    public GameObject ccChallengeGameLose
+    {
+        get
+        {
+            if (!mChallengeGameLose)
+            {
+                mChallengeGameLose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ChallengeGameLose");
+            }
+            return mChallengeGameLose;
+        }
+    }
+    public Image ccChallengeGameLose_Image
+    {
+        get
+        {
+            if (mChallengeGameLose_Image == null)
+            {
+                mChallengeGameLose_Image = ccChallengeGameLose.GetComponent<Image>();
+            }
+            return mChallengeGameLose_Image;
+        }
+    }
+    public GameObject ccChallengeGamePass
+    {
+        get
+        {
+            if (!mChallengeGamePass)
+            {
+                mChallengeGamePass = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ChallengeGamePass");
+            }
+            return mChallengeGamePass;
+        }
+    }
+    public Image ccChallengeGamePass_Image
+    {
+        get
+        {
+            if (mChallengeGamePass_Image == null)
+            {
+                mChallengeGamePass_Image = ccChallengeGamePass.GetComponent<Image>();
+            }
+            return mChallengeGamePass_Image;
+        }
+    }
+    public GameObject ccCommonBg
+    {
+        get
+        {
+            if (!mCommonBg)
+            {
+                mCommonBg = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CommonBg");
+            }
+            return mCommonBg;
+        }
+    }
+    public GameObject ccGameIn
+    {
+        get
+        {
+            if (!mGameIn)
+            {
+                mGameIn = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GameIn");
+            }
+            return mGameIn;
+        }
+    }
+    public GameObject ccGameLose
+    {
+        get
+        {
+            if (!mGameLose)
+            {
+                mGameLose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GameLose");
+            }
+            return mGameLose;
+        }
+    }
+    public GameObject ccGameLoseImageText
+    {
+        get
+        {
+            if (!mGameLoseImageText)
+            {
+                mGameLoseImageText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GameLoseImageText");
+            }
+            return mGameLoseImageText;
+        }
+    }
+    public Image ccGameLoseImageText_Image
+    {
+        get
+        {
+            if (mGameLoseImageText_Image == null)
+            {
+                mGameLoseImageText_Image = ccGameLoseImageText.GetComponent<Image>();
+            }
+            return mGameLoseImageText_Image;
+        }
+    }
+    public GameObject ccGameOver
+    {
+        get
+        {
+            if (!mGameOver)
+            {
+                mGameOver = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GameOver");
+            }
+            return mGameOver;
+        }
+    }
+    public GameObject ccGamePass
+    {
+        get
+        {
+            if (!mGamePass)
+            {
+                mGamePass = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GamePass");
+            }
+            return mGamePass;
+        }
+    }
+    public GameObject ccGamePassImageText
+    {
+        get
+        {
+            if (!mGamePassImageText)
+            {
+                mGamePassImageText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GamePassImageText");
+            }
+            return mGamePassImageText;
+        }
+    }
+    public Image ccGamePassImageText_Image
+    {
+        get
+        {
+            if (mGamePassImageText_Image == null)
+            {
+                mGamePassImageText_Image = ccGamePassImageText.GetComponent<Image>();
+            }
+            return mGamePassImageText_Image;
+        }
+    }
+    public Text ccGoldRewardNum_Text
+    {
+        get
+        {
+            if (mGoldRewardNum_Text == null)
+            {
+                mGoldRewardNum_Text = ccGoldRewardNum.GetComponent<Text>();
+            }
+            return mGoldRewardNum_Text;
+        }
+    }
+    public GameObject ccKillStaker
+    {
+        get
+        {
+            if (!mKillStaker)
+            {
+                mKillStaker = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "KillStaker");
+            }
+            return mKillStaker;
+        }
+    }
+    public Text ccKillStakerNumber_Text
+    {
+        get
+        {
+            if (mKillStakerNumber_Text == null)
+            {
+                mKillStakerNumber_Text = ccKillStakerNumber.GetComponent<Text>();
+            }
+            return mKillStakerNumber_Text;
+        }
+    }
+    public Text ccKillStakerTitle_Text
+    {
+        get
+        {
+            if (mKillStakerTitle_Text == null)
+            {
+                mKillStakerTitle_Text = ccKillStakerTitle.GetComponent<Text>();
+            }
+            return mKillStakerTitle_Text;
+        }
+    }
+    public Camera ccMainCamera_Camera
+    {
+        get
+        {
+            if (mMainCamera_Camera == null)
+            {
+                mMainCamera_Camera = ccMainCamera.GetComponent<Camera>();
+            }
+            return mMainCamera_Camera;
+        }
+    }
+    public Text ccRewardDes_Text
+    {
+        get
+        {
+            if (mRewardDes_Text == null)
+            {
+                mRewardDes_Text = ccRewardDes.GetComponent<Text>();
+            }
+            return mRewardDes_Text;
+        }
+    }
+    public GameObject ccScene3d
+    {
+        get
+        {
+            if (!mScene3d)
+            {
+                mScene3d = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Scene3d");
+            }
+            return mScene3d;
+        }
+    }
+    public Text ccTextGameOverLevel_Text
+    {
+        get
+        {
+            if (mTextGameOverLevel_Text == null)
+            {
+                mTextGameOverLevel_Text = ccTextGameOverLevel.GetComponent<Text>();
+            }
+            return mTextGameOverLevel_Text;
+        }
+    }
+    public GameObject ccTextLevel
+    {
+        get
+        {
+            if (!mTextLevel)
+            {
+                mTextLevel = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TextLevel");
+            }
+            return mTextLevel;
+        }
+    }
+    public Text ccTextLevel_Text
+    {
+        get
+        {
+            if (mTextLevel_Text == null)
+            {
+                mTextLevel_Text = ccTextLevel.GetComponent<Text>();
+            }
+            return mTextLevel_Text;
+        }
+    }
+    public Text ccTextPlayerName_Text
+    {
+        get
+        {
+            if (mTextPlayerName_Text == null)
+            {
+                mTextPlayerName_Text = ccTextPlayerName.GetComponent<Text>();
+            }
+            return mTextPlayerName_Text;
+        }
+    }
+    public Text ccTextStart_Text
+    {
+        get
+        {
+            if (mTextStart_Text == null)
+            {
+                mTextStart_Text = ccTextStart.GetComponent<Text>();
+            }
+            return mTextStart_Text;
+        }
+    }
+    public GameObject ccButtonStart
+    {
+        get
+        {
+            if (!mButtonStart)
+            {
+                mButtonStart = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonStart");
+            }
+            return mButtonStart;
+        }
+    }
+    public GameObject ccCanvas
+    {
+        get
+        {
+            if (!mCanvas)
+            {
+                mCanvas = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Canvas");
+            }
+            return mCanvas;
+        }
+    }
+    public GameObject ccGoldRewardNum
+    {
+        get
+        {
+            if (!mGoldRewardNum)
+            {
+                mGoldRewardNum = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "GoldRewardNum");
+            }
+            return mGoldRewardNum;
+        }
+    }
+    public GameObject ccKillStakerNumber
+    {
+        get
+        {
+            if (!mKillStakerNumber)
+            {
+                mKillStakerNumber = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "KillStakerNumber");
+            }
+            return mKillStakerNumber;
+        }
+    }
+    public GameObject ccKillStakerTitle
+    {
+        get
+        {
+            if (!mKillStakerTitle)
+            {
+                mKillStakerTitle = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "KillStakerTitle");
+            }
+            return mKillStakerTitle;
+        }
+    }
+    public GameObject ccMainCamera
+    {
+        get
+        {
+            if (!mMainCamera)
+            {
+                mMainCamera = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "MainCamera");
+            }
+            return mMainCamera;
+        }
+    }
+    public GameObject ccRewardDes
+    {
+        get
+        {
+            if (!mRewardDes)
+            {
+                mRewardDes = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RewardDes");
+            }
+            return mRewardDes;
+        }
+    }
+    public GameObject ccTextGameOverLevel
+    {
+        get
+        {
+            if (!mTextGameOverLevel)
+            {
+                mTextGameOverLevel = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TextGameOverLevel");
+            }
+            return mTextGameOverLevel;
+        }
+    }
+    public GameObject ccTextPlayerName
+    {
+        get
+        {
+            if (!mTextPlayerName)
+            {
+                mTextPlayerName = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TextPlayerName");
+            }
+            return mTextPlayerName;
+        }
+    }
+    public GameObject ccTextStart
+    {
+        get
+        {
+            if (!mTextStart)
+            {
+                mTextStart = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TextStart");
+            }
+            return mTextStart;
+        }
+    }
 }

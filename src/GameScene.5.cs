@@ -2,11 +2,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using DG.Tweening;
-using DarkTonic.MasterAudio;
-using CnControls;
-using Services;
-using DG.Tweening.Core;
-using TMPro;
 
 public partial class GameScene : SceneBase
 {
@@ -15,7 +10,6 @@ public partial class GameScene : SceneBase
 	/// Unity reports it as destroyed. The component getters below depend on this one, so the named
 	/// object must exist before any of them is read.
 	/// </summary>
-	protected GameObject mSkillIconImage;
     public GameObject ccSkillIconImage
     {
 		get
@@ -39,7 +33,6 @@ public partial class GameScene : SceneBase
 	/// destroyed and a new one with the same name appears, this field also reads as null through
 	/// Unity's comparison, so it is fetched again from the new object.
 	/// </summary>
-	protected Transform mSkillIconImageTransform;
     public Transform ccSkillIconImageTransform
     {
 		get
@@ -60,7 +53,6 @@ public partial class GameScene : SceneBase
 	/// RectTransform. It is cached in a separate field, so the first read of each getter does its
 	/// own lookup.
 	/// </summary>
-	protected RectTransform mSkillIconImage_RectTransform;
 	public RectTransform ccSkillIconImage_RectTransform
 	{
 		get
@@ -75,7 +67,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mSkillIconImage_CanvasRenderer;
 	public CanvasRenderer ccSkillIconImage_CanvasRenderer
 	{
 		get
@@ -88,7 +79,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mSkillIconImage_Image;
 	
 	public Image ccSkillIconImage_Image
 	{
@@ -102,7 +92,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mEnergyFront;
     public GameObject ccEnergyFront
     {
 		get
@@ -115,7 +104,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mEnergyFrontTransform;
     public Transform ccEnergyFrontTransform
     {
 		get
@@ -128,7 +116,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mEnergyFront_RectTransform;
 	public RectTransform ccEnergyFront_RectTransform
 	{
 		get
@@ -141,7 +128,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mEnergyFront_CanvasRenderer;
 	public CanvasRenderer ccEnergyFront_CanvasRenderer
 	{
 		get
@@ -154,7 +140,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mEnergyFront_Image;
 	
 	public Image ccEnergyFront_Image
 	{
@@ -168,7 +153,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mSkillIconFront;
     public GameObject ccSkillIconFront
     {
 		get
@@ -181,7 +165,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mSkillIconFrontTransform;
     public Transform ccSkillIconFrontTransform
     {
 		get
@@ -194,7 +177,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mSkillIconFront_RectTransform;
 	public RectTransform ccSkillIconFront_RectTransform
 	{
 		get
@@ -207,7 +189,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mSkillIconFront_CanvasRenderer;
 	public CanvasRenderer ccSkillIconFront_CanvasRenderer
 	{
 		get
@@ -220,7 +201,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mSkillIconFront_Image;
 	
 	public Image ccSkillIconFront_Image
 	{
@@ -238,7 +218,6 @@ public partial class GameScene : SceneBase
 	/// The lookup name keeps its lowercase spelling and must stay identical to the scene object's
 	/// name.
 	/// </summary>
-	protected GameObject mshinning_KillSkill;
     public GameObject ccshinning_KillSkill
     {
 		get
@@ -251,7 +230,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mshinning_KillSkillTransform;
     public Transform ccshinning_KillSkillTransform
     {
 		get
@@ -264,7 +242,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mshinning_KillSkill_RectTransform;
 	public RectTransform ccshinning_KillSkill_RectTransform
 	{
 		get
@@ -281,7 +258,6 @@ public partial class GameScene : SceneBase
 	/// This is null if the object carries no ParticleSystem, and in that case it is looked up again
 	/// on every read.
 	/// </summary>
-	protected ParticleSystem mshinning_KillSkill_ParticleSystem;
 	public ParticleSystem ccshinning_KillSkill_ParticleSystem
 	{
 		get
@@ -294,7 +270,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mshinning_KillSkill_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccshinning_KillSkill_ParticleSystemRenderer
 	{
 		get
@@ -310,7 +285,6 @@ public partial class GameScene : SceneBase
 	/// <summary>
 	/// The lookup name must stay identical to the scene object's name, including its case.
 	/// </summary>
-	protected GameObject mnuqi;
     public GameObject ccnuqi
     {
 		get
@@ -323,7 +297,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mnuqiTransform;
     public Transform ccnuqiTransform
     {
 		get
@@ -336,7 +309,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mnuqi_RectTransform;
 	public RectTransform ccnuqi_RectTransform
 	{
 		get
@@ -349,7 +321,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystem mnuqi_ParticleSystem;
 	public ParticleSystem ccnuqi_ParticleSystem
 	{
 		get
@@ -362,7 +333,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mnuqi_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccnuqi_ParticleSystemRenderer
 	{
 		get
@@ -379,7 +349,6 @@ public partial class GameScene : SceneBase
 	/// The lookup searches by exact name. "giow05" and "giow07" are two distinct objects, and each
 	/// one must be unique under this screen so that the intended one is found.
 	/// </summary>
-	protected GameObject mgiow05;
     public GameObject ccgiow05
     {
 		get
@@ -392,7 +361,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mgiow05Transform;
     public Transform ccgiow05Transform
     {
 		get
@@ -410,7 +378,6 @@ public partial class GameScene : SceneBase
 	/// and .transform both resolve to the object's single Transform. The two getters fill separate
 	/// caches.
 	/// </summary>
-	protected Transform mgiow05_Transform;
 	public Transform ccgiow05_Transform
 	{
 		get
@@ -423,7 +390,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystem mgiow05_ParticleSystem;
 	public ParticleSystem ccgiow05_ParticleSystem
 	{
 		get
@@ -436,7 +402,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mgiow05_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccgiow05_ParticleSystemRenderer
 	{
 		get
@@ -449,7 +414,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mgiow07;
     public GameObject ccgiow07
     {
 		get
@@ -462,7 +426,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mgiow07Transform;
     public Transform ccgiow07Transform
     {
 		get
@@ -478,7 +441,6 @@ public partial class GameScene : SceneBase
 	/// <summary>
 	/// This is the same component as ccgiow07Transform, cached separately.
 	/// </summary>
-	protected Transform mgiow07_Transform;
 	public Transform ccgiow07_Transform
 	{
 		get
@@ -491,7 +453,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystem mgiow07_ParticleSystem;
 	public ParticleSystem ccgiow07_ParticleSystem
 	{
 		get
@@ -504,7 +465,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mgiow07_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccgiow07_ParticleSystemRenderer
 	{
 		get
@@ -521,7 +481,6 @@ public partial class GameScene : SceneBase
 	/// "shandian01" and "shandian02" are looked up separately. Swapping their names in the scene
 	/// swaps which effect each getter returns.
 	/// </summary>
-	protected GameObject mshandian01;
     public GameObject ccshandian01
     {
 		get
@@ -534,7 +493,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mshandian01Transform;
     public Transform ccshandian01Transform
     {
 		get
@@ -550,7 +508,6 @@ public partial class GameScene : SceneBase
 	/// <summary>
 	/// This is the same component as ccshandian01Transform, cached separately.
 	/// </summary>
-	protected Transform mshandian01_Transform;
 	public Transform ccshandian01_Transform
 	{
 		get
@@ -563,7 +520,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystem mshandian01_ParticleSystem;
 	public ParticleSystem ccshandian01_ParticleSystem
 	{
 		get
@@ -576,7 +532,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mshandian01_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccshandian01_ParticleSystemRenderer
 	{
 		get
@@ -589,7 +544,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mshandian02;
     public GameObject ccshandian02
     {
 		get
@@ -602,7 +556,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mshandian02Transform;
     public Transform ccshandian02Transform
     {
 		get
@@ -618,7 +571,6 @@ public partial class GameScene : SceneBase
 	/// <summary>
 	/// This is the same component as ccshandian02Transform, cached separately.
 	/// </summary>
-	protected Transform mshandian02_Transform;
 	public Transform ccshandian02_Transform
 	{
 		get
@@ -631,7 +583,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystem mshandian02_ParticleSystem;
 	public ParticleSystem ccshandian02_ParticleSystem
 	{
 		get
@@ -644,7 +595,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected ParticleSystemRenderer mshandian02_ParticleSystemRenderer;
 	public ParticleSystemRenderer ccshandian02_ParticleSystemRenderer
 	{
 		get
@@ -657,7 +607,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mImageArrow3;
     public GameObject ccImageArrow3
     {
 		get
@@ -670,7 +619,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mImageArrow3Transform;
     public Transform ccImageArrow3Transform
     {
 		get
@@ -683,7 +631,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mImageArrow3_RectTransform;
 	public RectTransform ccImageArrow3_RectTransform
 	{
 		get
@@ -696,7 +643,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mImageArrow3_CanvasRenderer;
 	public CanvasRenderer ccImageArrow3_CanvasRenderer
 	{
 		get
@@ -709,7 +655,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mImageArrow3_Image;
 	
 	public Image ccImageArrow3_Image
 	{
@@ -727,7 +672,6 @@ public partial class GameScene : SceneBase
 	/// This element is looked up by name like the others. It exposes only a RectTransform, with no
 	/// renderer, so it has no visible component of its own here.
 	/// </summary>
-	protected GameObject mArrow3Point;
     public GameObject ccArrow3Point
     {
 		get
@@ -740,7 +684,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mArrow3PointTransform;
     public Transform ccArrow3PointTransform
     {
 		get
@@ -753,7 +696,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mArrow3Point_RectTransform;
 	public RectTransform ccArrow3Point_RectTransform
 	{
 		get
@@ -766,7 +708,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mTextArrow3;
     public GameObject ccTextArrow3
     {
 		get
@@ -779,7 +720,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mTextArrow3Transform;
     public Transform ccTextArrow3Transform
     {
 		get
@@ -792,7 +732,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mTextArrow3_RectTransform;
 	public RectTransform ccTextArrow3_RectTransform
 	{
 		get
@@ -805,7 +744,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mTextArrow3_CanvasRenderer;
 	public CanvasRenderer ccTextArrow3_CanvasRenderer
 	{
 		get
@@ -818,7 +756,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Text mTextArrow3_Text;
 	
 	public Text ccTextArrow3_Text
 	{
@@ -836,7 +773,6 @@ public partial class GameScene : SceneBase
 	/// This is null when the text has no Outline effect. Callers that toggle the outline have to
 	/// allow for that.
 	/// </summary>
-	protected Outline mTextArrow3_Outline;
 	
 	public Outline ccTextArrow3_Outline
 	{
@@ -850,7 +786,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mImageArrow4;
     public GameObject ccImageArrow4
     {
 		get
@@ -863,7 +798,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mImageArrow4Transform;
     public Transform ccImageArrow4Transform
     {
 		get
@@ -876,7 +810,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mImageArrow4_RectTransform;
 	public RectTransform ccImageArrow4_RectTransform
 	{
 		get
@@ -889,7 +822,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mImageArrow4_CanvasRenderer;
 	public CanvasRenderer ccImageArrow4_CanvasRenderer
 	{
 		get
@@ -902,7 +834,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mImageArrow4_Image;
 	
 	public Image ccImageArrow4_Image
 	{
@@ -920,7 +851,6 @@ public partial class GameScene : SceneBase
 	/// Only ImageArrow4 exposes a Button; ImageArrow3 has none. The getter returns null if the
 	/// Button is removed from the object.
 	/// </summary>
-	protected Button mImageArrow4_Button;
 	
 	public Button ccImageArrow4_Button
 	{
@@ -934,7 +864,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mTextArrow4;
     public GameObject ccTextArrow4
     {
 		get
@@ -947,7 +876,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mTextArrow4Transform;
     public Transform ccTextArrow4Transform
     {
 		get
@@ -960,7 +888,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mTextArrow4_RectTransform;
 	public RectTransform ccTextArrow4_RectTransform
 	{
 		get
@@ -973,7 +900,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mTextArrow4_CanvasRenderer;
 	public CanvasRenderer ccTextArrow4_CanvasRenderer
 	{
 		get
@@ -986,7 +912,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Text mTextArrow4_Text;
 	
 	public Text ccTextArrow4_Text
 	{
@@ -1000,7 +925,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected Outline mTextArrow4_Outline;
 	
 	public Outline ccTextArrow4_Outline
 	{
@@ -1014,7 +938,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mSkillPoseBg;
     public GameObject ccSkillPoseBg
     {
 		get
@@ -1027,7 +950,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mSkillPoseBgTransform;
     public Transform ccSkillPoseBgTransform
     {
 		get
@@ -1040,7 +962,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mSkillPoseBg_RectTransform;
 	public RectTransform ccSkillPoseBg_RectTransform
 	{
 		get
@@ -1053,7 +974,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mSkillPoseBg_CanvasRenderer;
 	public CanvasRenderer ccSkillPoseBg_CanvasRenderer
 	{
 		get
@@ -1066,7 +986,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mSkillPoseBg_Image;
 	
 	public Image ccSkillPoseBg_Image
 	{
@@ -1080,7 +999,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mSkillPoseBlack;
     public GameObject ccSkillPoseBlack
     {
 		get
@@ -1093,7 +1011,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mSkillPoseBlackTransform;
     public Transform ccSkillPoseBlackTransform
     {
 		get
@@ -1106,7 +1023,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mSkillPoseBlack_RectTransform;
 	public RectTransform ccSkillPoseBlack_RectTransform
 	{
 		get
@@ -1119,7 +1035,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mSkillPoseBlack_CanvasRenderer;
 	public CanvasRenderer ccSkillPoseBlack_CanvasRenderer
 	{
 		get
@@ -1132,7 +1047,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mSkillPoseBlack_Image;
 	
 	public Image ccSkillPoseBlack_Image
 	{
@@ -1150,7 +1064,6 @@ public partial class GameScene : SceneBase
 	/// Legacy Animation component. It is null if the object has none, so playing a clip needs the
 	/// component to be present on SkillPoseBlack.
 	/// </summary>
-	protected Animation mSkillPoseBlack_Animation;
 	
 	public Animation ccSkillPoseBlack_Animation
 	{
@@ -1168,7 +1081,6 @@ public partial class GameScene : SceneBase
 	/// "SkillPose" is a prefix of "SkillPoseBg" and "SkillPoseBlack". This lookup only works if the
 	/// search compares whole names and does not match by prefix.
 	/// </summary>
-	protected GameObject mSkillPose;
     public GameObject ccSkillPose
     {
 		get
@@ -1181,7 +1093,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mSkillPoseTransform;
     public Transform ccSkillPoseTransform
     {
 		get
@@ -1194,7 +1105,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mSkillPose_RectTransform;
 	public RectTransform ccSkillPose_RectTransform
 	{
 		get
@@ -1207,7 +1117,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected CanvasRenderer mSkillPose_CanvasRenderer;
 	public CanvasRenderer ccSkillPose_CanvasRenderer
 	{
 		get
@@ -1220,7 +1129,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 	
-	protected Image mSkillPose_Image;
 	
 	public Image ccSkillPose_Image
 	{
@@ -1238,7 +1146,6 @@ public partial class GameScene : SceneBase
 	/// "BattleProgress" is also a prefix of "BattleProgressGroup", so the two objects differ only
 	/// by name suffix and must keep distinct full names.
 	/// </summary>
-	protected GameObject mBattleProgress;
     public GameObject ccBattleProgress
     {
 		get
@@ -1251,7 +1158,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mBattleProgressTransform;
     public Transform ccBattleProgressTransform
     {
 		get
@@ -1264,7 +1170,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mBattleProgress_RectTransform;
 	public RectTransform ccBattleProgress_RectTransform
 	{
 		get
@@ -1281,7 +1186,6 @@ public partial class GameScene : SceneBase
 	/// The lookup name "Trans" is short and generic. Any other child under this screen with the
 	/// same name could be the one that is returned.
 	/// </summary>
-	protected GameObject mTrans;
     public GameObject ccTrans
     {
 		get
@@ -1294,7 +1198,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mTransTransform;
     public Transform ccTransTransform
     {
 		get
@@ -1307,7 +1210,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mTrans_RectTransform;
 	public RectTransform ccTrans_RectTransform
 	{
 		get
@@ -1320,7 +1222,6 @@ public partial class GameScene : SceneBase
 		}
 	}
 
-	protected GameObject mBattleProgressGroup;
     public GameObject ccBattleProgressGroup
     {
 		get
@@ -1333,7 +1234,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected Transform mBattleProgressGroupTransform;
     public Transform ccBattleProgressGroupTransform
     {
 		get
@@ -1346,7 +1246,6 @@ public partial class GameScene : SceneBase
 		}
     }
 	
-	protected RectTransform mBattleProgressGroup_RectTransform;
 	public RectTransform ccBattleProgressGroup_RectTransform
 	{
 		get

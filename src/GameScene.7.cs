@@ -1,19 +1,8 @@
 using System.Collections;
-using ACTk.Scripts;
-using BuildSystem;
-using Controllers;
-using DamageNumbersPro;
-using GameDataEditor;
-using MyCustomDataClass;
-using MyGameEventsSystem;
-using Script.Scripts;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using DG.Tweening;
-using DG.Tweening.Core;
-using DG.Tweening.Plugins.Options;
 
 /// <summary>
 /// 游戏场景
@@ -496,28 +485,6 @@ public partial class GameScene : SceneBase
     private void LateUpdate()
     {
         
-    }
-
-    protected override void Update()
-    {
-        // LevelType is compared to literal strings; a value other than "normal", "challenge" or
-        // "bonus" runs neither countdown here and is set up as a bonus level in InitGame.
-        if (_MapTemplate.LevelType == "bonus")
-        {
-            CheckCountDown();
-        }
-        if (_MapTemplate.LevelType == "challenge")
-        {
-            ChallengeCountDown();
-        }
-        // TimeDuration builds up from frame time only while IsStartRecordTime is set; InitGame
-        // resets it to zero.
-        if (IsStartRecordTime)
-        {
-            GameManager.Instance.TimeDuration += Time.deltaTime;
-        }
-        CheckSkillIconStatus();
-  
     }
 
     private void CheckSkillIconStatus()

@@ -4,8 +4,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using System;
-using TMPro;
-using UnityEngine.SocialPlatforms;
 
 public partial class GameScene : SceneBase
 {
@@ -26,7 +24,7 @@ public partial class GameScene : SceneBase
         IsGameStart = false;
         IsGameOver = true;
         GameManager.Instance.IsWin = true;
-        IsStartRecordTime = true;
+        IsStartRecordTime = false;
         ccBattleCrack.SetActive(false);
         ccRewardLevel.SetActive(false);
         ccBattleCountDown.SetActive(false);
@@ -231,6 +229,14 @@ public partial class GameScene : SceneBase
     /// <summary>
     /// 显示玩家失败界面
     /// </summary>
+    /// <summary>
+    /// Opens the lose screen.
+    /// </summary>
+    private void OpenUI_GameLose()
+    {
+        StartCoroutine(PlayLose());
+    }
+
     private IEnumerator PlayLose()
     {
             // Fighter coroutines and glow are stopped before the lose screen, so no skill or
@@ -240,7 +246,7 @@ public partial class GameScene : SceneBase
             _Fighter.SetGlowEffect(false);
             IsGameStart = false;
             IsGameOver = true;
-            IsStartRecordTime = true;
+            IsStartRecordTime = false;
             yield return new WaitForSeconds(2f);
 
             ccGameOver.gameObject.SetActive(true);
@@ -356,7 +362,7 @@ public partial class GameScene : SceneBase
                 // FailCountDownTime seconds taken from config. A challenge loss has no countdown.
                 ccCountDown_Image.DOFillAmount(0, float.Parse(CommonTemplate.Tem("FailCountDownTime").Para)).OnComplete(() =>
                 {
-                    GameManager.Instance.TrackEventGameOver(EnumGameResult.Fail, EnemyIndex, _Fighter.Invincible, EnumGameBehavior.Autoskip);
+                    GameManager.Instance.TrackEventGameOver(EnumGameResult.Fail, EnemyIndex, _Fighter.Invincible, EnumGameBehavior.Autoskip, 1);
                     OnClickGame(false);
                 });
             }

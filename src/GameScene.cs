@@ -1,11 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
-using UnityEngine.Video;
-using GCore;
-using GCore.Data;
-using GCore.UI;
-using GCore.Util;
 
 public partial class GameScene : SceneBase
 {
@@ -35,13 +30,13 @@ public partial class GameScene : SceneBase
     float CarCreateTime;
 
     // Start is called before the first frame update
-    public override void Start()
+    protected override void Start()
     {
         base.Start();
     }
 
     // Update is called once per frame
-    public override void Update()
+    protected override void Update()
     {
         base.Update(); 
 
@@ -66,6 +61,24 @@ public partial class GameScene : SceneBase
             }
 
         }
+
+        // LevelType is compared to literal strings; a value other than "normal", "challenge" or
+        // "bonus" runs neither countdown here and is set up as a bonus level in InitGame.
+        if (_MapTemplate.LevelType == "bonus")
+        {
+            CheckCountDown();
+        }
+        if (_MapTemplate.LevelType == "challenge")
+        {
+            ChallengeCountDown();
+        }
+        // TimeDuration builds up from frame time only while IsStartRecordTime is set; InitGame
+        // resets it to zero.
+        if (IsStartRecordTime)
+        {
+            GameManager.Instance.TimeDuration += Time.deltaTime;
+        }
+        CheckSkillIconStatus();
     }
 
 

@@ -1,7 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
-using TMPro;
 public partial class GameScene : SceneBase
 {
 	/// <summary>

@@ -2,20 +2,7 @@ using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
 
-using UnityEngine.Networking;
 using System.Security.Principal;
-using GameCenter.UI;
-using YHDefine;
-using UnityEngine.Rendering;
-using RO.LevelScene;
-using GameCenter;
-using UnityEngine.SocialPlatforms;
-using RO;
-using GameCenter.Store;
-using TMPro;
-using GameCenter.LevelSelectUI;
-using Shop;
-using GameCenter.GameDebug;
 
 public partial class StoreScene : SceneBase
 {

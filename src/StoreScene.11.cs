@@ -1,8 +1,9 @@
-using Spine.Unity;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using UnityEngine.EventSystems;
+using DG.Tweening;
 
 public partial class StoreScene : SceneBase
 {
@@ -804,4 +805,674 @@ public partial class StoreScene : SceneBase
 			PagePointDic.Add(ii + 1, tempP);
 		}
 	}
+
+	public Dictionary<string, GameObject> FightersFigherId_ObjDic = new Dictionary<string, GameObject>();
+	public List<GameObject> FighersObjList = new List<GameObject>();
+	public Dictionary<string, GameObject> Show3rd_ObjDic = new Dictionary<string, GameObject>();
+	public Dictionary<int, RolePageInfo> PageInfoDic = new Dictionary<int, RolePageInfo>();
+	public Dictionary<int, PagePoint> PagePointDic = new Dictionary<int, PagePoint>();
+	public int CurrentPage;
+
+	#region 显示
+	/// <summary>
+	/// Gold and crystal labels from PlayerData, tweened over changeTime when it is above 0.
+	/// </summary>
+	public void UpdateRes(float changeTime)
+	{
+		int targetGold = PlayerData.Instance.GetGoldNumber();
+		int targetCrystal = PlayerData.Instance.GetCrystalNumber();
+		if (changeTime > 0)
+		{
+			int tempGold = int.Parse(ccGoldNumber_Text.text);
+			DOTween.To(() => tempGold, (a) => tempGold = a, targetGold, changeTime).OnUpdate(() =>
+			{
+				ccGoldNumber_Text.text = "" + tempGold;
+			});
+			int tempCrystal = int.Parse(ccCrystalNumber_Text.text);
+			DOTween.To(() => tempCrystal, (a) => tempCrystal = a, targetCrystal, changeTime).OnUpdate(() =>
+			{
+				ccCrystalNumber_Text.text = "" + tempCrystal;
+			});
+		}
+		else
+		{
+			ccGoldNumber_Text.text = "" + targetGold;
+			ccCrystalNumber_Text.text = "" + targetCrystal;
+		}
+	}
+
+	private void UpdateLocalizeText()
+	{
+		ccJumpUpgradeText_Text.text = StringTemplate.Tem("@2018").text;
+		ccJumpChooseText_Text.text = StringTemplate.Tem("@2017").text;
+		ccPopoutEquipmentText_Text.text = StringTemplate.Tem("@2043").text;
+	}
+
+	/// <summary>
+	/// The level strip: the level number, and how far the player is toward the next fighter.
+	/// </summary>
+	private void UpdateProgress()
+	{
+		ccProgressText1_Text.text = string.Format(StringTemplate.Tem("@2001").text, PlayerData.Instance.GetLevelNum());
+		ccProgressMid_Text.text = (int)(PlayerData.Instance.GetMapTemplate().ResultRecommendedProgress * 100) + "%";
+	}
+
+	/// <summary>
+	/// The combat value: the Combat columns of the chosen fighter's HP, crit and skill levels.
+	/// </summary>
+	public int GetCombat()
+	{
+		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
+		int combat = 0;
+		for (int item = 1; item <= 5; item++)
+		{
+			int level = GetItemLevel(item);
+			if (item == 1) combat += fighter.HPDataList[level - 1].Combat;
+			else if (item == 2) combat += fighter.CritDataList[level - 1].Combat;
+			else combat += GetItemSkill(item).SkillDataList[level - 1].Combat;
+		}
+		return combat;
+	}
+
+	private void UpdateCombat(float changeTime)
+	{
+		int target = GetCombat();
+		if (changeTime > 0)
+		{
+			int temp = int.Parse(ccFightValue_Text.text);
+			DOTween.To(() => temp, (a) => temp = a, target, changeTime).OnUpdate(() =>
+			{
+				ccFightValue_Text.text = "" + temp;
+			});
+		}
+		else
+		{
+			ccFightValue_Text.text = "" + target;
+		}
+	}
+
+	/// <summary>
+	/// Each upgrade row: its level, its cost, or the max level mark.
+	/// </summary>
+	private void UpdateUpgradeInfo()
+	{
+		Text[] numbers = { ccItem1Number_Text, ccItem2Number_Text, ccItem3Number_Text, ccItem4Number_Text, ccItem5Number_Text };
+		Text[] texts = { ccItem1Text_Text, ccItem2Text_Text, ccItem3Text_Text, ccItem4Text_Text, ccItem5Text_Text };
+		GameObject[] maxLevels = { ccItem1MaxLevel, ccItem2MaxLevel, ccItem3MaxLevel, ccItem4MaxLevel, ccItem5MaxLevel };
+		for (int item = 1; item <= 5; item++)
+		{
+			bool isMax = GetItemLevel(item) >= GetItemMaxLevel(item);
+			texts[item - 1].text = "LV." + GetItemLevel(item);
+			numbers[item - 1].text = isMax ? "" : "" + GetItemCost(item);
+			maxLevels[item - 1].SetActive(isMax);
+		}
+	}
+
+	private void UpdateRankInfo()
+	{
+		int winCount = PlayerData.Instance.GetLevelNum() - 1;
+		RankingTemplate rank = GetRank(winCount);
+		ccSelfWinCount_Text.text = "" + winCount;
+		ccSelfPlayerRank_Text.text = rank == null ? "-" : rank.NameEN;
+		ccRankResNum_Text.text = "" + GetRankReward();
+		ccRankGet.SetActive(GetRankReward() > 0);
+		ccRankGetGray.SetActive(GetRankReward() <= 0);
+	}
+
+	/// <summary>
+	/// The highest rank whose Score the player's wins reach.
+	/// </summary>
+	public RankingTemplate GetRank(int winCount)
+	{
+		RankingTemplate result = null;
+		foreach (KeyValuePair<string, RankingTemplate> item in RankingTemplate.Dic())
+		{
+			if (winCount >= item.Value.Score)
+			{
+				result = item.Value;
+			}
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// The crystals of every rank reached and not yet claimed: each rank's Score in crystals.
+	/// </summary>
+	public int GetRankReward()
+	{
+		int reward = 0;
+		int winCount = PlayerData.Instance.GetLevelNum() - 1;
+		foreach (KeyValuePair<string, RankingTemplate> item in RankingTemplate.Dic())
+		{
+			if (winCount >= item.Value.Score && item.Value.Score > PlayerData.Instance.GetRankRewardScore())
+			{
+				reward += item.Value.Score;
+			}
+		}
+		return reward;
+	}
+
+	/// <summary>
+	/// Shows the chosen fighter's model and fills the skill slots and the role grid of the page.
+	/// </summary>
+	private void RefreshRoleData(bool showEffect)
+	{
+		string fighterId = PlayerData.Instance.GetFighterId();
+		foreach (KeyValuePair<string, GameObject> item in FightersFigherId_ObjDic)
+		{
+			item.Value.SetActive(item.Key == fighterId);
+		}
+		CurrentFighterID = fighterId;
+		FighterTemplate fighter = FighterTemplate.Tem(fighterId);
+		ccPlayerName_Text.text = fighter.UIDes.text;
+		Image[] icons = { ccSkillIcon1_Image, ccSkillIcon2_Image, ccSkillIcon3_Image, ccSkillIcon4_Image, ccSkillIcon5_Image };
+		for (int slot = 1; slot <= 5; slot++)
+		{
+			icons[slot - 1].sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, GetSlotSkill(slot).UIIcon);
+		}
+		ccSkillIcon3OnUseImage.SetActive(fighter.SkillStorage1.key == PlayerData.Instance.GetEquipSkillId());
+		ccSkillIcon4OnUseImage.SetActive(fighter.SkillStorage2.key == PlayerData.Instance.GetEquipSkillId());
+		ccSkillIcon5OnUseImage.SetActive(fighter.SkillStorage3.key == PlayerData.Instance.GetEquipSkillId());
+		RolePageInfo page;
+		if (PageInfoDic.TryGetValue(CurrentPage, out page))
+		{
+			for (int slot = 1; slot <= 8; slot++)
+			{
+				GameObject roleModel = YHUtils.FindGameObjectByNameInAllChildren(ccRoles, "RoleModel" + slot);
+				roleModel.SetActive(page.RolePageDic.ContainsKey(slot));
+				if (page.RolePageDic.ContainsKey(slot))
+				{
+					RoleItem roleItem = roleModel.GetComponent<RoleItem>() ?? roleModel.AddComponent<RoleItem>();
+					roleItem.FighterId = page.RolePageDic[slot].key;
+				}
+			}
+		}
+		foreach (KeyValuePair<int, PagePoint> item in PagePointDic)
+		{
+			item.Value.SetSelect(item.Key == CurrentPage);
+		}
+		if (showEffect)
+		{
+			GameManager.Instance.ShowUpGradeEffect();
+		}
+	}
+
+	private void InitRecommendSkill(bool isGet)
+	{
+		SkillTemplate skill = SkillTemplate.Tem(GameManager.Instance.RecommendSkillId);
+		FighterTemplate fighter = FighterTemplate.Tem(GameManager.Instance.RecommendRoleId);
+		ccRecommondSkillName_Text.text = skill.UISkillName.text;
+		ccRecommondSkillIcon_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, skill.UIIcon);
+		ccRecommondSkillRoleIcon_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, fighter.UIShowIcon);
+		ccRecommondSkillButton.SetActive(!isGet);
+		ccRecommondSkillButtonGet.SetActive(isGet);
+	}
+	#endregion
+
+	#region 导航
+	private void OnClickOpenSetting()
+	{
+		ccSetting.SetActive(true);
+	}
+
+	private void OnClickOpenChooseInfo()
+	{
+		CurrentScene = EnumUISceneType.Play;
+		ccChooseInfo.SetActive(true);
+		ccUpgragdeInfo.SetActive(false);
+		ccMainInfo.SetActive(false);
+	}
+
+	private void OnClickOpenUpgradeInfo()
+	{
+		CurrentScene = EnumUISceneType.Play;
+		ccUpgragdeInfo.SetActive(true);
+		ccChooseInfo.SetActive(false);
+		ccMainInfo.SetActive(false);
+		// Level-3 tutorial: the finger moves from the upgrade button to the first upgrade row.
+		if (PlayerData.Instance.GetLevelNum() == 3 && !PlayerData.Instance.IsGuideLevel3())
+		{
+			ccButtonPlayerUpgradeClickFinger.SetActive(false);
+			ccUpgragdeInfoClickFinger.SetActive(true);
+		}
+	}
+
+	private void OnClickRankInfo()
+	{
+		ccRank.SetActive(true);
+		UpdateRankInfo();
+	}
+
+	private void OnClickRankBack()
+	{
+		ccRank.SetActive(false);
+	}
+
+	private void OnClickBack()
+	{
+		CurrentScene = EnumUISceneType.Main;
+		ccMainInfo.SetActive(true);
+		ccChooseInfo.SetActive(false);
+		ccUpgragdeInfo.SetActive(false);
+	}
+
+	private void OnClickJumpToChooseOrUpgrade()
+	{
+		if (ccChooseInfo.activeSelf)
+		{
+			OnClickOpenUpgradeInfo();
+		}
+		else
+		{
+			OnClickOpenChooseInfo();
+		}
+	}
+
+	private void OnClickStart()
+	{
+		LoadingScene.GotoScene("GameScene", "LoadingScene");
+	}
+	#endregion
+
+	#region 升级
+	/// <summary>
+	/// Row 1 is the HP level, 2 the crit level, 3 the normal skill, 4 the kill skill and 5 the
+	/// equipped charge skill.
+	/// </summary>
+	public int GetItemLevel(int item)
+	{
+		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
+		if (item == 1) return role.RoleLevel;
+		if (item == 2) return role.CritLevel;
+		return PlayerData.Instance.GetSkillInfo(GetItemSkill(item).key).SkillLevel;
+	}
+
+	private SkillTemplate GetItemSkill(int item)
+	{
+		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
+		return item == 3 ? fighter.SkillNormal : item == 4 ? fighter.SkillKill : SkillTemplate.Tem(PlayerData.Instance.GetEquipSkillId());
+	}
+
+	private int GetItemMaxLevel(int item)
+	{
+		return item <= 2 ? FighterTemplate.Tem(PlayerData.Instance.GetFighterId()).MaxLevel : GetItemSkill(item).MaxLevel;
+	}
+
+	/// <summary>
+	/// The gold to pay for the next level: the UpgradeCost of the row's current level.
+	/// </summary>
+	private int GetItemCost(int item)
+	{
+		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
+		int index = GetItemLevel(item) - 1;
+		if (item == 1) return int.Parse(fighter.HPDataList[index].UpgradeCost);
+		if (item == 2) return int.Parse(fighter.CritDataList[index].UpgradeCost);
+		return int.Parse(GetItemSkill(item).SkillDataList[index].UpgradeCost);
+	}
+
+	private void Upgrade(int item)
+	{
+		if (GetItemLevel(item) >= GetItemMaxLevel(item))
+		{
+			GameManager.Instance.ShowTips(StringTemplate.Tem("@2102").text);
+			return;
+		}
+		int cost = GetItemCost(item);
+		if (PlayerData.Instance.GetGoldNumber() < cost)
+		{
+			GameManager.Instance.ShowTips(StringTemplate.Tem("@2101").text);
+			return;
+		}
+		PlayerData.Instance.AddGold(-cost);
+		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
+		if (item == 1) role.RoleLevel++;
+		else if (item == 2) role.CritLevel++;
+		else
+		{
+			SkillInfo skill = PlayerData.Instance.GetSkillInfo(GetItemSkill(item).key);
+			skill.SkillLevel++;
+			PlayerData.Instance.SaveSkillInfo(skill);
+		}
+		PlayerData.Instance.SaveRoleInfo(role);
+		if (PlayerData.Instance.GetLevelNum() == 3 && !PlayerData.Instance.IsGuideLevel3())
+		{
+			PlayerData.Instance.SetGuideLevel3(3);
+			ccUpgragdeInfoClickFinger.SetActive(false);
+		}
+		UpdateUpgradeInfo();
+		UpdateCombat(1f);
+		GameManager.Instance.ShowUpGradeEffect();
+	}
+
+	private void OnClickUpgrade1() { Upgrade(1); }
+	private void OnClickUpgrade2() { Upgrade(2); }
+	private void OnClickUpgrade3() { Upgrade(3); }
+	private void OnClickUpgrade4() { Upgrade(4); }
+	private void OnClickUpgrade5() { Upgrade(5); }
+
+	/// <summary>
+	/// A tap on a row's icon tells what the row raises.
+	/// </summary>
+	private void ShowItemDes(int item)
+	{
+		GameManager.Instance.ShowTips(item <= 2 ? StringTemplate.Tem("@210" + (item + 4)).text : GetItemSkill(item).UIDes.text);
+	}
+
+	private void OnClickItem1Icon1() { ShowItemDes(1); }
+	private void OnClickItem1Icon2() { ShowItemDes(2); }
+	private void OnClickItem1Icon3() { ShowItemDes(3); }
+	private void OnClickItem1Icon4() { ShowItemDes(4); }
+	private void OnClickItem1Icon5() { ShowItemDes(5); }
+	#endregion
+
+	#region 技能与角色
+	/// <summary>
+	/// Slot 1 is the normal skill, 2 the kill skill, 3 to 5 the charge skills.
+	/// </summary>
+	private SkillTemplate GetSlotSkill(int slot)
+	{
+		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
+		SkillTemplate[] skills = { fighter.SkillNormal, fighter.SkillKill, fighter.SkillStorage1, fighter.SkillStorage2, fighter.SkillStorage3 };
+		return skills[slot - 1];
+	}
+
+	private void OpenSkillPop(int slot)
+	{
+		SkillTemplate skill = GetSlotSkill(slot);
+		SkillInfo info = PlayerData.Instance.GetSkillInfo(skill.key);
+		UISkillId = skill.key;
+		ccPopOutWindow.SetActive(true);
+		ccPopoutName_Text.text = skill.UISkillName.text;
+		ccPopoutDes_Text.text = skill.UIDes.text;
+		ccPopoutIcon_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, skill.UIIcon);
+		ccPopoutDamageNumber_Text.text = "" + skill.SkillDataList[info.SkillLevel - 1].AttributeSetValuesI;
+		bool locked = PlayerData.Instance.GetLevelNum() < skill.UnlockLevel;
+		ccPopoutLockDes.SetActive(locked);
+		ccPopoutLockDes_Text.text = string.Format(StringTemplate.Tem("@2042").text, skill.UnlockLevel - PlayerData.Instance.GetLevelNum());
+		ccPopoutBuyCrystal.SetActive(!info.IsOwn && !locked);
+		ccPopoutAds.SetActive(!info.IsOwn && !locked);
+		ccPopoutCostCrystalNumber_Text.text = "" + GetUnlockCrystal(skill.UnlockCondition);
+		ccPopoutWatchCount_Text.text = info.WatchAdCount + "/" + GetUnlockAds(skill.UnlockCondition);
+		ccPopoutEquipment.SetActive(info.IsOwn && slot >= 3 && skill.key != PlayerData.Instance.GetEquipSkillId());
+	}
+
+	private void OnClickSkillIcon1() { OpenSkillPop(1); }
+	private void OnClickSkillIcon2() { OpenSkillPop(2); }
+	private void OnClickSkillIcon3() { OpenSkillPop(3); }
+	private void OnClickSkillIcon4() { OpenSkillPop(4); }
+	private void OnClickSkillIcon5() { OpenSkillPop(5); }
+
+	private void OnClickCloseSkillPop()
+	{
+		ccPopOutWindow.SetActive(false);
+	}
+
+	private void OnClickCloseRolePop()
+	{
+		ccPopOutPlayerWindow.SetActive(false);
+	}
+
+	/// <summary>
+	/// UnlockCondition is "crystals,ads": the crystal price, or the ads to watch instead.
+	/// </summary>
+	private static int GetUnlockCrystal(string unlockCondition)
+	{
+		return int.Parse(unlockCondition.Split(',')[0]);
+	}
+
+	private static int GetUnlockAds(string unlockCondition)
+	{
+		return int.Parse(unlockCondition.Split(',')[1]);
+	}
+
+	/// <summary>
+	/// Takes the crystals when the player has them; otherwise shows the tip and takes nothing.
+	/// </summary>
+	private bool PayCrystal(int price)
+	{
+		if (PlayerData.Instance.GetCrystalNumber() < price)
+		{
+			GameManager.Instance.ShowTips(StringTemplate.Tem("@2103").text);
+			return false;
+		}
+		PlayerData.Instance.AddCrystal(-price);
+		return true;
+	}
+
+	private void OnClickResBuySkill()
+	{
+		SkillTemplate skill = SkillTemplate.Tem(UISkillId);
+		if (PayCrystal(GetUnlockCrystal(skill.UnlockCondition)))
+		{
+			GainSkill(skill);
+		}
+	}
+
+	private void OnClickAdsBuySkill()
+	{
+		SkillTemplate skill = SkillTemplate.Tem(UISkillId);
+		GameManager.Instance.WatchAds((result) =>
+		{
+			if (result != "success")
+			{
+				GameManager.Instance.ShowTips(StringTemplate.Tem(result == "userFail" ? "@1005" : "@1004").text);
+				return;
+			}
+			SkillInfo info = PlayerData.Instance.GetSkillInfo(skill.key);
+			info.WatchAdCount++;
+			PlayerData.Instance.SaveSkillInfo(info);
+			if (info.WatchAdCount >= GetUnlockAds(skill.UnlockCondition))
+			{
+				GainSkill(skill);
+			}
+			else
+			{
+				ccPopoutWatchCount_Text.text = info.WatchAdCount + "/" + GetUnlockAds(skill.UnlockCondition);
+			}
+		}, EnumAdPosition.GameOverReward);
+	}
+
+	private void GainSkill(SkillTemplate skill)
+	{
+		SkillInfo info = PlayerData.Instance.GetSkillInfo(skill.key);
+		info.IsOwn = true;
+		PlayerData.Instance.SaveSkillInfo(info);
+		ccPopOutWindow.SetActive(false);
+		RefreshRoleData(true);
+	}
+
+	private void OnClickEquipSkill()
+	{
+		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
+		role.EquipmentSkill = UISkillId;
+		PlayerData.Instance.SaveRoleInfo(role);
+		ccPopOutWindow.SetActive(false);
+		RefreshRoleData(false);
+		UpdateUpgradeInfo();
+		UpdateCombat(1f);
+	}
+
+	/// <summary>
+	/// A tap on a role slot: an owned fighter is chosen, a locked or unowned one opens its popup.
+	/// </summary>
+	public void OnClickRole(string fighterId)
+	{
+		if (PlayerData.Instance.GetRoleInfo(fighterId).IsOwn)
+		{
+			PlayerData.Instance.SetFighterId(fighterId);
+			RefreshRoleData(false);
+			UpdateUpgradeInfo();
+			UpdateCombat(0f);
+			return;
+		}
+		FighterTemplate fighter = FighterTemplate.Tem(fighterId);
+		UIFighterId = fighterId;
+		foreach (KeyValuePair<string, GameObject> item in Show3rd_ObjDic)
+		{
+			item.Value.SetActive(item.Key == fighterId);
+		}
+		bool locked = PlayerData.Instance.GetLevelNum() < fighter.UnlockLevel;
+		ccPopOutPlayerWindow.SetActive(true);
+		ccPopoutPlayerTitle_Text.text = locked ? string.Format(StringTemplate.Tem("@2042").text, fighter.UnlockLevel - PlayerData.Instance.GetLevelNum()) : fighter.UIDes.text;
+		ccPopoutPlayerBuyCrystal.SetActive(!locked);
+		ccPopoutPlayerAds.SetActive(!locked);
+		ccPopoutPlayerCostCrystalNumber_Text.text = "" + GetUnlockCrystal(fighter.UnlockCondition);
+		ccPopoutPlayerWatchCount_Text.text = PlayerData.Instance.GetRoleInfo(fighterId).WatchAdCount + "/" + GetUnlockAds(fighter.UnlockCondition);
+	}
+
+	private void OnClickResBuyRole()
+	{
+		if (PayCrystal(GetUnlockCrystal(FighterTemplate.Tem(UIFighterId).UnlockCondition)))
+		{
+			GainRole(UIFighterId);
+		}
+	}
+
+	private void OnClickAdsBuyRole()
+	{
+		string fighterId = UIFighterId;
+		GameManager.Instance.WatchAds((result) =>
+		{
+			if (result != "success")
+			{
+				GameManager.Instance.ShowTips(StringTemplate.Tem(result == "userFail" ? "@1005" : "@1004").text);
+				return;
+			}
+			RoleInfo role = PlayerData.Instance.GetRoleInfo(fighterId);
+			role.WatchAdCount++;
+			PlayerData.Instance.SaveRoleInfo(role);
+			if (role.WatchAdCount >= GetUnlockAds(FighterTemplate.Tem(fighterId).UnlockCondition))
+			{
+				GainRole(fighterId);
+			}
+		}, EnumAdPosition.GameOverReward);
+	}
+
+	private void GainRole(string fighterId)
+	{
+		RoleInfo role = PlayerData.Instance.GetRoleInfo(fighterId);
+		role.IsOwn = true;
+		PlayerData.Instance.SaveRoleInfo(role);
+		ccPopOutPlayerWindow.SetActive(false);
+		OnClickRole(fighterId);
+	}
+
+	private void OnScreenTouchBegin(PointerEventData ped)
+	{
+		BeginPos = ped.position;
+	}
+
+	private void OnScreenDrag(PointerEventData ped)
+	{
+	}
+
+	/// <summary>
+	/// A swipe of more than 100 pixels turns the role page.
+	/// </summary>
+	private void OnScreenTouchEnd(PointerEventData ped)
+	{
+		if (ForbidUguiEvent)
+		{
+			return;
+		}
+		float dx = ped.position.x - BeginPos.x;
+		if (dx < -100 && CurrentPage < PageInfoDic.Count)
+		{
+			CurrentPage++;
+		}
+		else if (dx > 100 && CurrentPage > 1)
+		{
+			CurrentPage--;
+		}
+		RefreshRoleData(false);
+	}
+
+	private void OnMovePointTouchBegin(PointerEventData ped)
+	{
+		OriginPos = ped.position;
+	}
+
+	/// <summary>
+	/// Dragging across the fighter turns it around its vertical axis.
+	/// </summary>
+	private void OnMovePointDrag(PointerEventData ped)
+	{
+		GameObject fighter = FightersFigherId_ObjDic[CurrentFighterID];
+		fighter.transform.localEulerAngles += new Vector3(0, -(ped.position.x - OriginPos.x) * 0.5f, 0);
+		OriginPos = ped.position;
+	}
+
+	private void OnMovePointTouchEnd(PointerEventData ped)
+	{
+	}
+	#endregion
+
+	#region 奖励
+	private void OnClickRewardGet()
+	{
+		int reward = GetRankReward();
+		if (reward <= 0)
+		{
+			return;
+		}
+		PlayerData.Instance.SetRankRewardScore(GetRank(PlayerData.Instance.GetLevelNum() - 1).Score);
+		GameManager.Instance.FlyCrystal(ccRankResNumTransform, ccPlayerResCrystalTransform, reward, 1);
+		UpdateRankInfo();
+	}
+
+	private void OnClickCloseAdsBuyRes()
+	{
+		ccBuyCrystalGold.SetActive(false);
+	}
+
+	private void OnClickWatchAdBuyRes()
+	{
+		GameManager.Instance.WatchAds((result) =>
+		{
+			if (result != "success")
+			{
+				GameManager.Instance.ShowTips(StringTemplate.Tem(result == "userFail" ? "@1005" : "@1004").text);
+				return;
+			}
+			int number = int.Parse(ccBuyCrystalGoldNumber_Text.text);
+			if (IsCrystal)
+			{
+				GameManager.Instance.FlyCrystal(ccBuyCrystalGoldTransform, ccPlayerResCrystalTransform, number, 1);
+			}
+			else
+			{
+				GameManager.Instance.FlyGold(ccBuyCrystalGoldTransform, ccPlayerResGoldTransform, number, 1);
+			}
+			ccBuyCrystalGold.SetActive(false);
+		}, EnumAdPosition.GameOverReward);
+	}
+
+	/// <summary>
+	/// Accepts the recommended fighter and skill for a try: the next battle uses them.
+	/// </summary>
+	private void OnClickRecommondSkill()
+	{
+		ccRecommondSkill.SetActive(false);
+		OnClickStart();
+	}
+
+	private void OnClickRecommondNo()
+	{
+		GameManager.Instance.RecommendRoleId = "";
+		GameManager.Instance.RecommendSkillId = "";
+		ccRecommondSkill.SetActive(false);
+	}
+
+	/// <summary>
+	/// Gets the recommended skill for good once its progress is full.
+	/// </summary>
+	private void OnClickResommondGet()
+	{
+		SkillInfo info = PlayerData.Instance.GetSkillInfo(GameManager.Instance.RecommendSkillId);
+		info.IsOwn = true;
+		PlayerData.Instance.SaveSkillInfo(info);
+		OnClickRecommondNo();
+		RefreshRoleData(true);
+	}
+	#endregion
 }

@@ -1,12 +1,6 @@
 using UnityEngine;
-using MEC;
-using Coffee.UIEffects;
-using TMPro;
-using Coffee.UIExtensions;
 using DG.Tweening;
 using UnityEngine.UI;
-using UnityEngine.SocialPlatforms.GameCenter;
-using UnityEngine.SocialPlatforms;
 
 public partial class StoreScene : SceneBase
 {

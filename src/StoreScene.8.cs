@@ -1,7 +1,6 @@
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.UI;
-using BulletproofHotelLib;
 
 /// <summary>
 /// ツリーにせずにハードコードする
@@ -70,7 +69,7 @@ public partial class StoreScene : SceneBase
                 // The search is by exact name over every descendant of this scene object. A
                 // renamed object in the hierarchy breaks the lookup silently. Two objects with the
                 // same name make the result depend on the search, not on this code.
-                mPopoutCostCrystalNumber = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutCostCrystalNumber");
+                mPopoutCostCrystalNumber = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutCostCrystalNumber");
             }
             return mPopoutCostCrystalNumber;
         }
@@ -144,7 +143,7 @@ public partial class StoreScene : SceneBase
                 // A failed search leaves the field null, and the bool test above repeats the full
                 // descendant walk on the next read. Repeated reads of a missing object stay
                 // costly.
-                mPopoutAds = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutAds");
+                mPopoutAds = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutAds");
             }
             return mPopoutAds;
         }
@@ -233,7 +232,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutWatchCount)
             {
-                mPopoutWatchCount = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutWatchCount");
+                mPopoutWatchCount = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutWatchCount");
             }
             return mPopoutWatchCount;
         }
@@ -307,7 +306,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutEquipment)
             {
-                mPopoutEquipment = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutEquipment");
+                mPopoutEquipment = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutEquipment");
             }
             return mPopoutEquipment;
         }
@@ -388,7 +387,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutEquipmentText)
             {
-                mPopoutEquipmentText = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutEquipmentText");
+                mPopoutEquipmentText = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutEquipmentText");
             }
             return mPopoutEquipmentText;
         }
@@ -449,7 +448,7 @@ public partial class StoreScene : SceneBase
             {
                 // The name here uses a capital O in "PopOut", unlike the "Popout" objects. The
                 // string must match the hierarchy exactly, including case.
-                mPopOutPlayerWindow = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindow");
+                mPopOutPlayerWindow = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindow");
             }
             return mPopOutPlayerWindow;
         }
@@ -508,7 +507,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopOutPlayerWindowTrans)
             {
-                mPopOutPlayerWindowTrans = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindowTrans");
+                mPopOutPlayerWindowTrans = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindowTrans");
             }
             return mPopOutPlayerWindowTrans;
         }
@@ -545,7 +544,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopOutPlayerWindowBack)
             {
-                mPopOutPlayerWindowBack = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindowBack");
+                mPopOutPlayerWindowBack = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopOutPlayerWindowBack");
             }
             return mPopOutPlayerWindowBack;
         }
@@ -615,7 +614,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mShowPoint3rd)
             {
-                mShowPoint3rd = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "ShowPoint3rd");
+                mShowPoint3rd = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "ShowPoint3rd");
             }
             return mShowPoint3rd;
         }
@@ -652,7 +651,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutPlayerTitle)
             {
-                mPopoutPlayerTitle = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerTitle");
+                mPopoutPlayerTitle = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerTitle");
             }
             return mPopoutPlayerTitle;
         }
@@ -722,7 +721,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutPlayerBuyCrystal)
             {
-                mPopoutPlayerBuyCrystal = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerBuyCrystal");
+                mPopoutPlayerBuyCrystal = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerBuyCrystal");
             }
             return mPopoutPlayerBuyCrystal;
         }
@@ -803,7 +802,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutPlayerCostCrystalNumber)
             {
-                mPopoutPlayerCostCrystalNumber = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerCostCrystalNumber");
+                mPopoutPlayerCostCrystalNumber = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerCostCrystalNumber");
             }
             return mPopoutPlayerCostCrystalNumber;
         }
@@ -873,7 +872,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutPlayerAds)
             {
-                mPopoutPlayerAds = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerAds");
+                mPopoutPlayerAds = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerAds");
             }
             return mPopoutPlayerAds;
         }
@@ -954,7 +953,7 @@ public partial class StoreScene : SceneBase
         {
             if (!mPopoutPlayerWatchCount)
             {
-                mPopoutPlayerWatchCount = TallaTra.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerWatchCount");
+                mPopoutPlayerWatchCount = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "PopoutPlayerWatchCount");
             }
             return mPopoutPlayerWatchCount;
         }

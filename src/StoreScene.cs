@@ -1,18 +1,8 @@
 using System;
 using DG.Tweening;
-using DigitalRubyShared;
-using Map;
-using Proyecto26;
-using Sfs2X;
-using Sfs2X.Core;
-using Sfs2X.Entities;
-using Sfs2X.Entities.Data;
-using Sfs2X.Requests;
-using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using UnityEngine.Video;
 using Random = UnityEngine.Random;
 
 public partial class StoreScene : SceneBase

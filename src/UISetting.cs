@@ -128,12 +128,10 @@ public class UISetting : MonoBehaviour
     {
         DebugTool.Instance.Log("开启震动");
        
-        // For vibration the OFF-button handler passes false to TapicSwitch, unlike sound and music
-        // which pass true from their OFF handlers.
         StoreScene.Instance.ccTapicOFF.SetActive(false);
 
         //开启操作
-        TapicSwitch(false);
+        TapicSwitch(true);
     }
 
     /// <summary>
@@ -146,7 +144,7 @@ public class UISetting : MonoBehaviour
         StoreScene.Instance.ccTapicOFF.SetActive(true);
 
         //关闭操作
-        TapicSwitch(true);
+        TapicSwitch(false);
     }
 
     /// <summary>
@@ -211,10 +209,10 @@ public class UISetting : MonoBehaviour
     private void InitShow()
     {
         //显示音效开启情况
-        StoreScene.Instance.ccAudioOFF.SetActive(!SampleSound2D.IsSoundEffectMute);
+        StoreScene.Instance.ccAudioOFF.SetActive(SampleSound2D.IsSoundEffectMute);
 
         //显示音乐开启情况
-        StoreScene.Instance.ccMusicOFF.SetActive(!SampleSound2D.IsBackgroundMute);
+        StoreScene.Instance.ccMusicOFF.SetActive(SampleSound2D.IsBackgroundMute);
 
         //显示震动开启情况
         StoreScene.Instance.ccTapicOFF.SetActive(!GameApplication.Instance.IsTapticImpactOpened);
@@ -232,13 +230,13 @@ public class UISetting : MonoBehaviour
     private void SoundSwitch(bool isOpened)
     {
         //开关音效
-        SampleSound2D.IsSoundEffectMute = isOpened;
+        SampleSound2D.IsSoundEffectMute = !isOpened;
     }
 
     private void MusicSwitch(bool isOpened)
     {
         //开关音乐
-        SampleSound2D.IsBackgroundMute = isOpened;
+        SampleSound2D.IsBackgroundMute = !isOpened;
     }
 
     private void TapicSwitch(bool isOpened)

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Puts each test on a fresh start: no objects, no saved state, the tables reloaded; and builds
+/// the few named objects a screen looks up, which the absent scenes would hold.
+/// </summary>
+public static class TestScene
+{
+    public static readonly List<string> Log = new List<string>();
+
+    static TestScene()
+    {
+        PlayerPrefs.FilePath = Path.Combine(Path.GetTempPath(), "GameTests-PlayerPrefs.txt");
+        UnityEngine.Debug.onLog += line => Log.Add(line);
+    }
+
+    public static void Fresh()
+    {
+        Engine.Reset();
+        Log.Clear();
+        PlayerPrefs.DeleteAll();
+        PlayerData.Reload();
+        ConfigManager.onLanguageConvert = null;
+        ConfigManager.Reset();
+        YHApplicationImp.IncentivizedAdAvailable = false;
+        YHApplicationImp.InterstitialAdAvailable = false;
+    }
+
+    /// <summary>A child of parent with that name and components.</summary>
+    public static GameObject Child(GameObject parent, string name, params Type[] components)
+    {
+        GameObject g = new GameObject(name);
+        g.transform.SetParent(parent.transform);
+        foreach (Type t in components) g.AddComponent(t);
+        if (g.GetComponent<Text>() != null) g.GetComponent<Text>().text = "0";
+        return g;
+    }
+
+    /// <summary>The tip prefab, so that GameManager.ShowTips can show its text.</summary>
+    public static void TipsPrefab()
+    {
+        GameObject tips = new GameObject("Tips");
+        tips.AddComponent<Tips>();
+        Child(tips, "Text", typeof(Text));
+        Resources.Set("UI/Prefabs/Tips", tips);
+    }
+
+    /// <summary>Loads a scene as the game does; its root carries the scene script.</summary>
+    public static T Load<T>(string scene) where T : Component
+    {
+        SceneManager.LoadScene(scene);
+        Engine.RunFrames(1);
+        return UnityEngine.Object.FindObjectOfType<T>();
+    }
+
+    public static object Call(object target, string method, params object[] args)
+    {
+        return target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).Invoke(target, args);
+    }
+}
