@@ -160,6 +160,7 @@ namespace UnityEngine
         {
             ClearScene(true);
             pendingScene = null;
+            SceneManagement.SceneManager.active = "";
             Time.timeScale = 1;
         }
 

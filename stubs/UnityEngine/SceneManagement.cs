@@ -13,7 +13,7 @@ namespace UnityEngine.SceneManagement
 
     public static class SceneManager
     {
-        private static string active = "";
+        internal static string active = "";
 
         public static Scene GetActiveScene() { return new Scene { name = active }; }
 

@@ -1,0 +1,145 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class StoreTests
+{
+    private readonly StoreScene store;
+
+    public StoreTests()
+    {
+        TestScene.Fresh();
+        TestScene.TipsPrefab();
+        store = TestScene.Load<StoreScene>("StoreScene");
+        Build("GoldNumber:T", "CrystalNumber:T", "FightValue:T", "UpgragdeInfoClickFinger", "FighterPoint", "TipsPoint", "PlayerName:T",
+            "SkillIcon1:I", "SkillIcon2:I", "SkillIcon3:I", "SkillIcon4:I", "SkillIcon5:I", "SkillIcon3OnUseImage", "SkillIcon4OnUseImage", "SkillIcon5OnUseImage",
+            "PopOutWindow", "PopoutName:T", "PopoutDes:T", "PopoutIcon:I", "PopoutDamageNumber:T", "PopoutLockDes:T", "PopoutBuyCrystal", "PopoutAds",
+            "PopoutCostCrystalNumber:T", "PopoutWatchCount:T", "PopoutEquipment",
+            "PopOutPlayerWindow", "PopoutPlayerTitle:T", "PopoutPlayerBuyCrystal", "PopoutPlayerAds", "PopoutPlayerCostCrystalNumber:T", "PopoutPlayerWatchCount:T");
+        for (int i = 1; i <= 5; i++) Build("Item" + i + "Number:T", "Item" + i + "Text:T", "Item" + i + "MaxLevel");
+    }
+
+    /// <summary>Named objects of the store screen: ":T" carries a Text, ":I" an Image, ":B" a Button.</summary>
+    private void Build(params string[] specs)
+    {
+        foreach (string spec in specs)
+        {
+            string[] parts = spec.Split(':');
+            Type type = parts.Length == 1 ? null : parts[1] == "T" ? typeof(Text) : parts[1] == "I" ? typeof(Image) : typeof(Button);
+            TestScene.Child(store.gameObject, parts[0], type == null ? new Type[0] : new[] { type });
+        }
+    }
+
+    private string LastTip()
+    {
+        Transform point = store.ccTipsPointTransform;
+        return point.GetChild(point.childCount - 1).GetComponentInChildren<Text>().text;
+    }
+
+    [Fact]
+    public void UpgradePaysItsCostAndIsRefusedWithoutGoldOrAtTheTop()
+    {
+        TestScene.Call(store, "OnClickUpgrade1");
+        Assert.Equal("Not enough gold", LastTip());
+        Assert.Equal(1, PlayerData.Instance.GetCurrentRoleInfo().RoleLevel);
+
+        PlayerData.Instance.AddGold(1000);
+        TestScene.Call(store, "OnClickUpgrade1");
+        Assert.Equal(2, PlayerData.Instance.GetCurrentRoleInfo().RoleLevel);
+        Assert.Equal(1000 - int.Parse(HPLevelTemplate.Tem("hp1").UpgradeCost), PlayerData.Instance.GetGoldNumber());
+        Assert.Equal("LV.2", store.ccItem1Text_Text.text);
+        Engine.RunSeconds(1.1f);
+        Assert.Equal("" + store.GetCombat(), store.ccFightValue_Text.text);
+        Assert.Equal("" + PlayerData.Instance.GetGoldNumber(), store.ccGoldNumber_Text.text);
+
+        TestScene.Call(store, "OnClickUpgrade4");
+        Assert.Equal(2, PlayerData.Instance.GetCurrentFighterSkillInfo(2).SkillLevel);
+
+        PlayerData.Instance.GetCurrentRoleInfo().CritLevel = FighterTemplate.Tem("1").MaxLevel;
+        int gold = PlayerData.Instance.GetGoldNumber();
+        TestScene.Call(store, "OnClickUpgrade2");
+        Assert.Equal("Already at the top level", LastTip());
+        Assert.Equal(gold, PlayerData.Instance.GetGoldNumber());
+    }
+
+    [Fact]
+    public void SkillIsBoughtWithCrystalsAndEquipped()
+    {
+        PlayerData.Instance.SetLevelNum(3);
+        TestScene.Call(store, "OnClickSkillIcon4");
+        Assert.True(store.ccPopoutBuyCrystal.activeSelf);
+        TestScene.Call(store, "OnClickResBuySkill");
+        Assert.Equal("Not enough crystals", LastTip());
+        Assert.False(PlayerData.Instance.GetSkillInfo("104").IsOwn);
+
+        PlayerData.Instance.AddCrystal(500);
+        TestScene.Call(store, "OnClickResBuySkill");
+        Assert.True(PlayerData.Instance.GetSkillInfo("104").IsOwn);
+        Assert.Equal(300, PlayerData.Instance.GetCrystalNumber());
+        TestScene.Call(store, "OnClickSkillIcon4");
+        Assert.True(store.ccPopoutEquipment.activeSelf);
+        TestScene.Call(store, "OnClickEquipSkill");
+        Assert.Equal("104", PlayerData.Instance.GetEquipSkillId());
+        Assert.True(store.ccSkillIcon4OnUseImage.activeSelf);
+        Assert.False(store.ccSkillIcon3OnUseImage.activeSelf);
+    }
+
+    [Fact]
+    public void LockedSkillOrFighterCannotBeBoughtAndAdsEndInTheirTip()
+    {
+        TestScene.Call(store, "OnClickSkillIcon5");
+        Assert.True(store.ccPopoutLockDes.activeSelf);
+        Assert.False(store.ccPopoutBuyCrystal.activeSelf);
+        store.OnClickRole("3");
+        Assert.Equal("Unlocks in 5 levels", store.ccPopoutPlayerTitle_Text.text);
+        Assert.False(store.ccPopoutPlayerBuyCrystal.activeSelf);
+        TestScene.Call(store, "OnClickAdsBuyRole");
+        Assert.Equal("No ad is available now", LastTip());
+        Assert.Equal(0, PlayerData.Instance.GetRoleInfo("3").WatchAdCount);
+    }
+
+    [Fact]
+    public void FighterIsBoughtAndChosen()
+    {
+        PlayerData.Instance.SetLevelNum(4);
+        PlayerData.Instance.AddCrystal(300);
+        store.OnClickRole("2");
+        Assert.True(store.ccPopOutPlayerWindow.activeSelf);
+        Assert.Equal("1", PlayerData.Instance.GetFighterId());
+        TestScene.Call(store, "OnClickResBuyRole");
+        Assert.True(PlayerData.Instance.GetRoleInfo("2").IsOwn);
+        Assert.Equal(0, PlayerData.Instance.GetCrystalNumber());
+        Assert.Equal("2", PlayerData.Instance.GetFighterId());
+        Assert.Equal("Blue Kick", store.ccPlayerName_Text.text);
+        store.OnClickRole("1");
+        Assert.Equal("1", PlayerData.Instance.GetFighterId());
+    }
+
+    [Fact]
+    public void SettingsSwitchesReachSoundAndVibration()
+    {
+        Build("Setting", "SettingClose:B", "AudioOFF:B", "AudioON:B", "MusicOFF:B", "MusicON:B", "TapicOFF:B", "TapicON:B", "SettingShowAd:B",
+            "Cheating", "CheatingClose:B", "CheatingButtonAd:B", "CheatingButtonAddCrystal:B", "CheatingButtonAddGold:B", "CheatingButtonJumpToLevel:B",
+            "CheatingButtonJumpToMap:B", "CheatingButtonFinger", "SettingText:T");
+        store.ccSetting.AddComponent<UISetting>();
+        Engine.RunFrames(1);
+        Assert.False(store.ccAudioOFF.activeSelf);
+        store.ccAudioON_Button.onClick.Invoke();
+        Assert.True(SampleSound2D.IsSoundEffectMute);
+        store.ccAudioOFF_Button.onClick.Invoke();
+        Assert.False(SampleSound2D.IsSoundEffectMute);
+        store.ccMusicON_Button.onClick.Invoke();
+        Assert.True(SampleSound2D.IsBackgroundMute);
+        store.ccTapicON_Button.onClick.Invoke();
+        Assert.False(GameApplication.Instance.IsTapticImpactOpened);
+        store.ccTapicOFF_Button.onClick.Invoke();
+        Assert.True(GameApplication.Instance.IsTapticImpactOpened);
+        store.ccSetting.SetActive(false);
+        store.ccSetting.SetActive(true);
+        Assert.True(store.ccMusicOFF.activeSelf);
+        Assert.False(store.ccTapicOFF.activeSelf);
+        store.ccMusicOFF_Button.onClick.Invoke();
+        Assert.False(SampleSound2D.IsBackgroundMute);
+    }
+}
