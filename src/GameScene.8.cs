@@ -106,10 +106,8 @@ public partial class GameScene : SceneBase
             for (int j = 0; j < EnemyPos.Length - count; j++)
             {
                 // Removes the first EnemyPos.Length - count positions so only the last count
-                // entries remain. Removing by value while j climbs over a shrinking list can skip
-                // positions when the list has fewer entries than j expects or when two positions
-                // share a value.
-                list_EnemyPos.Remove(list_EnemyPos[j]);
+                // entries remain.
+                list_EnemyPos.Remove(list_EnemyPos[0]);
             }
         }
         // EnemyCount ends as the number of positions left after trimming, so the earlier
@@ -553,9 +551,9 @@ public partial class GameScene : SceneBase
                 {
                     if (StartChallenge)
                     {
-                        // An accepted challenge pays gold sized from the crystal total, while a
+                        // An accepted challenge pays the gems its result screen shows, while a
                         // declined challenge pays from the gold total.
-                        GameManager.Instance.FlyGold(ccResPointTransform, ccPlayerResGoldTransform, 5 * GameManager.Instance.GetCrystalTotal, 5);
+                        GameManager.Instance.FlyCrystal(ccResPointTransform, ccPlayerResCrystalTransform, 5 * GameManager.Instance.GetCrystalTotal, 5);
                     }
                     else
                     {

@@ -291,6 +291,7 @@ public partial class GameScene : SceneBase
                 // The challenge loss gem payout is the fail amount times the loss rate times the
                 // gem factor, truncated to int.
                 goldAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().GemReward) * timeCarry * magnification2);
+                silverAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().CoinReward) * timeCarry * timeCarry1);
 
                 int level = PlayerData.Instance.GetLevel();
                 int levelcopy = PlayerData.Instance.GetLevelNum();
