@@ -134,4 +134,16 @@ public class CoreTests
         Vector3 p = XOffsetFly.BezierFly(Vector3.zero, new Vector3(1, 2, 0), new Vector3(2, 0, 0), 0.5f);
         Assert.Equal(new Vector3(1, 1, 0), p);
     }
+
+    [Fact]
+    public void LosingFocusSchedulesTheThreeReminders()
+    {
+        new GameObject("GameApplication").AddComponent<GameApplication>();
+        Engine.Broadcast("OnApplicationFocus", false);
+        Assert.Contains("SDK: notifications scheduled: Your fighters miss you! | A challenger is waiting | Come back for your rewards", TestScene.Log);
+        TestScene.Log.Clear();
+        Engine.Broadcast("OnApplicationFocus", true);
+        Assert.Contains("SDK: notifications cleared", TestScene.Log);
+        Assert.DoesNotContain(TestScene.Log, l => l.StartsWith("SDK: notifications scheduled"));
+    }
 }

@@ -142,4 +142,85 @@ public class StoreTests
         store.ccMusicOFF_Button.onClick.Invoke();
         Assert.False(SampleSound2D.IsBackgroundMute);
     }
+
+    [Fact]
+    public void CheatPanelOpensAfterTenTapsAndAddsGoldAndJumpsLevels()
+    {
+        Build("Setting", "SettingClose:B", "AudioOFF:B", "AudioON:B", "MusicOFF:B", "MusicON:B", "TapicOFF:B", "TapicON:B", "SettingShowAd:B",
+            "Cheating", "CheatingClose:B", "CheatingButtonAd:B", "CheatingButtonAddCrystal:B", "CheatingButtonAddGold:B", "CheatingButtonJumpToLevel:B",
+            "CheatingButtonJumpToMap:B", "CheatingButtonFinger", "SettingText:T", "CheatingButtonJumpInput", "CheatingButtonJumpMapInput");
+        store.ccCheatingButtonJumpInput.AddComponent<InputField>().text = "7";
+        store.ccCheatingButtonJumpMapInput.AddComponent<InputField>().text = "5";
+        store.ccCheating.SetActive(false);
+        store.ccSetting.AddComponent<UISetting>();
+        Engine.RunFrames(1);
+        for (int i = 0; i < 9; i++) store.ccSettingShowAd_Button.onClick.Invoke();
+        Assert.False(store.ccCheating.activeSelf);
+        store.ccSettingShowAd_Button.onClick.Invoke();
+        Assert.True(store.ccCheating.activeSelf);
+        store.ccCheatingButtonAddGold_Button.onClick.Invoke();
+        Assert.Equal(10000, PlayerData.Instance.GetGoldNumber());
+        Engine.RunSeconds(1.1f);
+        Assert.Equal("10000", store.ccGoldNumber_Text.text);
+        store.ccCheatingButtonJumpToLevel_Button.onClick.Invoke();
+        store.ccCheatingButtonJumpToMap_Button.onClick.Invoke();
+        Assert.Equal(7, PlayerData.Instance.GetLevelNum());
+        Assert.Equal("Level6", PlayerData.Instance.GetMapTemplate().MapName);
+    }
+
+    [Fact]
+    public void RankRewardIsClaimedOnce()
+    {
+        new GameObject("GameApplication").AddComponent<GameApplication>();
+        Build("SelfWinCount:T", "SelfPlayerRank:T", "RankResNum:T", "RankGet", "RankGetGray", "Rank", "PlayerResCrystal");
+        PlayerData.Instance.SetLevelNum(11);
+        TestScene.Call(store, "OnClickRankInfo");
+        Assert.Equal("Warrior", store.ccSelfPlayerRank_Text.text);
+        Assert.Equal("13", store.ccRankResNum_Text.text);
+        TestScene.Call(store, "OnClickRewardGet");
+        Engine.RunSeconds(1f);
+        Assert.Equal(13, PlayerData.Instance.GetCrystalNumber());
+        Assert.True(store.ccRankGetGray.activeSelf);
+        TestScene.Call(store, "OnClickRewardGet");
+        Engine.RunSeconds(1f);
+        Assert.Equal(13, PlayerData.Instance.GetCrystalNumber());
+    }
+
+    [Fact]
+    public void LevelThreeTutorialEndsWithTheFirstUpgrade()
+    {
+        Build("ChooseInfo", "UpgragdeInfo", "MainInfo", "ButtonPlayerUpgradeClickFinger");
+        PlayerData.Instance.SetLevelNum(3);
+        PlayerData.Instance.AddGold(100);
+        TestScene.Call(store, "OnClickOpenUpgradeInfo");
+        Assert.True(store.ccUpgragdeInfoClickFinger.activeSelf);
+        Assert.False(store.ccButtonPlayerUpgradeClickFinger.activeSelf);
+        Assert.False(PlayerData.Instance.IsGuideLevel3());
+        TestScene.Call(store, "OnClickUpgrade1");
+        Assert.True(PlayerData.Instance.IsGuideLevel3());
+        Assert.False(store.ccUpgragdeInfoClickFinger.activeSelf);
+    }
+
+    [Fact]
+    public void RecommendedSkillIsGotOrDeclined()
+    {
+        Build("RecommondSkill");
+        GameManager.Instance.RecommendRoleId = "2";
+        GameManager.Instance.RecommendSkillId = "205";
+        TestScene.Call(store, "OnClickResommondGet");
+        Assert.True(PlayerData.Instance.GetSkillInfo("205").IsOwn);
+        Assert.Equal("", GameManager.Instance.RecommendSkillId);
+        Assert.False(store.ccRecommondSkill.activeSelf);
+    }
+
+    [Fact]
+    public void StartButtonLoadsTheBattleThroughTheLoadingScene()
+    {
+        TestScene.Call(store, "OnClickStart");
+        Engine.RunFrames(1);
+        Assert.Equal("LoadingScene", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Engine.RunFrames(3);
+        Assert.Equal("GameScene", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        Assert.NotNull(UnityEngine.Object.FindObjectOfType<GameScene>());
+    }
 }

@@ -68,7 +68,8 @@ namespace UnityEngine
 
         private static bool Ready(Coroutine co)
         {
-            if (co.done) return false;
+            // A coroutine that ran in this frame goes on in the next one.
+            if (co.done || co.steppedFrame == Time.frameCount) return false;
             if (co.waiting is float until) return Time.time >= until;
             if (co.waiting is Coroutine other) return other.done;
             return true;
@@ -76,6 +77,7 @@ namespace UnityEngine
 
         internal static void Step(Coroutine co)
         {
+            co.steppedFrame = Time.frameCount;
             while (!co.done)
             {
                 IEnumerator top = co.stack.Peek();

@@ -232,6 +232,7 @@ namespace UnityEngine
         internal MonoBehaviour owner;
         internal object waiting;
         internal string methodName;
+        internal int steppedFrame;
         internal bool done;
     }
 
