@@ -11,10 +11,14 @@ public class BattleTests
     public BattleTests()
     {
         TestScene.Fresh();
+        // The scene's screen objects are absent: its own Update stays off, and its Awake stops at
+        // the first of them.
         GameObject root = new GameObject("GameScene");
         root.SetActive(false);
         scene = root.AddComponent<GameScene>();
+        scene.enabled = false;
         GameScene.Instance = scene;
+        root.SetActive(true);
         scene._MapTemplate = PlayerData.Instance.GetMapTemplate();
         player = NewFighter(false);
         enemy = NewFighter(true);
@@ -165,5 +169,97 @@ public class BattleTests
         YHApplicationImp.IncentivizedAdAvailable = true;
         GameManager.Instance.WatchAds(r => result = r, EnumAdPosition.ReLive);
         Assert.Equal("success", result);
+    }
+
+    private static void SetField(object target, string name, object value)
+    {
+        target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
+    }
+
+    [Fact]
+    public void HitDropsEnergyThatFliesToItsTarget()
+    {
+        TestScene.Child(scene.gameObject, "Scene3d");
+        GameObject target = new GameObject("Target");
+        int energy = 0;
+        GameManager.Instance.Action_AddEnergy = e => energy += e;
+        GameManager.Instance.HitDrop(3, new Vector3(5, 3, 0), target, 15);
+        Assert.Equal(15, energy);
+        Assert.Equal(3, scene.ccScene3d.GetComponentsInChildren<EnergyDrop>().Length);
+        Engine.RunSeconds(6f);
+        Assert.Empty(scene.ccScene3d.GetComponentsInChildren<EnergyDrop>());
+
+        PlayerData.Instance.SetLevelNum(2);
+        GameManager.Instance.HitDrop(1, Vector3.zero, target, 15);
+        Assert.Equal(115, energy);
+        GameManager.Instance.Action_AddEnergy = null;
+    }
+
+    [Fact]
+    public void BonusStakeKilledDropsGemsAndASecondStakeFollows()
+    {
+        PlayerData.Instance.SetLevel(5);
+        scene._MapTemplate = PlayerData.Instance.GetMapTemplate();
+        TestScene.Child(scene.gameObject, "Scene3d");
+        TestScene.Child(scene.gameObject, "CrackNumber", typeof(UnityEngine.UI.Text));
+        GameObject stakePrefab = new GameObject("Stake");
+        stakePrefab.AddComponent<Staker>();
+        Resources.Set(scene._MapTemplate.StakeModel, stakePrefab);
+        GameObject barPrefab = new GameObject("Bloodbar2");
+        barPrefab.AddComponent<BloodBar>();
+        Resources.Set("Entities/MapElement/Bloodbar2", barPrefab);
+        player.Obj_Unit = new GameObject("Unit");
+        scene.SetStake();
+        Staker first = scene._Staker;
+        scene.KillStake();
+        Assert.Equal(1, scene.StakeIndex);
+        Assert.Equal("1", scene.ccCrackNumber_Text.text);
+        Assert.NotSame(first, scene._Staker);
+        Assert.Equal("Stake1", scene._Staker.name);
+        int gems = scene.ccScene3d.GetComponentsInChildren<EnergyDrop>().Length;
+        Assert.InRange(gems, 10, 14);
+    }
+
+    [Fact]
+    public void BonusCountdownEndsTheLevelOnce()
+    {
+        PlayerData.Instance.SetLevel(5);
+        PlayerData.Instance.SetLevelNum(6);
+        scene._MapTemplate = PlayerData.Instance.GetMapTemplate();
+        TestScene.Child(scene.gameObject, "CountDownTime", typeof(UnityEngine.UI.Text));
+        SetField(scene, "StartCountDown", true);
+        SetField(scene, "Time_CountDown", 0.5f);
+        for (int i = 0; i < 60; i++)
+        {
+            Engine.RunFrames(1);
+            scene.CheckCountDown();
+        }
+        Assert.Equal(6, PlayerData.Instance.GetLevel());
+        Assert.Equal(7, PlayerData.Instance.GetLevelNum());
+        Assert.True(scene.IsGameOver);
+    }
+
+    [Fact]
+    public void RevengeWinCountsTheChallengeAndForgetsTheChallenger()
+    {
+        PlayerData.Instance.SetLevel(4);
+        scene._MapTemplate = PlayerData.Instance.GetMapTemplate();
+        PlayerData.Instance.SetChallengeAI("3", "ai3");
+        TestScene.Child(scene.gameObject, "FlashWhite", typeof(UnityEngine.UI.Image));
+        TestScene.Child(scene.gameObject, "ChallengeShow");
+        TestScene.Child(scene.gameObject, "BattleProgress");
+        for (int i = 1; i <= 3; i++)
+        {
+            TestScene.Child(scene.gameObject, "StorageSkillIcon" + i, typeof(UnityEngine.UI.Image));
+            TestScene.Child(scene.gameObject, "shinning_skill_" + i);
+        }
+        scene.OnClickChallenge();
+        Assert.True(scene.StartChallenge);
+        Assert.True(scene.IsRevenge);
+        scene.EnemyCount = 2;
+        scene.KillEnemy();
+        Assert.Equal(1, PlayerData.Instance.GetChallengeNubmer());
+        Assert.Equal("", PlayerData.Instance.GetChallengeAI());
+        Assert.Equal(5, PlayerData.Instance.GetLevel());
     }
 }

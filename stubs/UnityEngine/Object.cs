@@ -11,7 +11,8 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name;
+        private string objectName;
+        public virtual string name { get { return objectName; } set { objectName = value; } }
         internal bool destroyed;
 
         public static bool operator ==(Object a, Object b)
@@ -182,7 +183,9 @@ namespace UnityEngine
     {
         internal GameObject owner;
         internal bool awoken, started;
-        public GameObject gameObject { get { return owner; } internal set { owner = value; name = value.name; } }
+        public GameObject gameObject { get { return owner; } internal set { owner = value; } }
+        /// <summary>A component's name is its object's, as in Unity.</summary>
+        public override string name { get { return owner?.name; } set { owner.name = value; } }
         public Transform transform { get { return owner.transform; } }
         public string tag { get { return owner.tag; } set { owner.tag = value; } }
         public T GetComponent<T>() { return owner.GetComponent<T>(); }
