@@ -262,4 +262,97 @@ public class BattleTests
         Assert.Equal("", PlayerData.Instance.GetChallengeAI());
         Assert.Equal(5, PlayerData.Instance.GetLevel());
     }
+
+    [Fact]
+    public void EnergyFillsTheKillSkillBarAndLightsItWhenFull()
+    {
+        player.Template = FighterTemplate.Tem("1");
+        TestScene.Child(scene.gameObject, "EnergyFront", typeof(UnityEngine.UI.Image));
+        TestScene.Child(scene.gameObject, "shinning_KillSkill", typeof(ParticleSystem)).SetActive(false);
+        scene.ActionAddEnergy(30);
+        Engine.RunSeconds(1f);
+        Assert.Equal(0, player.EnergyNumber);
+        Engine.RunSeconds(1f);
+        Assert.Equal(30, player.EnergyNumber);
+        Assert.Equal(0.7f, scene.ccEnergyFront_Image.fillAmount, 2);
+        scene.ActionAddEnergy(500);
+        Engine.RunSeconds(1.5f);
+        Assert.Equal(player.Template.SkillKill.SkillEnergy, player.EnergyNumber);
+        Assert.Equal(0, scene.ccEnergyFront_Image.fillAmount);
+        Assert.True(scene.ccshinning_KillSkill.activeSelf);
+    }
+
+    [Fact]
+    public void ChargeSkillClimbsAStageEachCooldownUpToThree()
+    {
+        scene.IsBattle = true;
+        player._SkillTemplate = SkillTemplate.Tem("103");
+        player.SkillCD = player._SkillTemplate.SkillCD;
+        TestScene.Child(scene.gameObject, "StorageSkillIconFront", typeof(UnityEngine.UI.Image));
+        for (int i = 1; i <= 3; i++)
+        {
+            TestScene.Child(scene.gameObject, "StorageSkillIcon" + i, typeof(UnityEngine.UI.Image));
+            TestScene.Child(scene.gameObject, "shinning_skill_" + i, typeof(ParticleSystem));
+        }
+        player.StoreStorageSkill();
+        Assert.Equal(1, player.SkillStage);
+        Assert.True(scene.ccshinning_skill_1.activeSelf);
+        for (int frame = 0; frame < 60 * 4; frame++)
+        {
+            Engine.RunFrames(1);
+            player.StoreStorageSkill();
+        }
+        Assert.Equal(2, player.SkillStage);
+        for (int frame = 0; frame < 60 * 8; frame++)
+        {
+            Engine.RunFrames(1);
+            player.StoreStorageSkill();
+        }
+        Assert.Equal(3, player.SkillStage);
+        Assert.True(scene.ccshinning_skill_3.activeSelf);
+        Assert.False(scene.ccshinning_skill_2.activeSelf);
+    }
+
+    [Fact]
+    public void CameraFollowsItsTargetAndShakesBackToIt()
+    {
+        GameObject cameraObject = new GameObject("MainCamera") { tag = "MainCamera" };
+        cameraObject.SetActive(false);
+        Camera camera = cameraObject.AddComponent<Camera>();
+        camera.fieldOfView = 30;
+        TargetFollowing follow = cameraObject.AddComponent<TargetFollowing>();
+        follow._Camera = camera;
+        follow.target = new GameObject("Target").transform;
+        follow.target.position = new Vector3(50, 0, 0);
+        cameraObject.SetActive(true);
+        Engine.RunSeconds(0.2f);
+        float before = Vector3.Distance(cameraObject.transform.position, follow.target.position);
+        Engine.RunSeconds(3f);
+        float after = Vector3.Distance(cameraObject.transform.position, follow.target.position);
+        Assert.True(after < before);
+        Assert.Equal(60, camera.fieldOfView);
+
+        Vector3 settled = cameraObject.transform.position;
+        TargetFollowing.DoShakeCamera(EnumCameraShake.Large);
+        Engine.RunSeconds(0.1f);
+        Assert.NotEqual(settled, cameraObject.transform.position);
+        Engine.RunSeconds(1f);
+        Assert.Equal(settled.x, cameraObject.transform.position.x, 1);
+    }
+
+    [Fact]
+    public void StartButtonSetsTheFighterWalkingAndTracksTheStart()
+    {
+        TestScene.Child(scene.gameObject, "GameIn");
+        TestScene.Child(scene.gameObject, "InBattle").SetActive(false);
+        player.Animator_FightUnit = player.gameObject.AddComponent<Animator>();
+        scene.OnClickStart();
+        Assert.True(scene.IsGameStart);
+        Assert.True(scene.IsStartRecordTime);
+        Assert.True(player.IsWalk);
+        Assert.False(scene.ccGameIn.activeSelf);
+        Assert.True(scene.ccInBattle.activeSelf);
+        Assert.Equal((int)EnumAnimationName.PlayRun, player.Animator_FightUnit.GetInteger("PlayRun"));
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_start_play") && l.Contains("chargeSkill_id=103"));
+    }
 }

@@ -35,8 +35,7 @@ namespace UnityEngine
 
         private static List<Component> Live()
         {
-            return Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.ToArray())
-                .Where(c => !c.destroyed && (!(c is Behaviour b) || b.enabled)).ToList();
+            return Objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components.ToArray()).Where(c => !c.destroyed).ToList();
         }
 
         private static void RunFrame()
@@ -45,11 +44,12 @@ namespace UnityEngine
             Time.Advance();
             List<Component> live = Live();
             foreach (Component c in live)
-                if (!c.started && !c.destroyed && c.gameObject.activeInHierarchy) { c.started = true; Call(c, "Start"); }
+                if (!c.started && Alive(c)) { c.started = true; Call(c, "Start"); }
             foreach (Component c in live) if (Alive(c)) Call(c, "Update");
             foreach (Component c in live)
             {
-                if (!(c is MonoBehaviour m) || !Alive(c)) continue;
+                // Coroutines and Invoke go on while a behaviour is disabled, as in Unity.
+                if (!(c is MonoBehaviour m) || c.destroyed || !c.gameObject.activeInHierarchy) continue;
                 foreach (var inv in m.invokes.ToArray())
                     if (inv.Value <= Time.time) { m.invokes.Remove(inv); Call(m, inv.Key); }
                 foreach (Coroutine co in m.coroutines.ToArray()) if (Ready(co)) Step(co);
