@@ -355,4 +355,58 @@ public class BattleTests
         Assert.Equal((int)EnumAnimationName.PlayRun, player.Animator_FightUnit.GetInteger("PlayRun"));
         Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_start_play") && l.Contains("chargeSkill_id=103"));
     }
+
+    [Fact]
+    public void WinScreenPaysTheLevelRewardAndOffersTheNextLevel()
+    {
+        new GameObject("GameApplication").AddComponent<GameApplication>();
+        TestScene.BuildScreen(scene);
+        GameManager.Instance.GetGoldTotal = 0;
+        GameManager.Instance.GetCrystalTotal = 0;
+        GameObject item = new GameObject("Item");
+        scene.List_ProgressItem.Add(item.AddComponent<BattleProgressItem>());
+        scene.List_ProgressItem[0].Obj_Pass = item;
+        scene.EnemyCount = 1;
+        scene.ccGamePass.SetActive(false);
+        scene.KillEnemy();
+        Assert.False(scene.ccGamePass.activeSelf);
+        Engine.RunSeconds(2.1f);
+        Assert.True(scene.ccGamePass.activeSelf);
+        Assert.Equal(scene._MapTemplate.CoinReward, PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(scene._MapTemplate.GemReward, PlayerData.Instance.GetCrystalNumber());
+        Assert.Equal("Level 1", scene.ccTextGameOverLevel_Text.text);
+        scene.ccButtonNext.SetActive(false);
+        Engine.RunSeconds(2.1f);
+        Assert.True(scene.ccButtonNext.activeSelf);
+    }
+
+    [Fact]
+    public void LoseScreenPaysTheDecayedRewardAndAChallengeLossStillMovesOn()
+    {
+        TestScene.BuildScreen(scene);
+        player.BodyGlowMaterial = new Material();
+        player._SkillTemplate = SkillTemplate.Tem("103");
+        GameManager.Instance.GetGoldTotal = 0;
+        GameManager.Instance.GetCrystalTotal = 0;
+        scene.KillPlayer();
+        Engine.RunSeconds(2.1f);
+        Assert.True(scene.ccGameLose.activeSelf);
+        Assert.True(scene.ccButtonRevive.activeSelf);
+        Assert.Equal(GameManager.Instance.GetFailAddRes(scene._MapTemplate.CoinReward), PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(1, PlayerData.Instance.GetLevelNum());
+
+        PlayerData.Instance.AddGold(-PlayerData.Instance.GetGoldNumber());
+        PlayerData.Instance.SetLevel(4);
+        scene._MapTemplate = PlayerData.Instance.GetMapTemplate();
+        GameManager.Instance.GetGoldTotal = 0;
+        GameManager.Instance.GetCrystalTotal = 0;
+        scene.StartChallenge = true;
+        scene.KillPlayer();
+        Engine.RunSeconds(2.1f);
+        string[] rates = CommonTemplate.Tem("ChallengeStageRewardTimes").Para.Split(',');
+        string[] factors = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
+        Assert.Equal((int)(GameManager.Instance.GetFailAddRes(scene._MapTemplate.CoinReward) * float.Parse(rates[1]) * float.Parse(factors[1])), PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(5, PlayerData.Instance.GetLevel());
+        Assert.False(scene.ccButtonRevive.activeSelf);
+    }
 }

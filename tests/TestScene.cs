@@ -43,6 +43,26 @@ public static class TestScene
         return g;
     }
 
+    /// <summary>
+    /// Every screen object the scene script declares a field for (mName, mName_Type), as the absent
+    /// scene would hold them: one child per name, carrying the declared components.
+    /// </summary>
+    public static void BuildScreen(Component scene)
+    {
+        var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+        var objects = new Dictionary<string, GameObject>();
+        foreach (var field in scene.GetType().GetFields(flags))
+        {
+            if (!field.Name.StartsWith("m") || !typeof(UnityEngine.Object).IsAssignableFrom(field.FieldType)) continue;
+            bool component = field.Name.Contains("_") && typeof(Component).IsAssignableFrom(field.FieldType);
+            if (!component && field.FieldType != typeof(GameObject)) continue;
+            string name = component ? field.Name.Substring(1, field.Name.LastIndexOf('_') - 1) : field.Name.Substring(1);
+            if (!objects.TryGetValue(name, out GameObject g)) objects[name] = g = name == scene.name ? scene.gameObject : Child(scene.gameObject, name);
+            if (component && g.GetComponent(field.FieldType) == null) g.AddComponent(field.FieldType);
+            if (g.GetComponent<Text>() != null) g.GetComponent<Text>().text = "0";
+        }
+    }
+
     /// <summary>The tip prefab, so that GameManager.ShowTips can show its text.</summary>
     public static void TipsPrefab()
     {
