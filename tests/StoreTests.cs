@@ -223,4 +223,35 @@ public class StoreTests
         Assert.Equal("GameScene", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
         Assert.NotNull(UnityEngine.Object.FindObjectOfType<GameScene>());
     }
+
+    [Fact]
+    public void StoreWakesShowingResourcesFighterProgressAndCombat()
+    {
+        TestScene.Fresh();
+        PlayerData.Instance.SetLevelNum(5);
+        PlayerPrefs.SetInt("Gold", 250);
+        GameObject root = new GameObject("StoreScene");
+        root.SetActive(false);
+        StoreScene woken = root.AddComponent<StoreScene>();
+        TestScene.BuildScreen(woken);
+        woken.PointModel = TestScene.Child(woken.ccRoles, "PointModel");
+        woken.PointModel.AddComponent<PagePoint>();
+        woken.ScreenEvent = woken.ccRoles.AddComponent<UGUIEvent>();
+        for (int slot = 1; slot <= 8; slot++) TestScene.Child(woken.ccRoles, "RoleModel" + slot);
+        root.SetActive(true);
+        Engine.RunFrames(1);
+
+        Assert.Same(woken, StoreScene.Instance);
+        Assert.Equal("250", woken.ccGoldNumber_Text.text);
+        Assert.Equal("Level 5", woken.ccProgressText1_Text.text);
+        Assert.Equal("" + woken.GetCombat(), woken.ccFightValue_Text.text);
+        Assert.Equal("Red Fist", woken.ccPlayerName_Text.text);
+        Assert.True(woken.FightersFigherId_ObjDic["1"].activeSelf);
+        Assert.False(woken.FightersFigherId_ObjDic["2"].activeSelf);
+        Assert.Equal("START", woken.ccStartText_Text.text);
+        Assert.Single(woken.PagePointDic);
+        Assert.Equal("2", YHUtils.FindGameObjectByNameInAllChildren(woken.ccRoles, "RoleModel2").GetComponent<RoleItem>().FighterId);
+        Assert.False(YHUtils.FindGameObjectByNameInAllChildren(woken.ccRoles, "RoleModel4").activeSelf);
+        Assert.True(woken.ccPlayerRank.activeSelf);
+    }
 }

@@ -31,6 +31,7 @@ public static class TestScene
         ConfigManager.Reset();
         YHApplicationImp.IncentivizedAdAvailable = false;
         YHApplicationImp.InterstitialAdAvailable = false;
+        GameApplication.StartupScene = "StoreScene";
     }
 
     /// <summary>A child of parent with that name and components.</summary>
@@ -61,6 +62,30 @@ public static class TestScene
             if (component && g.GetComponent(field.FieldType) == null) g.AddComponent(field.FieldType);
             if (g.GetComponent<Text>() != null) g.GetComponent<Text>().text = "0";
         }
+    }
+
+    /// <summary>
+    /// A prefab for the path carrying the components, with each object or engine component its
+    /// inspector fields would hold made as a child, and empty lists.
+    /// </summary>
+    public static GameObject Prefab(string path, params Type[] components)
+    {
+        GameObject prefab = new GameObject(path);
+        foreach (Type type in components)
+        {
+            Component c = prefab.AddComponent(type);
+            foreach (var field in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public))
+            {
+                if (field.GetValue(c) != null && !(field.GetValue(c) is UnityEngine.Object o && o == null)) continue;
+                if (field.FieldType == typeof(GameObject)) field.SetValue(c, Child(prefab, field.Name));
+                else if (typeof(Component).IsAssignableFrom(field.FieldType) && field.FieldType != typeof(Transform) && field.FieldType.Namespace != null)
+                    field.SetValue(c, Child(prefab, field.Name, field.FieldType).GetComponent(field.FieldType));
+                else if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    field.SetValue(c, Activator.CreateInstance(field.FieldType));
+            }
+        }
+        Resources.Set(path, prefab);
+        return prefab;
     }
 
     /// <summary>The tip prefab, so that GameManager.ShowTips can show its text.</summary>

@@ -193,6 +193,14 @@ namespace UnityEngine
                 {
                     object v = f.GetValue(c);
                     if (v != null && map.TryGetValue(v, out object copy)) f.SetValue(c, copy);
+                    else if (v is IList list && (v is Array || v.GetType().IsGenericType))
+                    {
+                        // Lists and arrays are copied, not shared, as Unity's serialized copy does.
+                        IList own = v is Array a ? (IList)a.Clone() : (IList)Activator.CreateInstance(v.GetType(), list);
+                        for (int i = 0; i < own.Count; i++)
+                            if (own[i] != null && map.TryGetValue(own[i], out object item)) own[i] = item;
+                        f.SetValue(c, own);
+                    }
                 }
         }
     }

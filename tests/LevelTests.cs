@@ -1,0 +1,78 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// A whole battle level, as GameScene sets it up from the map row: its screen, the fighter
+/// prefabs of the charge skills, the name plates, blood bars and progress items.
+/// </summary>
+public class LevelTests
+{
+    private GameScene scene;
+
+    public LevelTests()
+    {
+        TestScene.Fresh();
+        GameApplication.StartupScene = "";
+        new GameObject("GameApplication").AddComponent<GameApplication>();
+        foreach (var skill in SkillTemplate.Dic().Values)
+        {
+            if (!skill.IsStorageSkill) continue;
+            Fighter fighter = TestScene.Prefab(skill.Model, typeof(Fighter)).GetComponent<Fighter>();
+            fighter.FighterHeadCollider.name = "Head";
+            fighter.FighterCollider.gameObject.AddComponent<Rigidbody>();
+        }
+        TestScene.Prefab("Entities/UI/NamePlate", typeof(Name), typeof(MeshRenderer));
+        TestScene.Prefab("Entities/MapElement/Bloodbar1", typeof(BloodBar));
+        TestScene.Prefab("Entities/MapElement/Bloodbar2", typeof(BloodBar));
+        TestScene.Prefab("UI/Prefabs/BattleProgressItemModel", typeof(BattleProgressItem));
+    }
+
+    private void Wake(int levelNum, int map)
+    {
+        PlayerData.Instance.SetLevelNum(levelNum);
+        PlayerData.Instance.SetLevel(map);
+        TestScene.Child(TestScene.Prefab("Entities/Level/" + PlayerData.Instance.GetMapTemplate().MapName), "Barrels");
+        GameObject root = new GameObject("GameScene");
+        root.SetActive(false);
+        scene = root.AddComponent<GameScene>();
+        TestScene.BuildScreen(scene);
+        scene.ccMainCamera.tag = "MainCamera";
+        scene.ccMainCamera.GetComponent<TargetFollowing>()._Camera = scene.ccMainCamera_Camera;
+        root.SetActive(true);
+        Engine.RunFrames(1);
+    }
+
+    [Fact]
+    public void FirstLevelIsSetUpFromItsMapAndTheFighterWalksIntoTheEnemy()
+    {
+        Wake(1, 0);
+        Assert.Equal("Level 1", scene.ccTextLevel_Text.text);
+        Assert.Equal("1", scene._Fighter.FighterId);
+        Assert.Equal(HPLevelTemplate.Tem("hp1").AttributeSetValuesI, scene._Fighter.Blood);
+        Assert.Equal(new Vector3(12, 0, 0), scene._Enemy.transform.position);
+        Assert.Equal(scene._MapTemplate.AIHP, scene._Enemy.Blood);
+        Assert.Single(scene.List_ProgressItem);
+        Assert.False(scene.ccStorageSkill.activeSelf);
+
+        scene.OnClickStart();
+        Engine.RunSeconds(1f);
+        Assert.True(scene._Fighter.transform.position.x > 1);
+        Engine.RunSeconds(2f);
+        Assert.True(scene.IsBattle);
+        Assert.False(scene._Fighter.IsWalk);
+        Assert.True(Vector3.Distance(scene._Fighter.transform.position, scene._Enemy.transform.position) <= 7);
+        Assert.Equal(EnumCameraStatus.InBattle, TargetFollowing.Instance.CurrentCameraStatus);
+        Assert.True(scene.ccImageArrow1.activeSelf);
+    }
+
+    [Fact]
+    public void ThirdLevelMakesTheFighterInvincibleAndFreezesForTheRollPrompt()
+    {
+        Wake(3, 2);
+        Assert.True(scene._Fighter.Invincible);
+        scene.OnClickStart();
+        Engine.RunSeconds(4f);
+        Assert.True(scene.ccImageArrow6.activeSelf);
+        Assert.Equal(0, Time.timeScale);
+    }
+}
