@@ -38,6 +38,8 @@ public class LevelTests
         TestScene.BuildScreen(scene);
         scene.ccMainCamera.tag = "MainCamera";
         scene.ccMainCamera.GetComponent<TargetFollowing>()._Camera = scene.ccMainCamera_Camera;
+        // The camera wakes before the scene script, which reaches it on waking.
+        TargetFollowing.Instance = scene.ccMainCamera.GetComponent<TargetFollowing>();
         root.SetActive(true);
         Engine.RunFrames(1);
     }
@@ -74,5 +76,26 @@ public class LevelTests
         Engine.RunSeconds(4f);
         Assert.True(scene.ccImageArrow6.activeSelf);
         Assert.Equal(0, Time.timeScale);
+    }
+
+    [Fact]
+    public void ReviveByAdRestartsInvincibleWithOnlyTheEnemiesLeft()
+    {
+        TestScene.TipsPrefab();
+        Wake(4, 3);
+        Assert.Equal(3, scene.EnemyCount);
+        scene.EnemyCount = 1;
+        TestScene.Call(scene, "OnClickRevive");
+        Assert.Equal("No ad is available now", scene.ccTipsPointTransform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
+        Assert.False(scene._Fighter.Invincible);
+
+        YHApplicationImp.IncentivizedAdAvailable = true;
+        TestScene.Call(scene, "OnClickRevive");
+        Engine.RunFrames(1);
+        Assert.True(scene._Fighter.Invincible);
+        Assert.Equal(1, scene.EnemyCount);
+        Assert.Equal(36, scene._Enemy.transform.position.x);
+        Assert.True(GameManager.Instance.NoChallenge);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_revive"));
     }
 }

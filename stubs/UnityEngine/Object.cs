@@ -204,12 +204,26 @@ namespace UnityEngine
         }
         public bool CompareTag(string t) { return owner.tag == t; }
 
+        /// <summary>
+        /// A new component of the same type, with its serialized fields (public or
+        /// [SerializeField], of types Unity serializes) copied; the others keep their initial values.
+        /// </summary>
         internal virtual Component CloneFor(GameObject g)
         {
-            Component c = (Component)MemberwiseClone();
+            Component c = (Component)Activator.CreateInstance(GetType());
+            for (Type t = GetType(); t != typeof(Component); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if ((f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.IsNotSerialized && Serializable(f.FieldType))
+                        f.SetValue(c, f.GetValue(this));
             c.owner = g;
-            c.awoken = c.started = false;
             return c;
+        }
+
+        private static bool Serializable(Type t)
+        {
+            if (t.IsArray) return Serializable(t.GetElementType());
+            if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0]);
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || (t.IsSerializable && !t.IsGenericType && !typeof(Delegate).IsAssignableFrom(t) && t.Namespace?.StartsWith("System") != true) || (t.IsValueType && t.Namespace == "UnityEngine");
         }
     }
 
@@ -227,6 +241,13 @@ namespace UnityEngine
             }
         }
         public bool isActiveAndEnabled { get { return enabledFlag && owner.activeInHierarchy; } }
+
+        internal override Component CloneFor(GameObject g)
+        {
+            Behaviour b = (Behaviour)base.CloneFor(g);
+            b.enabledFlag = enabledFlag;
+            return b;
+        }
     }
 
     public class Coroutine : YieldInstruction
@@ -277,13 +298,6 @@ namespace UnityEngine
         public void CancelInvoke(string method) { invokes.RemoveAll(i => i.Key == method); }
         public bool IsInvoking(string method) { return invokes.Any(i => i.Key == method); }
 
-        internal override Component CloneFor(GameObject g)
-        {
-            MonoBehaviour m = (MonoBehaviour)base.CloneFor(g);
-            m.coroutines = new List<Coroutine>();
-            m.invokes = new List<KeyValuePair<string, float>>();
-            return m;
-        }
     }
 
     public class YieldInstruction { }

@@ -114,13 +114,6 @@ namespace UnityEngine
             return gameObject.SelfAndDescendants().Where(g => includeInactive || g.activeInHierarchy)
                 .SelectMany(g => g.GetComponents<T>()).ToArray();
         }
-
-        internal override Component CloneFor(GameObject g)
-        {
-            Transform t = (Transform)base.CloneFor(g);
-            t.children = new List<Transform>();
-            return t;
-        }
     }
 
     public sealed class RectTransform : Transform
