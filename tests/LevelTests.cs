@@ -25,6 +25,7 @@ public class LevelTests
         TestScene.Prefab("Entities/MapElement/Bloodbar1", typeof(BloodBar));
         TestScene.Prefab("Entities/MapElement/Bloodbar2", typeof(BloodBar));
         TestScene.Prefab("UI/Prefabs/BattleProgressItemModel", typeof(BattleProgressItem));
+        TestScene.Prefab("Effect/Smok_b", typeof(ParticleSystem));
     }
 
     private void Wake(int levelNum, int map)
@@ -97,5 +98,37 @@ public class LevelTests
         Assert.Equal(36, scene._Enemy.transform.position.x);
         Assert.True(GameManager.Instance.NoChallenge);
         Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_revive"));
+    }
+
+    private static void Swipe(float dx, float dy)
+    {
+        Input.mousePosition = new Vector3(500, 500, 0);
+        Input.SetMouseButton(true);
+        Engine.RunFrames(1);
+        Input.mousePosition = new Vector3(500 + dx, 500 + dy, 0);
+        Engine.RunFrames(1);
+        Input.SetMouseButton(false);
+        Engine.RunFrames(1);
+    }
+
+    [Fact]
+    public void SwipesJumpDiveAndRoll()
+    {
+        Wake(4, 3);
+        scene.OnClickStart();
+        Engine.RunSeconds(3f);
+        Assert.True(scene.IsBattle);
+        Assert.Equal(EnumFightStatus.Stand, scene._Fighter.CurrentStatus);
+        Swipe(0, 200);
+        Assert.Equal(EnumFightStatus.Jump, scene._Fighter.CurrentStatus);
+        Engine.RunSeconds(0.5f);
+        Swipe(0, -200);
+        Assert.Equal(EnumFightStatus.Attack, scene._Fighter.CurrentStatus);
+
+        scene._Fighter.CurrentStatus = EnumFightStatus.Stand;
+        scene._Fighter.PunishmentTime = 0;
+        Engine.RunSeconds(0.5f);
+        Swipe(200, 0);
+        Assert.Equal(EnumFightStatus.Roll, scene._Fighter.CurrentStatus);
     }
 }

@@ -56,6 +56,7 @@ namespace UnityEngine
             }
             foreach (Component c in live) if (Alive(c)) Call(c, "LateUpdate");
             DG.Tweening.DOTween.Tick();
+            Input.EndFrame();
             foreach (var d in destroyQueue.ToArray())
                 if (d.Value <= Time.time) { destroyQueue.Remove(d); DestroyNow(d.Key); }
             if (pendingScene != null) SceneManagement.SceneManager.Load();
@@ -162,6 +163,8 @@ namespace UnityEngine
         {
             ClearScene(true);
             pendingScene = null;
+            Input.SetMouseButton(false);
+            Input.EndFrame();
             SceneManagement.SceneManager.active = "";
             Time.timeScale = 1;
         }

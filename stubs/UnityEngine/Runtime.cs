@@ -48,17 +48,24 @@ namespace UnityEngine
         public static int targetFrameRate;
     }
 
-    public enum KeyCode { None, Mouse0, Space, A, D, J, K, L, S, W }
+    public enum KeyCode { None, Mouse0 }
 
+    /// <summary>
+    /// The pointer, which the device would drive: the host and tests press, move and release it,
+    /// and a press or release counts as down or up for the frame that follows.
+    /// </summary>
     public static class Input
     {
         public static bool multiTouchEnabled;
         public static Vector3 mousePosition;
-        public static bool GetMouseButton(int button) { return false; }
-        public static bool GetMouseButtonDown(int button) { return false; }
-        public static bool GetMouseButtonUp(int button) { return false; }
-        public static bool GetKeyDown(KeyCode key) { return false; }
-        public static bool GetKeyUp(KeyCode key) { return false; }
+        private static bool held, heldBefore;
+        public static void SetMouseButton(bool pressed) { held = pressed; }
+        internal static void EndFrame() { heldBefore = held; }
+        public static bool GetMouseButton(int button) { return held; }
+        public static bool GetMouseButtonDown(int button) { return held && !heldBefore; }
+        public static bool GetMouseButtonUp(int button) { return !held && heldBefore; }
+        public static bool GetKeyDown(KeyCode key) { return key == KeyCode.Mouse0 && GetMouseButtonDown(0); }
+        public static bool GetKeyUp(KeyCode key) { return key == KeyCode.Mouse0 && GetMouseButtonUp(0); }
     }
 
     public static class Screen
