@@ -131,4 +131,45 @@ public class LevelTests
         Swipe(200, 0);
         Assert.Equal(EnumFightStatus.Roll, scene._Fighter.CurrentStatus);
     }
+
+    [Fact]
+    public void ChallengeIsOfferedAtItsEnemyAndBringsTheChallengerJumpingIn()
+    {
+        Wake(5, 4);
+        scene.EnemyIndex = 1;
+        scene.SetEnemy();
+        scene.EnemyForBattle();
+        Engine.RunSeconds(0.6f);
+        Assert.True(scene.ccChallengeShow.activeSelf);
+        Assert.Equal("Charge skill", scene.ccChallengeTitle_Text.text);
+        Assert.False(scene._Enemy.IsStart);
+
+        scene.OnClickChallenge();
+        Assert.True(scene.StartChallenge);
+        Assert.False(scene.IsRevenge);
+        Engine.RunSeconds(2.5f);
+        Fighter challenger = scene._Enemy;
+        Assert.Equal(scene._MapTemplate.AIsList[1].ReplaceFighter.key, challenger.FighterId);
+        Assert.Equal((int)(scene._MapTemplate.AIHP * scene._MapTemplate.AIsList[1].HpAdd), challenger.Blood);
+        Engine.RunSeconds(1f);
+        Assert.Equal(24, challenger.transform.position.x, 1);
+        Engine.RunSeconds(2.1f);
+        Assert.True(challenger.IsStart);
+        Assert.True(scene.IsGameStart);
+    }
+
+    [Fact]
+    public void RefusedOrTimedOutChallengeLetsTheEnemyFight()
+    {
+        Wake(5, 4);
+        scene.EnemyIndex = 1;
+        scene.SetEnemy();
+        scene.EnemyForBattle();
+        Engine.RunSeconds(0.6f);
+        Assert.True(scene.ccChallengeShow.activeSelf);
+        Engine.RunSeconds(2 + float.Parse(CommonTemplate.Tem("ChallengeCountDownTime").Para) + 0.1f);
+        Assert.False(scene.ccChallengeShow.activeSelf);
+        Assert.True(scene._Enemy.IsStart);
+        Assert.False(scene.StartChallenge);
+    }
 }
