@@ -172,4 +172,52 @@ public class LevelTests
         Assert.True(scene._Enemy.IsStart);
         Assert.False(scene.StartChallenge);
     }
+
+    private void StartBattle(int levelNum, int map)
+    {
+        Wake(levelNum, map);
+        scene.OnClickStart();
+        Engine.RunSeconds(3f);
+        Assert.True(scene.IsBattle);
+    }
+
+    [Fact]
+    public void ChargedJumpSkillIsReleasedOnTheEnemyInRange()
+    {
+        RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
+        role.EquipmentSkill = "104";
+        PlayerData.Instance.SaveRoleInfo(role);
+        StartBattle(4, 3);
+        Fighter enemy = scene._Enemy;
+        int blood = enemy.Blood;
+        scene._Fighter.SkillStage = 3;
+        TestScene.Call(scene, "OnClickStorageSkill");
+        Assert.True(scene._Fighter.StartReleaseStorageSkill);
+        Engine.RunSeconds(scene._Fighter._SkillTemplate.SkillStageTime1 + scene._Fighter._SkillTemplate.SkillStageTime2 + 1.5f);
+        Assert.Equal(0, scene._Fighter.SkillStage);
+        Assert.False(scene._Fighter.StartReleaseStorageSkill);
+        Assert.True(enemy.Blood <= blood - scene._Fighter.SkillStorage3Damage);
+    }
+
+    [Fact]
+    public void KillSkillFreezesForItsPoseThenStrikes()
+    {
+        StartBattle(4, 3);
+        scene._Fighter.CurrentStatus = EnumFightStatus.Stand;
+        scene._Fighter.EnergyNumber = scene._Fighter.Template.SkillKill.SkillEnergy - 1;
+        TestScene.Call(scene, "OnClickReleaseSkill2");
+        Assert.False(scene.PauseGame);
+        scene._Fighter.EnergyNumber++;
+        TestScene.Call(scene, "OnClickReleaseSkill2");
+        Assert.True(scene.PauseGame);
+        Assert.True(scene.ccSkillPoseBg.activeSelf);
+        Assert.Equal(0, DG.Tweening.DOTween.timeScale);
+        Assert.Equal(0, scene._Fighter.EnergyNumber);
+        Engine.RunSeconds(1.1f);
+        Assert.False(scene.PauseGame);
+        Assert.False(scene.ccSkillPoseBg.activeSelf);
+        Assert.Equal(1, DG.Tweening.DOTween.timeScale);
+        Assert.Equal(EnumFightStatus.Skill_Kill, scene._Fighter.CurrentStatus);
+        Assert.Equal(1, GameManager.Instance.KillSkillReleaseCount);
+    }
 }

@@ -109,7 +109,7 @@ namespace DG.Tweening
             return n;
         }
 
-        internal static void KillAll() { tweens.Clear(); }
+        internal static void KillAll() { tweens.Clear(); timeScale = 1f; }
 
         internal static void Tick()
         {
