@@ -378,6 +378,13 @@ public class BattleTests
         scene.ccButtonNext.SetActive(false);
         Engine.RunSeconds(2.1f);
         Assert.True(scene.ccButtonNext.activeSelf);
+
+        TestScene.Call(scene, "OnClickRankJump");
+        Engine.RunFrames(4);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_end_play") && l.Contains("result=success"));
+        Assert.True(GameManager.Instance.NeedOpenRank);
+        Assert.Equal("StoreScene", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        GameManager.Instance.NeedOpenRank = false;
     }
 
     [Fact]
