@@ -76,8 +76,8 @@ public class ComponentTests
         Animator animator = new GameObject("Animator").AddComponent<Animator>();
         var clear = new FSMClearSignals { clearAtEnter = new[] { "Hit" } };
         animator.SetTrigger("Hit");
-        clear.OnStateEnter(animator, animator.GetCurrentAnimatorStateInfo(0), 0);
-        clear.OnStateExit(animator, animator.GetCurrentAnimatorStateInfo(0), 0);
+        clear.OnStateEnter(animator, default(AnimatorStateInfo), 0);
+        clear.OnStateExit(animator, default(AnimatorStateInfo), 0);
         Assert.False(animator.GetBool("Hit"));
     }
 }

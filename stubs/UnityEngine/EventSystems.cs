@@ -4,11 +4,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine.EventSystems
 {
-    public class BaseEventData { }
-
-    public class PointerEventData : BaseEventData
+    public class PointerEventData
     {
-        public Vector2 position, pressPosition, delta;
+        public Vector2 position;
         public PointerEventData(EventSystem eventSystem) { }
     }
 
@@ -17,11 +15,10 @@ namespace UnityEngine.EventSystems
         public GameObject gameObject;
     }
 
-    public interface IEventSystemHandler { }
-    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
-    public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
-    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
+    public interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
+    public interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+    public interface IDragHandler { void OnDrag(PointerEventData eventData); }
+    public interface IPointerClickHandler { void OnPointerClick(PointerEventData eventData); }
 
     public class EventSystem : MonoBehaviour
     {
@@ -31,6 +28,5 @@ namespace UnityEngine.EventSystems
         public void RaycastAll(PointerEventData eventData, List<RaycastResult> raycastResults) { }
     }
 
-    public class BaseInputModule : MonoBehaviour { }
-    public class StandaloneInputModule : BaseInputModule { }
+    public class StandaloneInputModule : MonoBehaviour { }
 }

@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public class Sprite : Object { }
     public class Texture : Object { }
-    public class Mesh : Object { }
     public class AudioClip : Object { }
     public class Shader : Object { }
 
@@ -15,8 +14,6 @@ namespace UnityEngine
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public Color color = Color.white;
         public Vector2 mainTextureOffset;
-        public Material() { }
-        public Material(Material source) { name = source?.name; if (source != null) color = source.color; }
         public void SetColor(string property, Color value) { values[property] = value; }
         public void SetFloat(string property, float value) { values[property] = value; }
         public float GetFloat(string property) { return values.TryGetValue(property, out object v) ? (float)v : 0; }
@@ -27,9 +24,6 @@ namespace UnityEngine
         public bool enabled = true;
         public Material[] materials = new Material[] { new Material() };
         public Material material { get { return materials[0]; } set { materials[0] = value; } }
-        public Material sharedMaterial { get { return materials[0]; } set { materials[0] = value; } }
-        public Material[] sharedMaterials { get { return materials; } set { materials = value; } }
-        public int sortingOrder;
     }
 
     public class MeshRenderer : Renderer { }
@@ -37,10 +31,9 @@ namespace UnityEngine
     public class AnimationState : Object { public float speed = 1f; }
 
     public class ParticleSystemRenderer : Renderer { }
-    public class MeshFilter : Component { public Mesh mesh; }
+    public class MeshFilter : Component { }
     public class CanvasRenderer : Component { }
-    public enum RenderMode { ScreenSpaceOverlay, ScreenSpaceCamera, WorldSpace }
-    public class Canvas : Behaviour { public Camera worldCamera; public RenderMode renderMode; public float planeDistance; }
+    public class Canvas : Behaviour { public Camera worldCamera; }
 
     public enum DepthTextureMode { None, Depth }
 
@@ -86,37 +79,28 @@ namespace UnityEngine
     public enum AnimatorControllerParameterType { Float = 1, Int = 3, Bool = 4, Trigger = 9 }
     public class AnimatorControllerParameter { public string name; public AnimatorControllerParameterType type; }
 
-    public struct AnimatorStateInfo
-    {
-        internal string state;
-        public float normalizedTime;
-        public bool IsName(string name) { return state == name; }
-    }
+    public struct AnimatorStateInfo { }
 
     public class Animator : Behaviour
     {
         private readonly Dictionary<string, object> values = new Dictionary<string, object>();
-        internal string state = "";
         public float speed = 1f;
         public AnimatorControllerParameter[] parameters = new AnimatorControllerParameter[0];
         public void SetInteger(string name, int value) { values[name] = value; }
         public int GetInteger(string name) { return values.TryGetValue(name, out object v) ? (int)v : 0; }
         public void SetFloat(string name, float value) { values[name] = value; }
         public float GetFloat(string name) { return values.TryGetValue(name, out object v) ? (float)v : 0; }
-        public void SetBool(string name, bool value) { values[name] = value; }
         public bool GetBool(string name) { return values.TryGetValue(name, out object v) && (bool)v; }
         public void SetTrigger(string name) { values[name] = true; }
         public void ResetTrigger(string name) { values.Remove(name); }
-        public void Play(string stateName) { state = stateName; }
-        public void Play(string stateName, int layer, float normalizedTime) { state = stateName; }
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layer) { return new AnimatorStateInfo { state = state }; }
+        public void Play(string stateName) { }
+        public void Play(string stateName, int layer, float normalizedTime) { }
     }
 
     public class StateMachineBehaviour : ScriptableObject
     {
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
-        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
     }
 
     public enum WrapMode { Default, Once, Loop, PingPong, ClampForever }
@@ -134,7 +118,6 @@ namespace UnityEngine
             }
         }
         public bool isPlaying { get; private set; }
-        public bool Play() { isPlaying = true; return true; }
         public bool Play(string name) { isPlaying = true; return true; }
         public void Stop() { isPlaying = false; }
     }
@@ -147,36 +130,32 @@ namespace UnityEngine
         public void Play() { isPlaying = true; }
         public void Stop() { isPlaying = false; }
         public void Pause() { isPlaying = false; }
-        public void Clear() { }
     }
 
     public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
-    public enum RigidbodyConstraints { None = 0, FreezePositionZ = 8, FreezeRotation = 112, FreezeAll = 126 }
 
     public class Rigidbody : Component
     {
         public Vector3 velocity;
         public bool useGravity = true;
         public bool isKinematic;
-        public float mass = 1f;
-        public RigidbodyConstraints constraints;
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode)
         {
             if (isKinematic) return;
-            velocity += mode == ForceMode.Force ? force * Time.fixedDeltaTime / mass : mode == ForceMode.Impulse ? force / mass : force;
+            // A unit mass: a force acts over one physics step, an impulse at once.
+            velocity += mode == ForceMode.Force ? force * Time.fixedDeltaTime : force;
         }
     }
 
     public class Collider : Component
     {
         public bool enabled = true;
-        public bool isTrigger;
     }
 
-    public class BoxCollider : Collider { public Vector3 center, size = Vector3.one; }
-    public class SphereCollider : Collider { public Vector3 center; public float radius = 0.5f; }
-    public class CapsuleCollider : Collider { public Vector3 center; public float radius = 0.5f, height = 2f; }
+    public class BoxCollider : Collider { public Vector3 center; }
+    public class SphereCollider : Collider { public Vector3 center; }
+    public class CapsuleCollider : Collider { public Vector3 center; }
 
     public struct Ray
     {
@@ -188,8 +167,6 @@ namespace UnityEngine
     {
         public Collider collider;
         public Vector3 point;
-        public float distance;
-        public Transform transform { get { return collider?.transform; } }
     }
 
     public struct LayerMask
@@ -230,6 +207,5 @@ namespace UnityEngine
         public bool loop, mute;
         public bool isPlaying { get; private set; }
         public void PlayDelayed(float delay) { isPlaying = clip != null; }
-        public void Stop() { isPlaying = false; }
     }
 }

@@ -49,7 +49,6 @@ namespace UnityEngine
             if (obj == null) return;
             Engine.DestroyLater(obj, t);
         }
-        public static void DestroyImmediate(Object obj) { Engine.DestroyNow(obj); }
         public static void DontDestroyOnLoad(Object target)
         {
             GameObject g = target as GameObject ?? (target as Component)?.gameObject;
@@ -97,7 +96,6 @@ namespace UnityEngine
                 return p == null || p.gameObject.activeInHierarchy;
             }
         }
-        public bool CompareTag(string t) { return tag == t; }
 
         public void SetActive(bool value)
         {
@@ -129,7 +127,6 @@ namespace UnityEngine
         public T[] GetComponents<T>() { return components.Where(c => !c.destroyed && c is T).Cast<T>().ToArray(); }
         public T GetComponentInChildren<T>() { return transform.GetComponentInChildren<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return transform.GetComponentsInChildren<T>(includeInactive); }
-        public void SendMessage(string method) { foreach (Component c in components.ToArray()) Engine.Call(c, method); }
 
         internal IEnumerable<GameObject> SelfAndDescendants()
         {
@@ -193,27 +190,17 @@ namespace UnityEngine
         public T[] GetComponents<T>() { return owner.GetComponents<T>(); }
         public T GetComponentInChildren<T>() { return owner.GetComponentInChildren<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return owner.GetComponentsInChildren<T>(includeInactive); }
-        public T GetComponentInParent<T>()
-        {
-            for (Transform t = transform; t != null; t = t.parent)
-            {
-                T c = t.gameObject.GetComponent<T>();
-                if (c != null) return c;
-            }
-            return default(T);
-        }
-        public bool CompareTag(string t) { return owner.tag == t; }
 
         /// <summary>
-        /// A new component of the same type, with its serialized fields (public or
-        /// [SerializeField], of types Unity serializes) copied; the others keep their initial values.
+        /// A new component of the same type, with its serialized fields (public, of
+        /// types Unity serializes) copied; the others keep their initial values.
         /// </summary>
         internal virtual Component CloneFor(GameObject g)
         {
             Component c = (Component)Activator.CreateInstance(GetType());
             for (Type t = GetType(); t != typeof(Component); t = t.BaseType)
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if ((f.IsPublic || f.IsDefined(typeof(SerializeField))) && !f.IsNotSerialized && Serializable(f.FieldType))
+                    if (f.IsPublic && !f.IsDefined(typeof(NonSerializedAttribute)) && Serializable(f.FieldType))
                         f.SetValue(c, f.GetValue(this));
             c.owner = g;
             return c;
@@ -223,7 +210,7 @@ namespace UnityEngine
         {
             if (t.IsArray) return Serializable(t.GetElementType());
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0]);
-            return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || (t.IsSerializable && !t.IsGenericType && !typeof(Delegate).IsAssignableFrom(t) && t.Namespace?.StartsWith("System") != true) || (t.IsValueType && t.Namespace == "UnityEngine");
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || (t.IsDefined(typeof(SerializableAttribute), false) && !t.IsGenericType && !typeof(Delegate).IsAssignableFrom(t) && t.Namespace?.StartsWith("System") != true) || (t.IsValueType && t.Namespace == "UnityEngine");
         }
     }
 
@@ -240,8 +227,6 @@ namespace UnityEngine
                 if (owner != null && owner.activeInHierarchy && awoken) Engine.Call(this, value ? "OnEnable" : "OnDisable");
             }
         }
-        public bool isActiveAndEnabled { get { return enabledFlag && owner.activeInHierarchy; } }
-
         internal override Component CloneFor(GameObject g)
         {
             Behaviour b = (Behaviour)base.CloneFor(g);
@@ -294,9 +279,6 @@ namespace UnityEngine
         }
         public void StopAllCoroutines() { foreach (Coroutine co in coroutines.ToArray()) StopCoroutine(co); }
         public void Invoke(string method, float time) { invokes.Add(new KeyValuePair<string, float>(method, Time.time + time)); }
-        public void CancelInvoke() { invokes.Clear(); }
-        public void CancelInvoke(string method) { invokes.RemoveAll(i => i.Key == method); }
-        public bool IsInvoking(string method) { return invokes.Any(i => i.Key == method); }
 
     }
 

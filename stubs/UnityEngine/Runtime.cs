@@ -34,7 +34,6 @@ namespace UnityEngine
         public static event Action<string> onLog;
         private static void Write(string line) { Console.WriteLine(line); onLog?.Invoke(line); }
         public static void Log(object message) { Write(message?.ToString()); }
-        public static void LogWarning(object message) { Write("Warning: " + message); }
         public static void LogError(object message) { Write("Error: " + message); }
         public static void LogException(Exception e) { Write("Exception: " + e.GetType().Name + ": " + e.Message + " at " + e.StackTrace?.Split('\n').FirstOrDefault()?.Trim()); }
         public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
@@ -102,7 +101,6 @@ namespace UnityEngine
         public static string GetString(string key, string def = "") { return Values.TryGetValue(key, out string v) ? v : def; }
         public static void SetInt(string key, int value) { SetString(key, value.ToString()); }
         public static int GetInt(string key, int def = 0) { return Values.TryGetValue(key, out string v) && int.TryParse(v, out int i) ? i : def; }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
         public static void DeleteAll() { Values.Clear(); Save(); }
         /// <summary>Forgets what is in memory, so the next read comes from the file, as a new start does.</summary>
         public static void Reload() { values = null; }
@@ -151,8 +149,6 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Class)] public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
     [AttributeUsage(AttributeTargets.Class)] public class ExecuteInEditMode : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
-    [AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
     [AttributeUsage(AttributeTargets.Field)] public class HeaderAttribute : Attribute { public HeaderAttribute(string header) { } }
-    [AttributeUsage(AttributeTargets.Field)] public class TooltipAttribute : Attribute { public TooltipAttribute(string tip) { } }
     [AttributeUsage(AttributeTargets.Field)] public class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
 }

@@ -8,29 +8,20 @@ namespace UnityEngine.UI
     public class Graphic : MonoBehaviour
     {
         public Color color = Color.white;
-        public Material material;
-        public bool raycastTarget = true;
     }
 
     public class Image : Graphic
     {
-        public enum Type { Simple, Sliced, Tiled, Filled }
         public Sprite sprite;
         public float fillAmount = 1f;
-        public Type type;
-        public void SetNativeSize() { }
     }
 
     public class Text : Graphic
     {
         public string text = "";
-        public int fontSize = 14;
     }
 
-    public class Selectable : MonoBehaviour
-    {
-        public bool interactable = true;
-    }
+    public class Selectable : MonoBehaviour { }
 
     public class Button : Selectable
     {
@@ -43,18 +34,12 @@ namespace UnityEngine.UI
         public string text = "";
     }
 
-    public class Mask : MonoBehaviour { public bool showMaskGraphic = true; }
-    public class Shadow : MonoBehaviour { public Color effectColor; public Vector2 effectDistance; }
+    public class Mask : MonoBehaviour { }
+    public class Shadow : MonoBehaviour { }
     public class Outline : Shadow { }
-    public class CanvasScaler : MonoBehaviour
-    {
-        public enum ScreenMatchMode { MatchWidthOrHeight, Expand, Shrink }
-        public Vector2 referenceResolution = new Vector2(1080, 1920);
-        public float matchWidthOrHeight;
-        public ScreenMatchMode screenMatchMode;
-    }
+    public class CanvasScaler : MonoBehaviour { }
     public class GraphicRaycaster : MonoBehaviour { }
-    public class GridLayoutGroup : MonoBehaviour { public Vector2 cellSize, spacing; }
+    public class GridLayoutGroup : MonoBehaviour { }
     public class ContentSizeFitter : MonoBehaviour { }
 }
 
@@ -66,8 +51,6 @@ namespace UnityEngine.Events
     {
         private readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) { listeners.Add(call); }
-        public void RemoveListener(UnityAction call) { listeners.Remove(call); }
-        public void RemoveAllListeners() { listeners.Clear(); }
         public void Invoke() { foreach (UnityAction a in listeners.ToArray()) a(); }
     }
 }

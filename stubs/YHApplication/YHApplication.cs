@@ -9,7 +9,7 @@ using UnityEngine;
 
 public class YHApplication : MonoBehaviour
 {
-    public enum TapticImpactType { Light, Medium, Heavy }
+    public enum TapticImpactType { Medium }
 }
 
 public class YHApplicationImp : YHApplication
