@@ -11,7 +11,10 @@ public static class Program
         float seconds = args.Length > 0 ? float.Parse(args[0], CultureInfo.InvariantCulture) : 10f;
         new GameObject("GameApplication").AddComponent<GameApplication>();
         Engine.RunSeconds(seconds);
+        // Leaving the game: it loses focus, and PlayerPrefs are written, as Unity does on quitting.
         Engine.Broadcast("OnApplicationFocus", false);
-        Debug.Log("Host: ran " + seconds + " s, " + Time.frameCount + " frames; scene " + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+        PlayerPrefs.Save();
+        Debug.Log("Host: ran " + seconds + " s, " + Time.frameCount + " frames; scene " + UnityEngine.SceneManagement.SceneManager.GetActiveScene().name
+            + "; player data in " + System.IO.Path.GetFullPath(PlayerPrefs.FilePath));
     }
 }

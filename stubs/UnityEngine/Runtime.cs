@@ -134,7 +134,9 @@ namespace UnityEngine
             if (type == typeof(TextAsset))
             {
                 string file = Path.Combine(AppContext.BaseDirectory, "Resources", path + ".txt");
-                return File.Exists(file) ? new TextAsset { name = path, text = File.ReadAllText(file) } : null;
+                if (!File.Exists(file)) return null;
+                Debug.Log("Resources: loaded " + path + ".txt");
+                return new TextAsset { name = path, text = File.ReadAllText(file) };
             }
             if (type == typeof(GameObject) || type == typeof(Object)) return new GameObject(path, true);
             Object blank = (Object)Activator.CreateInstance(type);

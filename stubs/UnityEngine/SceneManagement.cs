@@ -26,7 +26,7 @@ namespace UnityEngine.SceneManagement
             Engine.pendingScene = null;
             Engine.ClearScene(false);
             active = sceneName;
-            Debug.Log("Scene loaded: " + sceneName);
+            Debug.Log("Scene loaded: " + sceneName + " at " + Time.time.ToString("0.00") + " s");
             Type script = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(sceneName))
                 .FirstOrDefault(t => t != null && typeof(MonoBehaviour).IsAssignableFrom(t));
             GameObject root = new GameObject(sceneName);
