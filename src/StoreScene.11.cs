@@ -845,7 +845,7 @@ public partial class StoreScene : SceneBase
 	{
 		ccJumpUpgradeText_Text.text = StringTemplate.Tem("@2018").text;
 		ccJumpChooseText_Text.text = StringTemplate.Tem("@2017").text;
-		ccPopoutEquipmentText_Text.text = StringTemplate.Tem("@2043").text;
+		ccPopoutEquipmentText_Text.text = StringTemplate.Tem("@2107").text;
 	}
 
 	/// <summary>
@@ -913,7 +913,7 @@ public partial class StoreScene : SceneBase
 		int winCount = PlayerData.Instance.GetLevelNum() - 1;
 		RankingTemplate rank = GetRank(winCount);
 		ccSelfWinCount_Text.text = "" + winCount;
-		ccSelfPlayerRank_Text.text = rank == null ? "-" : rank.NameEN;
+		ccSelfPlayerRank_Text.text = rank == null ? "-" : GameApplication.Instance.GetSystemLanguage() == "cn" ? rank.NameCN : rank.NameEN;
 		ccRankResNum_Text.text = "" + GetRankReward();
 		ccRankGet.SetActive(GetRankReward() > 0);
 		ccRankGetGray.SetActive(GetRankReward() <= 0);
@@ -1464,7 +1464,7 @@ public partial class StoreScene : SceneBase
 	}
 
 	/// <summary>
-	/// Gets the recommended skill for good once its progress is full.
+	/// Gets the recommended skill for good.
 	/// </summary>
 	private void OnClickResommondGet()
 	{

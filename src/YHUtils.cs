@@ -31,9 +31,6 @@ public static class YHUtils
     /// </summary>
     public static GameObject Instantiate(string resourcesPath, Transform parent)
     {
-        GameObject prefab = Resources.Load<GameObject>(resourcesPath);
-        GameObject obj = Object.Instantiate(prefab, parent);
-        obj.name = prefab.name;
-        return obj;
+        return Object.Instantiate(Resources.Load<GameObject>(resourcesPath), parent);
     }
 }

@@ -141,7 +141,7 @@ public class LevelTests
         scene.EnemyForBattle();
         Engine.RunSeconds(0.6f);
         Assert.True(scene.ccChallengeShow.activeSelf);
-        Assert.Equal("Charge skill", scene.ccChallengeTitle_Text.text);
+        Assert.Equal("A challenger appears", scene.ccChallengeTitle_Text.text);
         Assert.False(scene._Enemy.IsStart);
 
         scene.OnClickChallenge();

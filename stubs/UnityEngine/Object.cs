@@ -150,7 +150,7 @@ namespace UnityEngine
         private GameObject CloneTree(Dictionary<object, object> map)
         {
             GameObject copy = (GameObject)MemberwiseClone();
-            copy.name = isAsset ? name : name + "(Clone)";
+            copy.name = name + "(Clone)";
             copy.isAsset = false;
             copy.keep = false;
             typeof(GameObject).GetField("components", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(copy, new List<Component>());
