@@ -102,7 +102,7 @@ public class PlayerData
         SkillInfo info;
         if (!skills.TryGetValue(skillId, out info))
         {
-            info = new SkillInfo { SkillId = skillId, SkillLevel = 1 };
+            info = new SkillInfo { SkillId = skillId, SkillLevel = 1, IsOwn = IsBaseSkill(skillId) };
             string[] saved = PlayerPrefs.GetString("Skill_" + skillId, "").Split('|');
             if (saved.Length == 3)
             {
@@ -113,6 +113,21 @@ public class PlayerData
             skills.Add(skillId, info);
         }
         return info;
+    }
+
+    /// <summary>
+    /// A fighter's normal, kill and first charge skills come with it.
+    /// </summary>
+    private static bool IsBaseSkill(string skillId)
+    {
+        foreach (FighterTemplate fighter in FighterTemplate.Dic().Values)
+        {
+            if (fighter.SkillNormal.key == skillId || fighter.SkillKill.key == skillId || fighter.SkillStorage1.key == skillId)
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     public void SaveSkillInfo(SkillInfo info)

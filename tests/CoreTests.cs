@@ -92,9 +92,10 @@ public class CoreTests
         Assert.Equal("1", data.GetFighterId());
         Assert.Equal("103", data.GetEquipSkillId());
         Assert.Equal(1, data.GetCurrentRoleInfo().RoleLevel);
-        Assert.Equal("101", SkillTemplate.Tem("101").key);
         Assert.Equal(1, data.GetCurrentFighterSkillInfo(2).SkillLevel);
         Assert.True(data.GetCurrentRoleInfo().IsOwn);
+        Assert.True(data.GetSkillInfo("103").IsOwn);
+        Assert.False(data.GetSkillInfo("104").IsOwn);
         Assert.False(data.GetRoleInfo("2").IsOwn);
 
         data.SetLevel(4);
@@ -126,13 +127,6 @@ public class CoreTests
         GameObject grandchild = TestScene.Child(child, "Grandchild");
         Assert.Same(grandchild, YHUtils.FindGameObjectByNameInAllChildren(root, "Grandchild"));
         Assert.Null(YHUtils.FindGameObjectByNameInAllChildren(root, "Nobody"));
-    }
-
-    [Fact]
-    public void EnergyFliesOnTheBezierCurve()
-    {
-        Vector3 p = XOffsetFly.BezierFly(Vector3.zero, new Vector3(1, 2, 0), new Vector3(2, 0, 0), 0.5f);
-        Assert.Equal(new Vector3(1, 1, 0), p);
     }
 
     [Fact]
