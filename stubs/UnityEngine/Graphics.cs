@@ -117,19 +117,17 @@ namespace UnityEngine
                 return s;
             }
         }
-        public bool isPlaying { get; private set; }
-        public bool Play(string name) { isPlaying = true; return true; }
-        public void Stop() { isPlaying = false; }
+        public bool Play(string name) { return true; }
+        public void Stop() { }
     }
 
     public class ParticleSystem : Component
     {
         public struct EmissionModule { public bool enabled; }
         public EmissionModule emission;
-        public bool isPlaying { get; private set; }
-        public void Play() { isPlaying = true; }
-        public void Stop() { isPlaying = false; }
-        public void Pause() { isPlaying = false; }
+        public void Play() { }
+        public void Stop() { }
+        public void Pause() { }
     }
 
     public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
@@ -205,7 +203,6 @@ namespace UnityEngine
         public AudioClip clip;
         public float volume = 1f, pitch = 1f;
         public bool loop, mute;
-        public bool isPlaying { get; private set; }
-        public void PlayDelayed(float delay) { isPlaying = clip != null; }
+        public void PlayDelayed(float delay) { }
     }
 }
