@@ -552,6 +552,8 @@ public partial class StoreScene : SceneBase
 
 		ccBuyCrystalGoldBack_Button.onClick.AddListener(OnClickCloseAdsBuyRes);
 		ccBuyCrystalGoldAds_Button.onClick.AddListener(OnClickWatchAdBuyRes);
+		ccPlayerResGold_Button.onClick.AddListener(() => OpenAdsBuyRes(false));
+		ccPlayerResCrystal_Button.onClick.AddListener(() => OpenAdsBuyRes(true));
 
 		ccRecommondSkillButton_Button.onClick.AddListener(OnClickRecommondSkill);
 		ccRecommondSkillNo_Button.onClick.AddListener(OnClickRecommondNo);
@@ -1418,6 +1420,19 @@ public partial class StoreScene : SceneBase
 		PlayerData.Instance.SetRankRewardScore(GetRank(PlayerData.Instance.GetLevelNum() - 1).Score);
 		GameManager.Instance.FlyCrystal(ccRankResNumTransform, ccPlayerResCrystalTransform, reward, 1);
 		UpdateRankInfo();
+	}
+
+	/// <summary>
+	/// The resource bar offers the current map's free gold or crystals for an ad.
+	/// </summary>
+	private void OpenAdsBuyRes(bool isCrystal)
+	{
+		IsCrystal = isCrystal;
+		MapTemplate map = PlayerData.Instance.GetMapTemplate();
+		ccBuyCrystalGold.SetActive(true);
+		ccImageCrystal.SetActive(isCrystal);
+		ccImageGold.SetActive(!isCrystal);
+		ccBuyCrystalGoldNumber_Text.text = "" + (isCrystal ? map.GemGetfree : map.CoinGetfree);
 	}
 
 	private void OnClickCloseAdsBuyRes()

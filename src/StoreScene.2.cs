@@ -2161,4 +2161,26 @@ public partial class StoreScene : SceneBase {
             return mSelfWinCount;
         }
     }
+    public GameObject ccImageCrystal
+    {
+        get
+        {
+            if (!mImageCrystal)
+            {
+                mImageCrystal = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ImageCrystal");
+            }
+            return mImageCrystal;
+        }
+    }
+    public GameObject ccImageGold
+    {
+        get
+        {
+            if (!mImageGold)
+            {
+                mImageGold = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ImageGold");
+            }
+            return mImageGold;
+        }
+    }
 }

@@ -254,4 +254,25 @@ public class StoreTests
         Assert.False(YHUtils.FindGameObjectByNameInAllChildren(woken.ccRoles, "RoleModel4").activeSelf);
         Assert.True(woken.ccPlayerRank.activeSelf);
     }
+
+    [Fact]
+    public void ResourceBarOffersTheMapsFreeCrystalsForAnAd()
+    {
+        new GameObject("GameApplication").AddComponent<GameApplication>();
+        Build("BuyCrystalGold", "ImageCrystal", "ImageGold", "BuyCrystalGoldNumber:T", "PlayerResCrystal", "PlayerResGold");
+        TestScene.Call(store, "OpenAdsBuyRes", true);
+        Assert.True(store.ccImageCrystal.activeSelf);
+        Assert.False(store.ccImageGold.activeSelf);
+        Assert.Equal("" + PlayerData.Instance.GetMapTemplate().GemGetfree, store.ccBuyCrystalGoldNumber_Text.text);
+        TestScene.Call(store, "OnClickWatchAdBuyRes");
+        Assert.Equal("No ad is available now", LastTip());
+        Assert.True(store.ccBuyCrystalGold.activeSelf);
+
+        YHApplicationImp.IncentivizedAdAvailable = true;
+        TestScene.Call(store, "OnClickWatchAdBuyRes");
+        Assert.False(store.ccBuyCrystalGold.activeSelf);
+        Engine.RunSeconds(1f);
+        Assert.Equal(PlayerData.Instance.GetMapTemplate().GemGetfree, PlayerData.Instance.GetCrystalNumber());
+        Assert.Equal(0, PlayerData.Instance.GetGoldNumber());
+    }
 }
