@@ -21,14 +21,6 @@ public class PlayerData
         }
     }
 
-    /// <summary>
-    /// Forgets the state read so far, so the next Instance reads PlayerPrefs again.
-    /// </summary>
-    public static void Reload()
-    {
-        _Instance = null;
-    }
-
     private Dictionary<string, RoleInfo> roles = new Dictionary<string, RoleInfo>();
     private Dictionary<string, SkillInfo> skills = new Dictionary<string, SkillInfo>();
 

@@ -106,8 +106,7 @@ public class CoreTests
         data.SetChallengeAI("3", "ai3");
         data.AddChallengeNumber();
 
-        PlayerPrefs.Reload();
-        PlayerData.Reload();
+        TestScene.NewStart();
         data = PlayerData.Instance;
         Assert.Equal("Level5", data.GetMapTemplate().MapName);
         Assert.Equal(9, data.GetLevelNum());

@@ -132,8 +132,8 @@ public class LevelTests
         Assert.Equal(EnumFightStatus.Roll, scene._Fighter.CurrentStatus);
     }
 
-    [Fact]
-    public void ChallengeIsOfferedAtItsEnemyAndBringsTheChallengerJumpingIn()
+    /// <summary>The challenge level's second enemy, where its challenge is offered.</summary>
+    private void OfferChallenge()
     {
         Wake(5, 4);
         scene.EnemyIndex = 1;
@@ -141,6 +141,12 @@ public class LevelTests
         scene.EnemyForBattle();
         Engine.RunSeconds(0.6f);
         Assert.True(scene.ccChallengeShow.activeSelf);
+    }
+
+    [Fact]
+    public void ChallengeIsOfferedAtItsEnemyAndBringsTheChallengerJumpingIn()
+    {
+        OfferChallenge();
         Assert.Equal("A challenger appears", scene.ccChallengeTitle_Text.text);
         Assert.False(scene._Enemy.IsStart);
 
@@ -161,12 +167,7 @@ public class LevelTests
     [Fact]
     public void RefusedOrTimedOutChallengeLetsTheEnemyFight()
     {
-        Wake(5, 4);
-        scene.EnemyIndex = 1;
-        scene.SetEnemy();
-        scene.EnemyForBattle();
-        Engine.RunSeconds(0.6f);
-        Assert.True(scene.ccChallengeShow.activeSelf);
+        OfferChallenge();
         Engine.RunSeconds(2 + float.Parse(CommonTemplate.Tem("ChallengeCountDownTime").Para) + 0.1f);
         Assert.False(scene.ccChallengeShow.activeSelf);
         Assert.True(scene._Enemy.IsStart);

@@ -26,12 +26,22 @@ public static class TestScene
         Engine.Reset();
         Log.Clear();
         PlayerPrefs.DeleteAll();
-        PlayerData.Reload();
+        NewStart();
         ConfigManager.onLanguageConvert = null;
         ConfigManager.Reset();
         YHApplicationImp.IncentivizedAdAvailable = false;
         YHApplicationImp.InterstitialAdAvailable = false;
         GameApplication.StartupScene = "StoreScene";
+    }
+
+    /// <summary>
+    /// What a new start of the game sees: PlayerPrefs read from their file, and no player data
+    /// read yet.
+    /// </summary>
+    public static void NewStart()
+    {
+        PlayerPrefs.Reload();
+        typeof(PlayerData).GetField("_Instance", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
     }
 
     /// <summary>A child of parent with that name and components.</summary>
