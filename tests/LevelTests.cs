@@ -20,6 +20,7 @@ public class LevelTests
             Fighter fighter = TestScene.Prefab(skill.Model, typeof(Fighter)).GetComponent<Fighter>();
             fighter.FighterHeadCollider.name = "Head";
             fighter.FighterCollider.gameObject.AddComponent<Rigidbody>();
+            fighter._SkillAnimator = TestScene.Child(fighter.gameObject, "Model", typeof(SkillAnimator)).GetComponent<SkillAnimator>();
         }
         TestScene.Prefab("Entities/UI/NamePlate", typeof(Name), typeof(MeshRenderer));
         TestScene.Prefab("Entities/MapElement/Bloodbar1", typeof(BloodBar));
@@ -220,5 +221,33 @@ public class LevelTests
         Assert.Equal(1, DG.Tweening.DOTween.timeScale);
         Assert.Equal(EnumFightStatus.Skill_Kill, scene._Fighter.CurrentStatus);
         Assert.Equal(1, GameManager.Instance.KillSkillReleaseCount);
+    }
+
+    [Fact]
+    public void HitsTakeBloodKnockBackDropEnergyAndAKillBringsTheNextEnemy()
+    {
+        StartBattle(4, 3);
+        Fighter first = scene._Enemy;
+        first.CurrentStatus = EnumFightStatus.Stand;
+        first.Hit(true, 0, false, first.transform.position, EnumDirection.Right, 30);
+        Assert.Equal(scene._MapTemplate.AIHP - 30, first.Blood);
+        Assert.True(first.PunishmentTime >= float.Parse(CommonTemplate.Tem("PunishmentTime").Para));
+        Engine.RunSeconds(0.1f);
+        Assert.NotEqual(0, first._Rigidbody.velocity.x);
+        Engine.RunSeconds(1.5f);
+        Assert.Equal(int.Parse(CommonTemplate.Tem("SkillNomalHitAddEnergy").Para), scene._Fighter.EnergyNumber);
+
+        first.Hit(true, 0, false, first.transform.position, EnumDirection.Right, 500);
+        Assert.True(first.IsDeath());
+        Assert.Equal(1, scene.EnemyIndex);
+        Assert.Equal(2, scene.EnemyCount);
+        Assert.True(scene.List_ProgressItem[0].Obj_Pass.activeSelf);
+        // The kill plays in slow motion for a moment.
+        Assert.True(Time.timeScale < 1);
+        Engine.RunSeconds(4f);
+        Assert.Equal(1, Time.timeScale);
+        Assert.True(first == null);
+        Assert.NotSame(first, scene._Enemy);
+        Assert.Equal(24, scene._Enemy.transform.position.x);
     }
 }
