@@ -115,10 +115,7 @@ public class LevelTests
     [Fact]
     public void SwipesJumpDiveAndRoll()
     {
-        Wake(4, 3);
-        scene.OnClickStart();
-        Engine.RunSeconds(3f);
-        Assert.True(scene.IsBattle);
+        StartBattle(4, 3);
         Assert.Equal(EnumFightStatus.Stand, scene._Fighter.CurrentStatus);
         Swipe(0, 200);
         Assert.Equal(EnumFightStatus.Jump, scene._Fighter.CurrentStatus);
@@ -175,30 +172,71 @@ public class LevelTests
         Assert.False(scene.StartChallenge);
     }
 
+    /// <summary>
+    /// Walks into the first enemy and keeps it still: the battle's start of its AI is stopped, so
+    /// that only the fighter acts.
+    /// </summary>
     private void StartBattle(int levelNum, int map)
     {
         Wake(levelNum, map);
         scene.OnClickStart();
-        Engine.RunSeconds(3f);
+        Engine.RunSeconds(1f);
         Assert.True(scene.IsBattle);
+        scene.StopAllCoroutines();
+        scene._Enemy.IsStart = false;
     }
 
-    [Fact]
-    public void ChargedJumpSkillIsReleasedOnTheEnemyInRange()
+    private void ReleaseChargedSkill(string skill)
     {
         RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
-        role.EquipmentSkill = "104";
+        role.EquipmentSkill = skill;
         PlayerData.Instance.SaveRoleInfo(role);
         StartBattle(4, 3);
-        Fighter enemy = scene._Enemy;
-        int blood = enemy.Blood;
         scene._Fighter.SkillStage = 3;
         TestScene.Call(scene, "OnClickStorageSkill");
         Assert.True(scene._Fighter.StartReleaseStorageSkill);
-        Engine.RunSeconds(scene._Fighter._SkillTemplate.SkillStageTime1 + scene._Fighter._SkillTemplate.SkillStageTime2 + 1.5f);
+        Engine.RunSeconds(scene._Fighter._SkillTemplate.SkillStageTime1 + scene._Fighter._SkillTemplate.SkillStageTime2 + 0.2f);
         Assert.Equal(0, scene._Fighter.SkillStage);
         Assert.False(scene._Fighter.StartReleaseStorageSkill);
-        Assert.True(enemy.Blood <= blood - scene._Fighter.SkillStorage3Damage);
+    }
+
+    [Fact]
+    public void ChargedJumpSkillHitsTheEnemyInRange()
+    {
+        ReleaseChargedSkill("104");
+        int blood = scene._Enemy.Blood;
+        Engine.RunSeconds(1.3f);
+        Assert.True(scene._Enemy.Blood <= blood - scene._Fighter.SkillStorage3Damage);
+    }
+
+    [Fact]
+    public void ChargedMoveSkillDashesIntoTheEnemy()
+    {
+        ReleaseChargedSkill("105");
+        float start = scene._Fighter.transform.position.x;
+        int blood = scene._Enemy.Blood;
+        Engine.RunSeconds(1.3f);
+        Assert.True(scene._Fighter.transform.position.x > start + 3);
+        Assert.True(scene._Enemy.Blood <= blood - scene._Fighter.SkillStorage3Damage);
+        Assert.Equal(EnumFightStatus.Stand, scene._Fighter.CurrentStatus);
+    }
+
+    [Fact]
+    public void ChargedShootSkillSendsAProjectileThatHitsTheEnemyAndFades()
+    {
+        ReleaseChargedSkill("103");
+        int blood = scene._Enemy.Blood;
+        Engine.RunSeconds(0.2f);
+        SkillUnit shot = scene._Fighter.Obj_ReleaseSkill.GetComponent<SkillUnit>();
+        Assert.True(shot.StartMove);
+        float x = shot.transform.position.x;
+        Engine.RunSeconds(0.05f);
+        Assert.True(shot.transform.position.x > x);
+        Engine.RunSeconds(0.5f);
+        Assert.False(shot.StartMove);
+        Assert.True(scene._Enemy.Blood <= blood - scene._Fighter.SkillStorage3Damage);
+        Engine.RunSeconds(1f);
+        Assert.True(shot == null);
     }
 
     [Fact]
