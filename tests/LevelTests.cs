@@ -288,4 +288,34 @@ public class LevelTests
         Assert.NotSame(first, scene._Enemy);
         Assert.Equal(24, scene._Enemy.transform.position.x);
     }
+
+    [Fact]
+    public void SecondLevelTeachesTheChargeSkillWithTheEnemyWaiting()
+    {
+        Wake(2, 1);
+        scene.OnClickStart();
+        Engine.RunSeconds(1.5f);
+        Assert.True(scene.IsBattle);
+        Assert.True(scene.ccStorageSkill.activeSelf);
+        Assert.True(scene.ccImageArrow3.activeSelf);
+        Assert.Equal(3, scene._Fighter.SkillStage);
+        Engine.RunSeconds(3f);
+        Assert.False(scene._Enemy.IsStart);
+        TestScene.Call(scene, "OnClickStorageSkill");
+        Assert.False(scene.ccImageArrow3.activeSelf);
+        Assert.True(scene._Fighter.StartReleaseStorageSkill);
+    }
+
+    [Fact]
+    public void EnemyStartsActingOnItsAiAfterTheBattleBegins()
+    {
+        Wake(4, 3);
+        scene.OnClickStart();
+        Engine.RunSeconds(1f);
+        Assert.False(scene._Enemy.IsStart);
+        Assert.Equal(scene._MapTemplate.AIsList[0].PauseTime / 1000f, scene._Enemy.PauseTime);
+        for (int frame = 0; frame < 60 * 8 && scene._Enemy.AICurrentAction == EnumAIAction.None; frame++) Engine.RunFrames(1);
+        Assert.True(scene._Enemy.IsStart);
+        Assert.NotEqual(EnumAIAction.None, scene._Enemy.AICurrentAction);
+    }
 }
