@@ -12,7 +12,7 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<GameObject> Objects = new List<GameObject>();
-        private static readonly List<KeyValuePair<Object, float>> destroyQueue = new List<KeyValuePair<Object, float>>();
+        private static readonly List<Object> destroyQueue = new List<Object>();
         private static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
         internal static string pendingScene;
 
@@ -57,8 +57,8 @@ namespace UnityEngine
             foreach (Component c in live) if (Alive(c)) Call(c, "LateUpdate");
             DG.Tweening.DOTween.Tick();
             Input.EndFrame();
-            foreach (var d in destroyQueue.ToArray())
-                if (d.Value <= Time.time) { destroyQueue.Remove(d); DestroyNow(d.Key); }
+            foreach (Object d in destroyQueue.ToArray()) DestroyNow(d);
+            destroyQueue.Clear();
             if (pendingScene != null) SceneManagement.SceneManager.Load();
         }
 
@@ -120,9 +120,9 @@ namespace UnityEngine
                 }
         }
 
-        internal static void DestroyLater(Object obj, float t)
+        internal static void DestroyLater(Object obj)
         {
-            destroyQueue.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
+            destroyQueue.Add(obj);
         }
 
         internal static void DestroyNow(Object obj)

@@ -34,20 +34,11 @@ namespace UnityEngine
             if (original is GameObject) return copy as T;
             return copy.GetComponent(original.GetType()) as T;
         }
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            T copy = Instantiate(original, null);
-            Transform t = copy is GameObject g ? g.transform : (copy as Component).transform;
-            t.position = position;
-            t.rotation = rotation;
-            return copy;
-        }
 
-        public static void Destroy(Object obj) { Destroy(obj, 0); }
-        public static void Destroy(Object obj, float t)
+        /// <summary>The object goes at the end of the frame.</summary>
+        public static void Destroy(Object obj)
         {
-            if (obj == null) return;
-            Engine.DestroyLater(obj, t);
+            if (obj != null) Engine.DestroyLater(obj);
         }
         public static void DontDestroyOnLoad(Object target)
         {
@@ -184,10 +175,7 @@ namespace UnityEngine
         /// <summary>A component's name is its object's, as in Unity.</summary>
         public override string name { get { return owner?.name; } set { owner.name = value; } }
         public Transform transform { get { return owner.transform; } }
-        public string tag { get { return owner.tag; } set { owner.tag = value; } }
         public T GetComponent<T>() { return owner.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return owner.GetComponent(type); }
-        public T[] GetComponents<T>() { return owner.GetComponents<T>(); }
         public T GetComponentInChildren<T>() { return owner.GetComponentInChildren<T>(); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return owner.GetComponentsInChildren<T>(includeInactive); }
 
