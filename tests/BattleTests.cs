@@ -158,19 +158,6 @@ public class BattleTests
         Assert.False(shown);
     }
 
-    [Fact]
-    public void RevivingByAdFailsWithItsTipWhenNoAdIsThere()
-    {
-        TestScene.TipsPrefab();
-        string result = null;
-        GameManager.Instance.WatchAds(r => result = r, EnumAdPosition.ReLive);
-        Assert.Equal("fail", result);
-        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_ad_show_end") && l.Contains("result=failed"));
-        YHApplicationImp.IncentivizedAdAvailable = true;
-        GameManager.Instance.WatchAds(r => result = r, EnumAdPosition.ReLive);
-        Assert.Equal("success", result);
-    }
-
     private static void SetField(object target, string name, object value)
     {
         target.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(target, value);
@@ -338,22 +325,6 @@ public class BattleTests
         Assert.NotEqual(settled, cameraObject.transform.position);
         Engine.RunSeconds(1f);
         Assert.Equal(settled.x, cameraObject.transform.position.x, 1);
-    }
-
-    [Fact]
-    public void StartButtonSetsTheFighterWalkingAndTracksTheStart()
-    {
-        TestScene.Child(scene.gameObject, "GameIn");
-        TestScene.Child(scene.gameObject, "InBattle").SetActive(false);
-        player.Animator_FightUnit = player.gameObject.AddComponent<Animator>();
-        scene.OnClickStart();
-        Assert.True(scene.IsGameStart);
-        Assert.True(scene.IsStartRecordTime);
-        Assert.True(player.IsWalk);
-        Assert.False(scene.ccGameIn.activeSelf);
-        Assert.True(scene.ccInBattle.activeSelf);
-        Assert.Equal((int)EnumAnimationName.PlayRun, player.Animator_FightUnit.GetInteger("PlayRun"));
-        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_start_play") && l.Contains("chargeSkill_id=103"));
     }
 
     [Fact]

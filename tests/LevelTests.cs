@@ -59,6 +59,8 @@ public class LevelTests
         Assert.False(scene.ccStorageSkill.activeSelf);
 
         scene.OnClickStart();
+        Assert.True(scene.IsStartRecordTime);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_start_play") && l.Contains("chargeSkill_id=103"));
         Engine.RunSeconds(1f);
         Assert.True(scene._Fighter.transform.position.x > 1);
         Engine.RunSeconds(2f);
@@ -89,6 +91,7 @@ public class LevelTests
         scene.EnemyCount = 1;
         TestScene.Call(scene, "OnClickRevive");
         Assert.Equal("No ad is available now", scene.ccTipsPointTransform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_ad_show_end") && l.Contains("result=failed"));
         Assert.False(scene._Fighter.Invincible);
 
         YHApplicationImp.IncentivizedAdAvailable = true;
