@@ -1,5 +1,5 @@
 // Stand-in for the Unity player loop: the part of the engine that sends Awake, OnEnable, Start,
-// Update and LateUpdate, advances coroutines and Invoke, destroys objects at the end of the frame
+// Update and LateUpdate, advances coroutines, destroys objects at the end of the frame
 // and loads scenes. The start (host/) and the tests drive it with RunFrames or RunSeconds.
 using System;
 using System.Collections;
@@ -48,10 +48,8 @@ namespace UnityEngine
             foreach (Component c in live) if (Alive(c)) Call(c, "Update");
             foreach (Component c in live)
             {
-                // Coroutines and Invoke go on while a behaviour is disabled, as in Unity.
+                // Coroutines go on while a behaviour is disabled, as in Unity.
                 if (!(c is MonoBehaviour m) || c.destroyed || !c.gameObject.activeInHierarchy) continue;
-                foreach (var inv in m.invokes.ToArray())
-                    if (inv.Value <= Time.time) { m.invokes.Remove(inv); Call(m, inv.Key); }
                 foreach (Coroutine co in m.coroutines.ToArray()) if (Ready(co)) Step(co);
             }
             foreach (Component c in live) if (Alive(c)) Call(c, "LateUpdate");

@@ -236,7 +236,6 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         internal List<Coroutine> coroutines = new List<Coroutine>();
-        internal List<KeyValuePair<string, float>> invokes = new List<KeyValuePair<string, float>>();
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
@@ -266,7 +265,6 @@ namespace UnityEngine
                 if (co.stack.Contains(routine)) StopCoroutine(co);
         }
         public void StopAllCoroutines() { foreach (Coroutine co in coroutines.ToArray()) StopCoroutine(co); }
-        public void Invoke(string method, float time) { invokes.Add(new KeyValuePair<string, float>(method, Time.time + time)); }
 
     }
 
