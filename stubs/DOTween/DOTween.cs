@@ -11,7 +11,7 @@ namespace DG.Tweening
     public delegate void TweenCallback();
     public delegate T DOGetter<T>();
     public delegate void DOSetter<T>(T value);
-    public enum Ease { Unset, Linear, InQuad, OutQuad, InOutQuad, OutBack }
+    public enum Ease { Linear }
     public enum LoopType { Restart, Yoyo }
 
     public class Tween

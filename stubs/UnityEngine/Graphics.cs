@@ -5,9 +5,7 @@ using System.Collections.Generic;
 namespace UnityEngine
 {
     public class Sprite : Object { }
-    public class Texture : Object { }
     public class AudioClip : Object { }
-    public class Shader : Object { }
 
     public class Material : Object
     {
@@ -97,7 +95,7 @@ namespace UnityEngine
         public void Play(string stateName, int layer, float normalizedTime) { }
     }
 
-    public class StateMachineBehaviour : ScriptableObject
+    public class StateMachineBehaviour : Object
     {
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }

@@ -223,7 +223,7 @@ namespace UnityEngine
         }
     }
 
-    public class Coroutine : YieldInstruction
+    public class Coroutine
     {
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal MonoBehaviour owner;
@@ -265,16 +265,11 @@ namespace UnityEngine
                 if (co.stack.Contains(routine)) StopCoroutine(co);
         }
         public void StopAllCoroutines() { foreach (Coroutine co in coroutines.ToArray()) StopCoroutine(co); }
-
     }
 
-    public class YieldInstruction { }
-
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
-
-    public class ScriptableObject : Object { }
 }
