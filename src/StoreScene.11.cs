@@ -1138,8 +1138,21 @@ public partial class StoreScene : SceneBase
 		PlayerData.Instance.SaveRoleInfo(role);
 		if (PlayerData.Instance.GetLevelNum() == 3 && !PlayerData.Instance.IsGuideLevel3())
 		{
+			// The first upgrade ends the level-3 tutorial: the buttons Awake locked work again.
 			PlayerData.Instance.SetGuideLevel3(3);
 			ccUpgragdeInfoClickFinger.SetActive(false);
+			Button[] locked = { ccButtonSetting_Button, ccButtonPlayerChoose_Button, ccStartButton_Button, ccButtonBack_Button, ccJumpUpgradeOrChoose_Button,
+				ccItem2ButtonGreen_Button, ccItem3ButtonGreen_Button, ccItem4ButtonGreen_Button, ccItem5ButtonGreen_Button,
+				ccItem1Icon_Button, ccItem2Icon_Button, ccItem3Icon_Button, ccItem4Icon_Button, ccItem5Icon_Button };
+			foreach (Button button in locked)
+			{
+				button.enabled = true;
+				CustomButton press = button.GetComponent<CustomButton>();
+				if (press != null)
+				{
+					press.enabled = true;
+				}
+			}
 		}
 		UpdateUpgradeInfo();
 		UpdateCombat(1f);

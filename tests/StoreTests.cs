@@ -189,7 +189,10 @@ public class StoreTests
     [Fact]
     public void LevelThreeTutorialEndsWithTheFirstUpgrade()
     {
-        Build("ChooseInfo", "UpgragdeInfo", "MainInfo", "ButtonPlayerUpgradeClickFinger");
+        Build("ChooseInfo", "UpgragdeInfo", "MainInfo", "ButtonPlayerUpgradeClickFinger", "ButtonSetting:B", "ButtonPlayerChoose:B", "StartButton:B",
+            "ButtonBack:B", "JumpUpgradeOrChoose:B", "Item2ButtonGreen:B", "Item3ButtonGreen:B", "Item4ButtonGreen:B", "Item5ButtonGreen:B",
+            "Item1Icon:B", "Item2Icon:B", "Item3Icon:B", "Item4Icon:B", "Item5Icon:B");
+        store.ccStartButton_Button.enabled = false;
         PlayerData.Instance.SetLevelNum(3);
         PlayerData.Instance.AddGold(100);
         TestScene.Call(store, "OnClickOpenUpgradeInfo");
@@ -199,6 +202,7 @@ public class StoreTests
         TestScene.Call(store, "OnClickUpgrade1");
         Assert.True(PlayerData.Instance.IsGuideLevel3());
         Assert.False(store.ccUpgragdeInfoClickFinger.activeSelf);
+        Assert.True(store.ccStartButton_Button.enabled);
     }
 
     [Fact]
