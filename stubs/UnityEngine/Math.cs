@@ -1,5 +1,5 @@
-// Stand-in for Unity's math types: Vector2, Vector3, Quaternion, Mathf, Random (with a settable
-// seed), Color and Rect, with the members the game calls.
+// Stand-in for Unity's math types: Vector2, Vector3, Quaternion, Mathf, Random and Color, with the
+// members the game calls.
 using System;
 
 namespace UnityEngine

@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.UI: the UI components the game looks up, keeping the values set on
-// them; Button.onClick fires its listeners when Invoke is called.
+// Stand-in for UnityEngine.UI (and the UnityEvent of UnityEngine.Events): the UI components the
+// game looks up, keeping the values set on them; Button.onClick fires its listeners when Invoke is
+// called.
 using System.Collections.Generic;
 using UnityEngine.Events;
 
