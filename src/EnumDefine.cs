@@ -10,7 +10,7 @@ public class EnumDefine
 public enum EnumItemID { Gold, Crystal }
 /// <summary>The value's name, with a suffix, is the tracked "method", so the spelling matters.</summary>
 public enum EnumTrackEventGetRes { ad, game_result_multiple, continue_noads, test }
-public enum EnumTrackEventCostRes { }
+public enum EnumTrackEventCostRes { upgrade, buy_skill, buy_role }
 public enum EnumAdPosition { GameOverReward, ReLive }
 public enum EnumGameResult { Success, Fail, Incomplete }
 public enum EnumGameBehavior { None, Skip, Noads, Nothanks, Autoskip }

@@ -1125,9 +1125,8 @@ public class FightUnit : MonoBehaviour
 
 			targetFighter._Rigidbody.velocity = GameScene.Instance.beforeVelocity;
             targetFighter._Rigidbody.useGravity = true;
-            // If nothing is in range, the dash goes the full EffectMoveDis along +x whatever the
-            // direction.
-            return transform.localPosition + new Vector3(Template.SkillKill.EffectMoveDis, 0, 0);
+            // If nothing is in range, the dash goes the full EffectMoveDis in the facing direction.
+            return transform.localPosition + dir * Template.SkillKill.EffectMoveDis;
 
 		}
 	}

@@ -540,6 +540,8 @@ public class Fighter : FightUnit
         {
             GameScene.Instance.IsBattle = true;
             TargetFollowing.Instance.CurrentCameraStatus = EnumCameraStatus.InBattle;
+            if (CurrentStatus == EnumFightStatus.Idle)
+                CurrentStatus = EnumFightStatus.Stand;
             PlayStand();
             IsWalk = false;
             GameScene.Instance.ShowBarrels();
@@ -1850,8 +1852,8 @@ public class Fighter : FightUnit
                         // stage 3 nothing is left to charge, so the sprite is not changed.
                         GameScene.Instance.ccStorageSkillIconFront_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, StringTemplate.Tem("@3010").text + (SkillStage + 1));
                     }                   
+                    GameScene.Instance.SetStorageSkillEffect(SkillStage);
                 }
-                GameScene.Instance.SetStorageSkillEffect(SkillStage);
             }
             if (!IsEnemy)
             {

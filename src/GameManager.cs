@@ -454,6 +454,7 @@ public class GameManager
     }
     public string RecommendRoleId = "";
     public string RecommendSkillId = "";
+    public bool RecommendPlayed;//推荐技能是否已试玩
     public int GetFailAddRes(int num)
     {
         // The value is scaled by DecayRatio, truncated to a multiple of 10, minus 2. For example,

@@ -593,8 +593,9 @@ public partial class GameScene : SceneBase
         if (!string.IsNullOrEmpty(GameManager.Instance.RecommendRoleId) &&
             !string.IsNullOrEmpty(GameManager.Instance.RecommendSkillId))
         {
-            // A recommended role always plays invincible, whatever the caller passed.
+            // A recommended role always plays invincible, whatever the caller passed: the trial.
             invincible = true;
+            GameManager.Instance.RecommendPlayed = true;
             InitFighter(
                 GameManager.Instance.RecommendRoleId,
                 GameManager.Instance.RecommendSkillId, invincible);

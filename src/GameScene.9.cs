@@ -207,6 +207,19 @@ public partial class GameScene : SceneBase
                 ccUnlockProcessBg.SetActive(false);
                 ccUnlockRoleDes.SetActive(true);
                 ccUnlockRoleDes_Text.text = StringTemplate.Tem("@2067").text;
+                // A complete recommended skill the player lacks is offered as a trial in the store,
+                // with the fighter that holds it.
+                if (_MapTemplate.RecommendType == "skill" && GameManager.Instance.RecommendSkillId == "" && !PlayerData.Instance.GetSkillInfo(temp1.key).IsOwn)
+                {
+                    GameManager.Instance.RecommendSkillId = temp1.key;
+                    foreach (FighterTemplate fighter in FighterTemplate.Dic().Values)
+                    {
+                        if (fighter.SkillStorage1.key == temp1.key || fighter.SkillStorage2.key == temp1.key || fighter.SkillStorage3.key == temp1.key)
+                        {
+                            GameManager.Instance.RecommendRoleId = fighter.key;
+                        }
+                    }
+                }
             }
             else
             {

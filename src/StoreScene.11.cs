@@ -634,7 +634,7 @@ public partial class StoreScene : SceneBase
 		if (GameManager.Instance.RecommendRoleId != "" && GameManager.Instance.RecommendSkillId != "")
 		{
 			ccRecommondSkill.SetActive(true);
-			InitRecommendSkill(false);
+			InitRecommendSkill(GameManager.Instance.RecommendPlayed);
 		}
 
 		// The threshold comes from config, and int.Parse throws FormatException if
@@ -984,7 +984,11 @@ public partial class StoreScene : SceneBase
 				roleModel.SetActive(page.RolePageDic.ContainsKey(slot));
 				if (page.RolePageDic.ContainsKey(slot))
 				{
-					RoleItem roleItem = roleModel.GetComponent<RoleItem>() ?? roleModel.AddComponent<RoleItem>();
+					RoleItem roleItem = roleModel.GetComponent<RoleItem>();
+					if (roleItem == null)
+					{
+						roleItem = roleModel.AddComponent<RoleItem>();
+					}
 					roleItem.FighterId = page.RolePageDic[slot].key;
 				}
 			}
@@ -1126,6 +1130,7 @@ public partial class StoreScene : SceneBase
 			return;
 		}
 		PlayerData.Instance.AddGold(-cost);
+		GameManager.Instance.TrackEventCostRes(EnumItemID.Gold, EnumTrackEventCostRes.upgrade, cost, item.ToString());
 		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
 		if (item == 1) role.RoleLevel++;
 		else if (item == 2) role.CritLevel++;
@@ -1241,9 +1246,10 @@ public partial class StoreScene : SceneBase
 	}
 
 	/// <summary>
-	/// Takes the crystals when the player has them; otherwise shows the tip and takes nothing.
+	/// Takes the crystals when the player has them, and tracks what they paid for; otherwise shows
+	/// the tip and takes nothing.
 	/// </summary>
-	private bool PayCrystal(int price)
+	private bool PayCrystal(int price, EnumTrackEventCostRes purpose, string para)
 	{
 		if (PlayerData.Instance.GetCrystalNumber() < price)
 		{
@@ -1251,13 +1257,14 @@ public partial class StoreScene : SceneBase
 			return false;
 		}
 		PlayerData.Instance.AddCrystal(-price);
+		GameManager.Instance.TrackEventCostRes(EnumItemID.Crystal, purpose, price, para);
 		return true;
 	}
 
 	private void OnClickResBuySkill()
 	{
 		SkillTemplate skill = SkillTemplate.Tem(UISkillId);
-		if (PayCrystal(GetUnlockCrystal(skill.UnlockCondition)))
+		if (PayCrystal(GetUnlockCrystal(skill.UnlockCondition), EnumTrackEventCostRes.buy_skill, skill.key))
 		{
 			GainSkill(skill);
 		}
@@ -1337,7 +1344,7 @@ public partial class StoreScene : SceneBase
 
 	private void OnClickResBuyRole()
 	{
-		if (PayCrystal(GetUnlockCrystal(FighterTemplate.Tem(UIFighterId).UnlockCondition)))
+		if (PayCrystal(GetUnlockCrystal(FighterTemplate.Tem(UIFighterId).UnlockCondition), EnumTrackEventCostRes.buy_role, UIFighterId))
 		{
 			GainRole(UIFighterId);
 		}
@@ -1359,6 +1366,10 @@ public partial class StoreScene : SceneBase
 			if (role.WatchAdCount >= GetUnlockAds(FighterTemplate.Tem(fighterId).UnlockCondition))
 			{
 				GainRole(fighterId);
+			}
+			else
+			{
+				ccPopoutPlayerWatchCount_Text.text = role.WatchAdCount + "/" + GetUnlockAds(FighterTemplate.Tem(fighterId).UnlockCondition);
 			}
 		}, EnumAdPosition.GameOverReward);
 	}
@@ -1488,6 +1499,7 @@ public partial class StoreScene : SceneBase
 	{
 		GameManager.Instance.RecommendRoleId = "";
 		GameManager.Instance.RecommendSkillId = "";
+		GameManager.Instance.RecommendPlayed = false;
 		ccRecommondSkill.SetActive(false);
 	}
 

@@ -1,6 +1,6 @@
 // Stand-in for the Unity player loop: the part of the engine that sends Awake, OnEnable, Start,
-// Update and LateUpdate, advances coroutines, destroys objects at the end of the frame
-// and loads scenes. The start (host/) and the tests drive it with RunFrames or RunSeconds.
+// Update and LateUpdate, steps the plain physics, advances coroutines, destroys objects at the end
+// of the frame and loads scenes. The start (host/) and the tests drive it with RunFrames or RunSeconds.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +16,7 @@ namespace UnityEngine
         private static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
         internal static string pendingScene;
 
-        /// <summary>Runs the given number of frames of Time.fixedDeltaTime each.</summary>
+        /// <summary>Runs the given number of frames of 1/60 s each.</summary>
         public static void RunFrames(int frames)
         {
             for (int i = 0; i < frames; i++) RunFrame();
@@ -45,6 +45,7 @@ namespace UnityEngine
             List<Component> live = Live();
             foreach (Component c in live)
                 if (!c.started && Alive(c)) { c.started = true; Call(c, "Start"); }
+            Physics.Step(Time.deltaTime);
             foreach (Component c in live) if (Alive(c)) Call(c, "Update");
             foreach (Component c in live)
             {

@@ -1,6 +1,8 @@
 // Stand-in for Unity's rendering, animation, physics and effect components: only the members the
-// game calls, keeping the values set on them. Nothing is drawn, and Physics.Raycast hits nothing.
+// game calls, keeping the values set on them. Nothing is drawn; the physics is plain (see Physics).
+using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -9,19 +11,35 @@ namespace UnityEngine
 
     public class Material : Object
     {
-        private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+        private Dictionary<string, object> values = new Dictionary<string, object>();
         public Color color = Color.white;
         public Vector2 mainTextureOffset;
         public void SetColor(string property, Color value) { values[property] = value; }
         public void SetFloat(string property, float value) { values[property] = value; }
         public float GetFloat(string property) { return values.TryGetValue(property, out object v) ? (float)v : 0; }
+        internal Material Copy()
+        {
+            Material copy = (Material)MemberwiseClone();
+            copy.values = new Dictionary<string, object>(values);
+            return copy;
+        }
     }
 
     public class Renderer : Component
     {
         public bool enabled = true;
         public Material[] materials = new Material[] { new Material() };
-        public Material material { get { return materials[0]; } set { materials[0] = value; } }
+        private bool ownMaterial;
+        /// <summary>Once read, the renderer's own copy, as in Unity.</summary>
+        public Material material
+        {
+            get
+            {
+                if (!ownMaterial) { materials[0] = materials[0].Copy(); ownMaterial = true; }
+                return materials[0];
+            }
+            set { materials[0] = value; }
+        }
     }
 
     public class MeshRenderer : Renderer { }
@@ -128,30 +146,59 @@ namespace UnityEngine
         public void Pause() { }
     }
 
-    public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+    public enum ForceMode { Force }
 
     public class Rigidbody : Component
     {
         public Vector3 velocity;
+        public float mass = 1f;
         public bool useGravity = true;
         public bool isKinematic;
+        internal readonly HashSet<GameObject> touching = new HashSet<GameObject>();
         public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
         public void AddForce(Vector3 force, ForceMode mode)
         {
             if (isKinematic) return;
-            // A unit mass: a force acts over one physics step, an impulse at once.
-            velocity += mode == ForceMode.Force ? force * Time.fixedDeltaTime : force;
+            // A force acts over one physics step, on the body's mass.
+            velocity += force * (Time.fixedDeltaTime / mass);
         }
     }
 
-    public class Collider : Component
+    /// <summary>A collider covers an axis-aligned box: the position plus the center, times the scale.</summary>
+    public abstract class Collider : Component
     {
         public bool enabled = true;
+        public Vector3 center;
+        internal abstract Vector3 Size { get; }
+        internal Vector3 Min { get { return WorldCenter - HalfExtents; } }
+        internal Vector3 Max { get { return WorldCenter + HalfExtents; } }
+        private Vector3 WorldCenter { get { return transform.position + Vector3.Scale(center, transform.lossyScale); } }
+        private Vector3 HalfExtents
+        {
+            get
+            {
+                Vector3 s = Vector3.Scale(Size, transform.lossyScale) * 0.5f;
+                return new Vector3(Mathf.Abs(s.x), Mathf.Abs(s.y), Mathf.Abs(s.z));
+            }
+        }
     }
 
-    public class BoxCollider : Collider { public Vector3 center; }
-    public class SphereCollider : Collider { public Vector3 center; }
-    public class CapsuleCollider : Collider { public Vector3 center; }
+    public class BoxCollider : Collider
+    {
+        public Vector3 size = Vector3.one;
+        internal override Vector3 Size { get { return size; } }
+    }
+    public class SphereCollider : Collider
+    {
+        public float radius = 0.5f;
+        internal override Vector3 Size { get { return Vector3.one * (radius * 2); } }
+    }
+    /// <summary>Upright, as Unity's default direction.</summary>
+    public class CapsuleCollider : Collider
+    {
+        public float radius = 0.5f, height = 2f;
+        internal override Vector3 Size { get { return new Vector3(radius * 2, Mathf.Max(height, radius * 2), radius * 2); } }
+    }
 
     public struct Ray
     {
@@ -168,12 +215,12 @@ namespace UnityEngine
     public struct LayerMask
     {
         public int value;
-        private static readonly List<string> layers = new List<string> { "Default" };
-        /// <summary>Each name gets its own layer number, the first time it is asked for.</summary>
+        private static readonly Dictionary<string, int> layers = new Dictionary<string, int> { { "Default", 0 }, { "Player", 9 }, { "Enemy", 10 }, { "Wall", 14 } };
+        /// <summary>The project's layers; any other name gets a number of its own, the first time it is asked for.</summary>
         public static int NameToLayer(string name)
         {
-            if (!layers.Contains(name)) layers.Add(name);
-            return layers.IndexOf(name);
+            if (!layers.TryGetValue(name, out int layer)) layers[name] = layer = 17 + layers.Count;
+            return layer;
         }
         public static implicit operator int(LayerMask m) { return m.value; }
         public static implicit operator LayerMask(int v) { return new LayerMask { value = v }; }
@@ -184,13 +231,108 @@ namespace UnityEngine
         public GameObject gameObject;
     }
 
+    /// <summary>
+    /// Plain physics, no engine: rays meet the colliders' boxes; each frame a body falls, moves by
+    /// its velocity, rests on what it falls onto and is told of each new contact.
+    /// </summary>
     public static class Physics
     {
         public static Vector3 gravity = new Vector3(0, -9.81f, 0);
-        public static bool Raycast(Ray ray, out RaycastHit hit, float maxDistance) { hit = default(RaycastHit); return false; }
-        public static bool Raycast(Ray ray, out RaycastHit hit, float maxDistance, int layerMask) { hit = default(RaycastHit); return false; }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float maxDistance) { hit = default(RaycastHit); return false; }
-        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float maxDistance, int layerMask) { hit = default(RaycastHit); return false; }
+        private const float touch = 0.01f;
+
+        public static bool Raycast(Ray ray, out RaycastHit hit, float maxDistance, int layerMask)
+        {
+            hit = default(RaycastHit);
+            float nearest = maxDistance;
+            foreach (Collider c in Colliders())
+            {
+                if ((layerMask & (1 << c.gameObject.layer)) == 0 || !Enter(ray, c, out float t) || t > nearest) continue;
+                nearest = t;
+                hit.collider = c;
+                hit.point = ray.origin + ray.direction * t;
+            }
+            return hit.collider != null;
+        }
+
+        /// <summary>Where the ray enters the box; a ray that starts inside does not meet it.</summary>
+        private static bool Enter(Ray ray, Collider c, out float enter)
+        {
+            Vector3 min = c.Min, max = c.Max;
+            enter = 0;
+            float exit = float.MaxValue;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = Axis(ray.origin, i), d = Axis(ray.direction, i), lo = Axis(min, i), hi = Axis(max, i);
+                if (Math.Abs(d) < 1e-6f)
+                {
+                    if (o < lo || o > hi) return false;
+                    continue;
+                }
+                float t1 = (lo - o) / d, t2 = (hi - o) / d;
+                enter = Math.Max(enter, Math.Min(t1, t2));
+                exit = Math.Min(exit, Math.Max(t1, t2));
+            }
+            return enter > 0 && enter <= exit;
+        }
+
+        private static IEnumerable<Collider> Colliders()
+        {
+            foreach (GameObject g in Engine.Objects.ToArray())
+                if (g.activeInHierarchy)
+                    foreach (Collider c in g.GetComponents<Collider>()) if (c.enabled) yield return c;
+        }
+
+        internal static void Step(float dt)
+        {
+            foreach (GameObject g in Engine.Objects.ToArray())
+            {
+                Rigidbody body = g.activeInHierarchy ? g.GetComponent<Rigidbody>() : null;
+                if (body == null || body.isKinematic) continue;
+                Transform t = body.transform;
+                Collider[] own = g.GetComponents<Collider>().Where(c => c.enabled).ToArray();
+                float bottom = own.Length == 0 ? 0 : own.Min(c => c.Min.y);
+                if (body.useGravity) body.velocity += gravity * dt;
+                t.position += body.velocity * dt;
+                var now = new HashSet<GameObject>();
+                foreach (Collider other in Colliders().ToArray())
+                {
+                    // A fighter's own parts, and the object it hangs from, are not met.
+                    if (Within(other.transform, t) || Within(t, other.transform)) continue;
+                    foreach (Collider c in own)
+                    {
+                        if (!Touch(c, other)) continue;
+                        float top = other.Max.y;
+                        if (body.velocity.y < 0 && bottom >= top - touch)
+                        {
+                            t.position += new Vector3(0, top - c.Min.y, 0);
+                            body.velocity = new Vector3(body.velocity.x, 0, body.velocity.z);
+                        }
+                        now.Add(other.gameObject);
+                    }
+                }
+                foreach (GameObject met in now.ToArray())
+                    if (!body.touching.Contains(met))
+                        foreach (Component c in g.components.ToArray()) Engine.Call(c, "OnCollisionEnter", new Collision { gameObject = met });
+                body.touching.Clear();
+                body.touching.UnionWith(now);
+            }
+        }
+
+        private static bool Touch(Collider a, Collider b)
+        {
+            Vector3 amin = a.Min, amax = a.Max, bmin = b.Min, bmax = b.Max;
+            for (int i = 0; i < 3; i++)
+                if (Axis(amin, i) > Axis(bmax, i) + touch || Axis(bmin, i) > Axis(amax, i) + touch) return false;
+            return true;
+        }
+
+        private static float Axis(Vector3 v, int i) { return i == 0 ? v.x : i == 1 ? v.y : v.z; }
+
+        private static bool Within(Transform t, Transform ancestor)
+        {
+            for (; t != null; t = t.parent) if (t == ancestor) return true;
+            return false;
+        }
     }
 }
 
