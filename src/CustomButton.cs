@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// The press effect of a button; disabled while the tutorial locks the button.
+/// The press component a store button carries beside its Button; the level-3 tutorial disables
+/// both. It holds no code.
 /// </summary>
 public class CustomButton : MonoBehaviour
 {

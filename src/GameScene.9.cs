@@ -240,9 +240,6 @@ public partial class GameScene : SceneBase
         }
     }
     /// <summary>
-    /// 显示玩家失败界面
-    /// </summary>
-    /// <summary>
     /// Opens the lose screen.
     /// </summary>
     private void OpenUI_GameLose()
@@ -250,6 +247,9 @@ public partial class GameScene : SceneBase
         StartCoroutine(PlayLose());
     }
 
+    /// <summary>
+    /// 显示玩家失败界面
+    /// </summary>
     private IEnumerator PlayLose()
     {
             // Fighter coroutines and glow are stopped before the lose screen, so no skill or

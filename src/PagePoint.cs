@@ -10,7 +10,7 @@ public class PagePoint : MonoBehaviour
     {
         GameObject select = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "Select");
         GameObject unSelect = YHUtils.FindGameObjectByNameInAllChildren(gameObject, "UnSelect");
-        if (select != null) select.SetActive(isSelect);
-        if (unSelect != null) unSelect.SetActive(!isSelect);
+        select.SetActive(isSelect);
+        unSelect.SetActive(!isSelect);
     }
 }

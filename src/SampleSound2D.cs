@@ -30,7 +30,7 @@ public static class SampleSound2D
 
     public static void PlayEffect(string key)
     {
-        if (IsSoundEffectMute || OnKey2Audio == null)
+        if (IsSoundEffectMute)
         {
             return;
         }
@@ -52,10 +52,6 @@ public static class SampleSound2D
     /// </summary>
     public static void PlayBackground(string key, float volume, float pitch)
     {
-        if (OnKey2Audio == null)
-        {
-            return;
-        }
         if (background == null)
         {
             background = NewSource("Sound2DBackground");

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Fits the canvas to the screen.
+/// The component the scene's canvas carries for fitting it to the screen; it holds no code.
 /// </summary>
 public class ScreenAdapter : MonoBehaviour
 {

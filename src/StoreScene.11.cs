@@ -862,16 +862,25 @@ public partial class StoreScene : SceneBase
 	/// <summary>
 	/// The combat value: the Combat columns of the chosen fighter's HP, crit and skill levels.
 	/// </summary>
-	public int GetCombat()
+	private int GetCombat()
 	{
 		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
 		int combat = 0;
 		for (int item = 1; item <= 5; item++)
 		{
 			int level = GetItemLevel(item);
-			if (item == 1) combat += fighter.HPDataList[level - 1].Combat;
-			else if (item == 2) combat += fighter.CritDataList[level - 1].Combat;
-			else combat += GetItemSkill(item).SkillDataList[level - 1].Combat;
+			if (item == 1)
+			{
+				combat += fighter.HPDataList[level - 1].Combat;
+			}
+			else if (item == 2)
+			{
+				combat += fighter.CritDataList[level - 1].Combat;
+			}
+			else
+			{
+				combat += GetItemSkill(item).SkillDataList[level - 1].Combat;
+			}
 		}
 		return combat;
 	}
@@ -1088,8 +1097,14 @@ public partial class StoreScene : SceneBase
 	public int GetItemLevel(int item)
 	{
 		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
-		if (item == 1) return role.RoleLevel;
-		if (item == 2) return role.CritLevel;
+		if (item == 1)
+		{
+			return role.RoleLevel;
+		}
+		if (item == 2)
+		{
+			return role.CritLevel;
+		}
 		return PlayerData.Instance.GetSkillInfo(GetItemSkill(item).key).SkillLevel;
 	}
 
@@ -1111,8 +1126,14 @@ public partial class StoreScene : SceneBase
 	{
 		FighterTemplate fighter = FighterTemplate.Tem(PlayerData.Instance.GetFighterId());
 		int index = GetItemLevel(item) - 1;
-		if (item == 1) return int.Parse(fighter.HPDataList[index].UpgradeCost);
-		if (item == 2) return int.Parse(fighter.CritDataList[index].UpgradeCost);
+		if (item == 1)
+		{
+			return int.Parse(fighter.HPDataList[index].UpgradeCost);
+		}
+		if (item == 2)
+		{
+			return int.Parse(fighter.CritDataList[index].UpgradeCost);
+		}
 		return int.Parse(GetItemSkill(item).SkillDataList[index].UpgradeCost);
 	}
 
@@ -1132,8 +1153,14 @@ public partial class StoreScene : SceneBase
 		PlayerData.Instance.AddGold(-cost);
 		GameManager.Instance.TrackEventCostRes(EnumItemID.Gold, EnumTrackEventCostRes.upgrade, cost, item.ToString());
 		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
-		if (item == 1) role.RoleLevel++;
-		else if (item == 2) role.CritLevel++;
+		if (item == 1)
+		{
+			role.RoleLevel++;
+		}
+		else if (item == 2)
+		{
+			role.CritLevel++;
+		}
 		else
 		{
 			SkillInfo skill = PlayerData.Instance.GetSkillInfo(GetItemSkill(item).key);
@@ -1164,11 +1191,30 @@ public partial class StoreScene : SceneBase
 		GameManager.Instance.ShowUpGradeEffect();
 	}
 
-	private void OnClickUpgrade1() { Upgrade(1); }
-	private void OnClickUpgrade2() { Upgrade(2); }
-	private void OnClickUpgrade3() { Upgrade(3); }
-	private void OnClickUpgrade4() { Upgrade(4); }
-	private void OnClickUpgrade5() { Upgrade(5); }
+	private void OnClickUpgrade1()
+	{
+		Upgrade(1);
+	}
+
+	private void OnClickUpgrade2()
+	{
+		Upgrade(2);
+	}
+
+	private void OnClickUpgrade3()
+	{
+		Upgrade(3);
+	}
+
+	private void OnClickUpgrade4()
+	{
+		Upgrade(4);
+	}
+
+	private void OnClickUpgrade5()
+	{
+		Upgrade(5);
+	}
 
 	/// <summary>
 	/// A tap on a row's icon tells what the row raises.
@@ -1178,11 +1224,31 @@ public partial class StoreScene : SceneBase
 		GameManager.Instance.ShowTips(item <= 2 ? StringTemplate.Tem("@210" + (item + 4)).text : GetItemSkill(item).UIDes.text);
 	}
 
-	private void OnClickItem1Icon1() { ShowItemDes(1); }
-	private void OnClickItem1Icon2() { ShowItemDes(2); }
-	private void OnClickItem1Icon3() { ShowItemDes(3); }
-	private void OnClickItem1Icon4() { ShowItemDes(4); }
-	private void OnClickItem1Icon5() { ShowItemDes(5); }
+	private void OnClickItem1Icon1()
+	{
+		ShowItemDes(1);
+	}
+
+	private void OnClickItem1Icon2()
+	{
+		ShowItemDes(2);
+	}
+
+	private void OnClickItem1Icon3()
+	{
+		ShowItemDes(3);
+	}
+
+	private void OnClickItem1Icon4()
+	{
+		ShowItemDes(4);
+	}
+
+	private void OnClickItem1Icon5()
+	{
+		ShowItemDes(5);
+	}
+
 	#endregion
 
 	#region 技能与角色
@@ -1216,11 +1282,30 @@ public partial class StoreScene : SceneBase
 		ccPopoutEquipment.SetActive(info.IsOwn && slot >= 3 && skill.key != PlayerData.Instance.GetEquipSkillId());
 	}
 
-	private void OnClickSkillIcon1() { OpenSkillPop(1); }
-	private void OnClickSkillIcon2() { OpenSkillPop(2); }
-	private void OnClickSkillIcon3() { OpenSkillPop(3); }
-	private void OnClickSkillIcon4() { OpenSkillPop(4); }
-	private void OnClickSkillIcon5() { OpenSkillPop(5); }
+	private void OnClickSkillIcon1()
+	{
+		OpenSkillPop(1);
+	}
+
+	private void OnClickSkillIcon2()
+	{
+		OpenSkillPop(2);
+	}
+
+	private void OnClickSkillIcon3()
+	{
+		OpenSkillPop(3);
+	}
+
+	private void OnClickSkillIcon4()
+	{
+		OpenSkillPop(4);
+	}
+
+	private void OnClickSkillIcon5()
+	{
+		OpenSkillPop(5);
+	}
 
 	private void OnClickCloseSkillPop()
 	{

@@ -1094,4 +1094,1247 @@ public partial class StoreScene : SceneBase
             return mRecommondRoleIntro_Text;
         }
     }
+    public GameObject ccAudioOFF
+    {
+        get
+        {
+            if (!mAudioOFF)
+            {
+                mAudioOFF = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "AudioOFF");
+            }
+            return mAudioOFF;
+        }
+    }
+    public Button ccAudioOFF_Button
+    {
+        get
+        {
+            if (mAudioOFF_Button == null)
+            {
+                mAudioOFF_Button = ccAudioOFF.GetComponent<Button>();
+            }
+            return mAudioOFF_Button;
+        }
+    }
+    public Button ccAudioON_Button
+    {
+        get
+        {
+            if (mAudioON_Button == null)
+            {
+                mAudioON_Button = ccAudioON.GetComponent<Button>();
+            }
+            return mAudioON_Button;
+        }
+    }
+    public Button ccButtonBack_Button
+    {
+        get
+        {
+            if (mButtonBack_Button == null)
+            {
+                mButtonBack_Button = ccButtonBack.GetComponent<Button>();
+            }
+            return mButtonBack_Button;
+        }
+    }
+    public CustomButton ccButtonBack_CustomButton
+    {
+        get
+        {
+            if (mButtonBack_CustomButton == null)
+            {
+                mButtonBack_CustomButton = ccButtonBack.GetComponent<CustomButton>();
+            }
+            return mButtonBack_CustomButton;
+        }
+    }
+    public Button ccButtonPlayerChoose_Button
+    {
+        get
+        {
+            if (mButtonPlayerChoose_Button == null)
+            {
+                mButtonPlayerChoose_Button = ccButtonPlayerChoose.GetComponent<Button>();
+            }
+            return mButtonPlayerChoose_Button;
+        }
+    }
+    public CustomButton ccButtonPlayerChoose_CustomButton
+    {
+        get
+        {
+            if (mButtonPlayerChoose_CustomButton == null)
+            {
+                mButtonPlayerChoose_CustomButton = ccButtonPlayerChoose.GetComponent<CustomButton>();
+            }
+            return mButtonPlayerChoose_CustomButton;
+        }
+    }
+    public Button ccButtonPlayerRank_Button
+    {
+        get
+        {
+            if (mButtonPlayerRank_Button == null)
+            {
+                mButtonPlayerRank_Button = ccButtonPlayerRank.GetComponent<Button>();
+            }
+            return mButtonPlayerRank_Button;
+        }
+    }
+    public GameObject ccButtonPlayerUpgradeClickFinger
+    {
+        get
+        {
+            if (!mButtonPlayerUpgradeClickFinger)
+            {
+                mButtonPlayerUpgradeClickFinger = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonPlayerUpgradeClickFinger");
+            }
+            return mButtonPlayerUpgradeClickFinger;
+        }
+    }
+    public Button ccButtonPlayerUpgrade_Button
+    {
+        get
+        {
+            if (mButtonPlayerUpgrade_Button == null)
+            {
+                mButtonPlayerUpgrade_Button = ccButtonPlayerUpgrade.GetComponent<Button>();
+            }
+            return mButtonPlayerUpgrade_Button;
+        }
+    }
+    public Button ccButtonSetting_Button
+    {
+        get
+        {
+            if (mButtonSetting_Button == null)
+            {
+                mButtonSetting_Button = ccButtonSetting.GetComponent<Button>();
+            }
+            return mButtonSetting_Button;
+        }
+    }
+    public CustomButton ccButtonSetting_CustomButton
+    {
+        get
+        {
+            if (mButtonSetting_CustomButton == null)
+            {
+                mButtonSetting_CustomButton = ccButtonSetting.GetComponent<CustomButton>();
+            }
+            return mButtonSetting_CustomButton;
+        }
+    }
+    public Button ccBuyCrystalGoldAds_Button
+    {
+        get
+        {
+            if (mBuyCrystalGoldAds_Button == null)
+            {
+                mBuyCrystalGoldAds_Button = ccBuyCrystalGoldAds.GetComponent<Button>();
+            }
+            return mBuyCrystalGoldAds_Button;
+        }
+    }
+    public Button ccBuyCrystalGoldBack_Button
+    {
+        get
+        {
+            if (mBuyCrystalGoldBack_Button == null)
+            {
+                mBuyCrystalGoldBack_Button = ccBuyCrystalGoldBack.GetComponent<Button>();
+            }
+            return mBuyCrystalGoldBack_Button;
+        }
+    }
+    public GameObject ccCheating
+    {
+        get
+        {
+            if (!mCheating)
+            {
+                mCheating = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Cheating");
+            }
+            return mCheating;
+        }
+    }
+    public Button ccCheatingButtonAd_Button
+    {
+        get
+        {
+            if (mCheatingButtonAd_Button == null)
+            {
+                mCheatingButtonAd_Button = ccCheatingButtonAd.GetComponent<Button>();
+            }
+            return mCheatingButtonAd_Button;
+        }
+    }
+    public Button ccCheatingButtonAddCrystal_Button
+    {
+        get
+        {
+            if (mCheatingButtonAddCrystal_Button == null)
+            {
+                mCheatingButtonAddCrystal_Button = ccCheatingButtonAddCrystal.GetComponent<Button>();
+            }
+            return mCheatingButtonAddCrystal_Button;
+        }
+    }
+    public Button ccCheatingButtonAddGold_Button
+    {
+        get
+        {
+            if (mCheatingButtonAddGold_Button == null)
+            {
+                mCheatingButtonAddGold_Button = ccCheatingButtonAddGold.GetComponent<Button>();
+            }
+            return mCheatingButtonAddGold_Button;
+        }
+    }
+    public GameObject ccCheatingButtonFinger
+    {
+        get
+        {
+            if (!mCheatingButtonFinger)
+            {
+                mCheatingButtonFinger = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonFinger");
+            }
+            return mCheatingButtonFinger;
+        }
+    }
+    public InputField ccCheatingButtonJumpInput_InputField
+    {
+        get
+        {
+            if (mCheatingButtonJumpInput_InputField == null)
+            {
+                mCheatingButtonJumpInput_InputField = ccCheatingButtonJumpInput.GetComponent<InputField>();
+            }
+            return mCheatingButtonJumpInput_InputField;
+        }
+    }
+    public Button ccCheatingButtonJumpToLevel_Button
+    {
+        get
+        {
+            if (mCheatingButtonJumpToLevel_Button == null)
+            {
+                mCheatingButtonJumpToLevel_Button = ccCheatingButtonJumpToLevel.GetComponent<Button>();
+            }
+            return mCheatingButtonJumpToLevel_Button;
+        }
+    }
+    public Button ccCheatingClose_Button
+    {
+        get
+        {
+            if (mCheatingClose_Button == null)
+            {
+                mCheatingClose_Button = ccCheatingClose.GetComponent<Button>();
+            }
+            return mCheatingClose_Button;
+        }
+    }
+    public Button ccJumpUpgradeOrChoose_Button
+    {
+        get
+        {
+            if (mJumpUpgradeOrChoose_Button == null)
+            {
+                mJumpUpgradeOrChoose_Button = ccJumpUpgradeOrChoose.GetComponent<Button>();
+            }
+            return mJumpUpgradeOrChoose_Button;
+        }
+    }
+    public CustomButton ccJumpUpgradeOrChoose_CustomButton
+    {
+        get
+        {
+            if (mJumpUpgradeOrChoose_CustomButton == null)
+            {
+                mJumpUpgradeOrChoose_CustomButton = ccJumpUpgradeOrChoose.GetComponent<CustomButton>();
+            }
+            return mJumpUpgradeOrChoose_CustomButton;
+        }
+    }
+    public GameObject ccJumpUpgradeText
+    {
+        get
+        {
+            if (!mJumpUpgradeText)
+            {
+                mJumpUpgradeText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "JumpUpgradeText");
+            }
+            return mJumpUpgradeText;
+        }
+    }
+    public UGUIEvent ccMovePointEvent_UGUIEvent
+    {
+        get
+        {
+            if (mMovePointEvent_UGUIEvent == null)
+            {
+                mMovePointEvent_UGUIEvent = ccMovePointEvent.GetComponent<UGUIEvent>();
+            }
+            return mMovePointEvent_UGUIEvent;
+        }
+    }
+    public GameObject ccMusicOFF
+    {
+        get
+        {
+            if (!mMusicOFF)
+            {
+                mMusicOFF = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "MusicOFF");
+            }
+            return mMusicOFF;
+        }
+    }
+    public Button ccMusicOFF_Button
+    {
+        get
+        {
+            if (mMusicOFF_Button == null)
+            {
+                mMusicOFF_Button = ccMusicOFF.GetComponent<Button>();
+            }
+            return mMusicOFF_Button;
+        }
+    }
+    public Button ccMusicON_Button
+    {
+        get
+        {
+            if (mMusicON_Button == null)
+            {
+                mMusicON_Button = ccMusicON.GetComponent<Button>();
+            }
+            return mMusicON_Button;
+        }
+    }
+    public GameObject ccPlayerChoose
+    {
+        get
+        {
+            if (!mPlayerChoose)
+            {
+                mPlayerChoose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerChoose");
+            }
+            return mPlayerChoose;
+        }
+    }
+    public Text ccPlayerChooseText_Text
+    {
+        get
+        {
+            if (mPlayerChooseText_Text == null)
+            {
+                mPlayerChooseText_Text = ccPlayerChooseText.GetComponent<Text>();
+            }
+            return mPlayerChooseText_Text;
+        }
+    }
+    public GameObject ccPlayerRank
+    {
+        get
+        {
+            if (!mPlayerRank)
+            {
+                mPlayerRank = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerRank");
+            }
+            return mPlayerRank;
+        }
+    }
+    public GameObject ccPlayerUpgrade
+    {
+        get
+        {
+            if (!mPlayerUpgrade)
+            {
+                mPlayerUpgrade = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerUpgrade");
+            }
+            return mPlayerUpgrade;
+        }
+    }
+    public Text ccPlayerUpgradeText_Text
+    {
+        get
+        {
+            if (mPlayerUpgradeText_Text == null)
+            {
+                mPlayerUpgradeText_Text = ccPlayerUpgradeText.GetComponent<Text>();
+            }
+            return mPlayerUpgradeText_Text;
+        }
+    }
+    public GameObject ccRank
+    {
+        get
+        {
+            if (!mRank)
+            {
+                mRank = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Rank");
+            }
+            return mRank;
+        }
+    }
+    public Button ccRankButtonBack_Button
+    {
+        get
+        {
+            if (mRankButtonBack_Button == null)
+            {
+                mRankButtonBack_Button = ccRankButtonBack.GetComponent<Button>();
+            }
+            return mRankButtonBack_Button;
+        }
+    }
+    public GameObject ccRankResNum
+    {
+        get
+        {
+            if (!mRankResNum)
+            {
+                mRankResNum = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankResNum");
+            }
+            return mRankResNum;
+        }
+    }
+    public GameObject ccSetting
+    {
+        get
+        {
+            if (!mSetting)
+            {
+                mSetting = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Setting");
+            }
+            return mSetting;
+        }
+    }
+    public Button ccSettingClose_Button
+    {
+        get
+        {
+            if (mSettingClose_Button == null)
+            {
+                mSettingClose_Button = ccSettingClose.GetComponent<Button>();
+            }
+            return mSettingClose_Button;
+        }
+    }
+    public GameObject ccSettingShowAd
+    {
+        get
+        {
+            if (!mSettingShowAd)
+            {
+                mSettingShowAd = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SettingShowAd");
+            }
+            return mSettingShowAd;
+        }
+    }
+    public Button ccSettingShowAd_Button
+    {
+        get
+        {
+            if (mSettingShowAd_Button == null)
+            {
+                mSettingShowAd_Button = ccSettingShowAd.GetComponent<Button>();
+            }
+            return mSettingShowAd_Button;
+        }
+    }
+    public Text ccSettingText_Text
+    {
+        get
+        {
+            if (mSettingText_Text == null)
+            {
+                mSettingText_Text = ccSettingText.GetComponent<Text>();
+            }
+            return mSettingText_Text;
+        }
+    }
+    public Button ccSkillIcon1_Button
+    {
+        get
+        {
+            if (mSkillIcon1_Button == null)
+            {
+                mSkillIcon1_Button = ccSkillIcon1.GetComponent<Button>();
+            }
+            return mSkillIcon1_Button;
+        }
+    }
+    public Button ccSkillIcon2_Button
+    {
+        get
+        {
+            if (mSkillIcon2_Button == null)
+            {
+                mSkillIcon2_Button = ccSkillIcon2.GetComponent<Button>();
+            }
+            return mSkillIcon2_Button;
+        }
+    }
+    public Button ccSkillIcon3_Button
+    {
+        get
+        {
+            if (mSkillIcon3_Button == null)
+            {
+                mSkillIcon3_Button = ccSkillIcon3.GetComponent<Button>();
+            }
+            return mSkillIcon3_Button;
+        }
+    }
+    public Button ccSkillIcon4_Button
+    {
+        get
+        {
+            if (mSkillIcon4_Button == null)
+            {
+                mSkillIcon4_Button = ccSkillIcon4.GetComponent<Button>();
+            }
+            return mSkillIcon4_Button;
+        }
+    }
+    public Button ccSkillIcon5_Button
+    {
+        get
+        {
+            if (mSkillIcon5_Button == null)
+            {
+                mSkillIcon5_Button = ccSkillIcon5.GetComponent<Button>();
+            }
+            return mSkillIcon5_Button;
+        }
+    }
+    public Button ccStartButton_Button
+    {
+        get
+        {
+            if (mStartButton_Button == null)
+            {
+                mStartButton_Button = ccStartButton.GetComponent<Button>();
+            }
+            return mStartButton_Button;
+        }
+    }
+    public CustomButton ccStartButton_CustomButton
+    {
+        get
+        {
+            if (mStartButton_CustomButton == null)
+            {
+                mStartButton_CustomButton = ccStartButton.GetComponent<CustomButton>();
+            }
+            return mStartButton_CustomButton;
+        }
+    }
+    public Text ccStartText_Text
+    {
+        get
+        {
+            if (mStartText_Text == null)
+            {
+                mStartText_Text = ccStartText.GetComponent<Text>();
+            }
+            return mStartText_Text;
+        }
+    }
+    public GameObject ccTapicOFF
+    {
+        get
+        {
+            if (!mTapicOFF)
+            {
+                mTapicOFF = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TapicOFF");
+            }
+            return mTapicOFF;
+        }
+    }
+    public Button ccTapicOFF_Button
+    {
+        get
+        {
+            if (mTapicOFF_Button == null)
+            {
+                mTapicOFF_Button = ccTapicOFF.GetComponent<Button>();
+            }
+            return mTapicOFF_Button;
+        }
+    }
+    public Button ccTapicON_Button
+    {
+        get
+        {
+            if (mTapicON_Button == null)
+            {
+                mTapicON_Button = ccTapicON.GetComponent<Button>();
+            }
+            return mTapicON_Button;
+        }
+    }
+    public GameObject ccAudioON
+    {
+        get
+        {
+            if (!mAudioON)
+            {
+                mAudioON = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "AudioON");
+            }
+            return mAudioON;
+        }
+    }
+    public GameObject ccButtonBack
+    {
+        get
+        {
+            if (!mButtonBack)
+            {
+                mButtonBack = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonBack");
+            }
+            return mButtonBack;
+        }
+    }
+    public GameObject ccButtonPlayerChoose
+    {
+        get
+        {
+            if (!mButtonPlayerChoose)
+            {
+                mButtonPlayerChoose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonPlayerChoose");
+            }
+            return mButtonPlayerChoose;
+        }
+    }
+    public GameObject ccButtonPlayerRank
+    {
+        get
+        {
+            if (!mButtonPlayerRank)
+            {
+                mButtonPlayerRank = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonPlayerRank");
+            }
+            return mButtonPlayerRank;
+        }
+    }
+    public GameObject ccButtonPlayerUpgrade
+    {
+        get
+        {
+            if (!mButtonPlayerUpgrade)
+            {
+                mButtonPlayerUpgrade = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonPlayerUpgrade");
+            }
+            return mButtonPlayerUpgrade;
+        }
+    }
+    public GameObject ccButtonSetting
+    {
+        get
+        {
+            if (!mButtonSetting)
+            {
+                mButtonSetting = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ButtonSetting");
+            }
+            return mButtonSetting;
+        }
+    }
+    public GameObject ccBuyCrystalGoldAds
+    {
+        get
+        {
+            if (!mBuyCrystalGoldAds)
+            {
+                mBuyCrystalGoldAds = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "BuyCrystalGoldAds");
+            }
+            return mBuyCrystalGoldAds;
+        }
+    }
+    public GameObject ccBuyCrystalGoldBack
+    {
+        get
+        {
+            if (!mBuyCrystalGoldBack)
+            {
+                mBuyCrystalGoldBack = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "BuyCrystalGoldBack");
+            }
+            return mBuyCrystalGoldBack;
+        }
+    }
+    public GameObject ccCheatingButtonAd
+    {
+        get
+        {
+            if (!mCheatingButtonAd)
+            {
+                mCheatingButtonAd = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonAd");
+            }
+            return mCheatingButtonAd;
+        }
+    }
+    public GameObject ccCheatingButtonAddCrystal
+    {
+        get
+        {
+            if (!mCheatingButtonAddCrystal)
+            {
+                mCheatingButtonAddCrystal = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonAddCrystal");
+            }
+            return mCheatingButtonAddCrystal;
+        }
+    }
+    public GameObject ccCheatingButtonAddGold
+    {
+        get
+        {
+            if (!mCheatingButtonAddGold)
+            {
+                mCheatingButtonAddGold = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonAddGold");
+            }
+            return mCheatingButtonAddGold;
+        }
+    }
+    public GameObject ccCheatingButtonJumpInput
+    {
+        get
+        {
+            if (!mCheatingButtonJumpInput)
+            {
+                mCheatingButtonJumpInput = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonJumpInput");
+            }
+            return mCheatingButtonJumpInput;
+        }
+    }
+    public GameObject ccCheatingButtonJumpToLevel
+    {
+        get
+        {
+            if (!mCheatingButtonJumpToLevel)
+            {
+                mCheatingButtonJumpToLevel = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingButtonJumpToLevel");
+            }
+            return mCheatingButtonJumpToLevel;
+        }
+    }
+    public GameObject ccCheatingClose
+    {
+        get
+        {
+            if (!mCheatingClose)
+            {
+                mCheatingClose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CheatingClose");
+            }
+            return mCheatingClose;
+        }
+    }
+    public GameObject ccJumpUpgradeOrChoose
+    {
+        get
+        {
+            if (!mJumpUpgradeOrChoose)
+            {
+                mJumpUpgradeOrChoose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "JumpUpgradeOrChoose");
+            }
+            return mJumpUpgradeOrChoose;
+        }
+    }
+    public GameObject ccMovePointEvent
+    {
+        get
+        {
+            if (!mMovePointEvent)
+            {
+                mMovePointEvent = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "MovePointEvent");
+            }
+            return mMovePointEvent;
+        }
+    }
+    public GameObject ccMusicON
+    {
+        get
+        {
+            if (!mMusicON)
+            {
+                mMusicON = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "MusicON");
+            }
+            return mMusicON;
+        }
+    }
+    public GameObject ccPlayerChooseText
+    {
+        get
+        {
+            if (!mPlayerChooseText)
+            {
+                mPlayerChooseText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerChooseText");
+            }
+            return mPlayerChooseText;
+        }
+    }
+    public GameObject ccPlayerUpgradeText
+    {
+        get
+        {
+            if (!mPlayerUpgradeText)
+            {
+                mPlayerUpgradeText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerUpgradeText");
+            }
+            return mPlayerUpgradeText;
+        }
+    }
+    public GameObject ccRankButtonBack
+    {
+        get
+        {
+            if (!mRankButtonBack)
+            {
+                mRankButtonBack = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankButtonBack");
+            }
+            return mRankButtonBack;
+        }
+    }
+    public GameObject ccSettingClose
+    {
+        get
+        {
+            if (!mSettingClose)
+            {
+                mSettingClose = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SettingClose");
+            }
+            return mSettingClose;
+        }
+    }
+    public GameObject ccSettingText
+    {
+        get
+        {
+            if (!mSettingText)
+            {
+                mSettingText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SettingText");
+            }
+            return mSettingText;
+        }
+    }
+    public GameObject ccSkillIcon1
+    {
+        get
+        {
+            if (!mSkillIcon1)
+            {
+                mSkillIcon1 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon1");
+            }
+            return mSkillIcon1;
+        }
+    }
+    public GameObject ccSkillIcon2
+    {
+        get
+        {
+            if (!mSkillIcon2)
+            {
+                mSkillIcon2 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon2");
+            }
+            return mSkillIcon2;
+        }
+    }
+    public GameObject ccSkillIcon3
+    {
+        get
+        {
+            if (!mSkillIcon3)
+            {
+                mSkillIcon3 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon3");
+            }
+            return mSkillIcon3;
+        }
+    }
+    public GameObject ccSkillIcon4
+    {
+        get
+        {
+            if (!mSkillIcon4)
+            {
+                mSkillIcon4 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon4");
+            }
+            return mSkillIcon4;
+        }
+    }
+    public GameObject ccSkillIcon5
+    {
+        get
+        {
+            if (!mSkillIcon5)
+            {
+                mSkillIcon5 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon5");
+            }
+            return mSkillIcon5;
+        }
+    }
+    public GameObject ccStartButton
+    {
+        get
+        {
+            if (!mStartButton)
+            {
+                mStartButton = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "StartButton");
+            }
+            return mStartButton;
+        }
+    }
+    public GameObject ccStartText
+    {
+        get
+        {
+            if (!mStartText)
+            {
+                mStartText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "StartText");
+            }
+            return mStartText;
+        }
+    }
+    public GameObject ccTapicON
+    {
+        get
+        {
+            if (!mTapicON)
+            {
+                mTapicON = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TapicON");
+            }
+            return mTapicON;
+        }
+    }
+    public GameObject ccBuyCrystalGold
+    {
+        get
+        {
+            if (!mBuyCrystalGold)
+            {
+                mBuyCrystalGold = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "BuyCrystalGold");
+            }
+            return mBuyCrystalGold;
+        }
+    }
+    public Text ccBuyCrystalGoldNumber_Text
+    {
+        get
+        {
+            if (mBuyCrystalGoldNumber_Text == null)
+            {
+                mBuyCrystalGoldNumber_Text = ccBuyCrystalGoldNumber.GetComponent<Text>();
+            }
+            return mBuyCrystalGoldNumber_Text;
+        }
+    }
+    public Transform ccBuyCrystalGoldTransform
+    {
+        get
+        {
+            if (!mBuyCrystalGoldTransform)
+            {
+                mBuyCrystalGoldTransform = ccBuyCrystalGold.transform;
+            }
+            return mBuyCrystalGoldTransform;
+        }
+    }
+    public GameObject ccChooseInfo
+    {
+        get
+        {
+            if (!mChooseInfo)
+            {
+                mChooseInfo = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ChooseInfo");
+            }
+            return mChooseInfo;
+        }
+    }
+    public Text ccFightValue_Text
+    {
+        get
+        {
+            if (mFightValue_Text == null)
+            {
+                mFightValue_Text = ccFightValue.GetComponent<Text>();
+            }
+            return mFightValue_Text;
+        }
+    }
+    public GameObject ccMainInfo
+    {
+        get
+        {
+            if (!mMainInfo)
+            {
+                mMainInfo = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "MainInfo");
+            }
+            return mMainInfo;
+        }
+    }
+    public Text ccPlayerName_Text
+    {
+        get
+        {
+            if (mPlayerName_Text == null)
+            {
+                mPlayerName_Text = ccPlayerName.GetComponent<Text>();
+            }
+            return mPlayerName_Text;
+        }
+    }
+    public Text ccProgressMid_Text
+    {
+        get
+        {
+            if (mProgressMid_Text == null)
+            {
+                mProgressMid_Text = ccProgressMid.GetComponent<Text>();
+            }
+            return mProgressMid_Text;
+        }
+    }
+    public Text ccProgressText1_Text
+    {
+        get
+        {
+            if (mProgressText1_Text == null)
+            {
+                mProgressText1_Text = ccProgressText1.GetComponent<Text>();
+            }
+            return mProgressText1_Text;
+        }
+    }
+    public Transform ccRankResNumTransform
+    {
+        get
+        {
+            if (!mRankResNumTransform)
+            {
+                mRankResNumTransform = ccRankResNum.transform;
+            }
+            return mRankResNumTransform;
+        }
+    }
+    public GameObject ccRoles
+    {
+        get
+        {
+            if (!mRoles)
+            {
+                mRoles = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "Roles");
+            }
+            return mRoles;
+        }
+    }
+    public Text ccSelfPlayerRank_Text
+    {
+        get
+        {
+            if (mSelfPlayerRank_Text == null)
+            {
+                mSelfPlayerRank_Text = ccSelfPlayerRank.GetComponent<Text>();
+            }
+            return mSelfPlayerRank_Text;
+        }
+    }
+    public Text ccSelfWinCount_Text
+    {
+        get
+        {
+            if (mSelfWinCount_Text == null)
+            {
+                mSelfWinCount_Text = ccSelfWinCount.GetComponent<Text>();
+            }
+            return mSelfWinCount_Text;
+        }
+    }
+    public Image ccSkillIcon1_Image
+    {
+        get
+        {
+            if (mSkillIcon1_Image == null)
+            {
+                mSkillIcon1_Image = ccSkillIcon1.GetComponent<Image>();
+            }
+            return mSkillIcon1_Image;
+        }
+    }
+    public Image ccSkillIcon2_Image
+    {
+        get
+        {
+            if (mSkillIcon2_Image == null)
+            {
+                mSkillIcon2_Image = ccSkillIcon2.GetComponent<Image>();
+            }
+            return mSkillIcon2_Image;
+        }
+    }
+    public GameObject ccSkillIcon3OnUseImage
+    {
+        get
+        {
+            if (!mSkillIcon3OnUseImage)
+            {
+                mSkillIcon3OnUseImage = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon3OnUseImage");
+            }
+            return mSkillIcon3OnUseImage;
+        }
+    }
+    public Image ccSkillIcon3_Image
+    {
+        get
+        {
+            if (mSkillIcon3_Image == null)
+            {
+                mSkillIcon3_Image = ccSkillIcon3.GetComponent<Image>();
+            }
+            return mSkillIcon3_Image;
+        }
+    }
+    public GameObject ccSkillIcon4OnUseImage
+    {
+        get
+        {
+            if (!mSkillIcon4OnUseImage)
+            {
+                mSkillIcon4OnUseImage = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon4OnUseImage");
+            }
+            return mSkillIcon4OnUseImage;
+        }
+    }
+    public Image ccSkillIcon4_Image
+    {
+        get
+        {
+            if (mSkillIcon4_Image == null)
+            {
+                mSkillIcon4_Image = ccSkillIcon4.GetComponent<Image>();
+            }
+            return mSkillIcon4_Image;
+        }
+    }
+    public GameObject ccSkillIcon5OnUseImage
+    {
+        get
+        {
+            if (!mSkillIcon5OnUseImage)
+            {
+                mSkillIcon5OnUseImage = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SkillIcon5OnUseImage");
+            }
+            return mSkillIcon5OnUseImage;
+        }
+    }
+    public Image ccSkillIcon5_Image
+    {
+        get
+        {
+            if (mSkillIcon5_Image == null)
+            {
+                mSkillIcon5_Image = ccSkillIcon5.GetComponent<Image>();
+            }
+            return mSkillIcon5_Image;
+        }
+    }
+    public GameObject ccBuyCrystalGoldNumber
+    {
+        get
+        {
+            if (!mBuyCrystalGoldNumber)
+            {
+                mBuyCrystalGoldNumber = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "BuyCrystalGoldNumber");
+            }
+            return mBuyCrystalGoldNumber;
+        }
+    }
+    public GameObject ccFightValue
+    {
+        get
+        {
+            if (!mFightValue)
+            {
+                mFightValue = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "FightValue");
+            }
+            return mFightValue;
+        }
+    }
+    public GameObject ccPlayerName
+    {
+        get
+        {
+            if (!mPlayerName)
+            {
+                mPlayerName = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "PlayerName");
+            }
+            return mPlayerName;
+        }
+    }
+    public GameObject ccProgressMid
+    {
+        get
+        {
+            if (!mProgressMid)
+            {
+                mProgressMid = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ProgressMid");
+            }
+            return mProgressMid;
+        }
+    }
+    public GameObject ccProgressText1
+    {
+        get
+        {
+            if (!mProgressText1)
+            {
+                mProgressText1 = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ProgressText1");
+            }
+            return mProgressText1;
+        }
+    }
+    public GameObject ccSelfPlayerRank
+    {
+        get
+        {
+            if (!mSelfPlayerRank)
+            {
+                mSelfPlayerRank = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SelfPlayerRank");
+            }
+            return mSelfPlayerRank;
+        }
+    }
+    public GameObject ccSelfWinCount
+    {
+        get
+        {
+            if (!mSelfWinCount)
+            {
+                mSelfWinCount = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "SelfWinCount");
+            }
+            return mSelfWinCount;
+        }
+    }
+    public GameObject ccImageCrystal
+    {
+        get
+        {
+            if (!mImageCrystal)
+            {
+                mImageCrystal = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ImageCrystal");
+            }
+            return mImageCrystal;
+        }
+    }
+    public GameObject ccImageGold
+    {
+        get
+        {
+            if (!mImageGold)
+            {
+                mImageGold = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ImageGold");
+            }
+            return mImageGold;
+        }
+    }
 }

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Receives the animation events of the store's UI root.
+/// The component the store's UI root carries for its animation events; it holds no code.
 /// </summary>
 public class StoreSceneAniEvent : MonoBehaviour
 {

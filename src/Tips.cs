@@ -8,11 +8,7 @@ public class Tips : MonoBehaviour
 {
     public void Show(string s)
     {
-        Text text = GetComponentInChildren<Text>();
-        if (text != null)
-        {
-            text.text = s;
-        }
+        GetComponentInChildren<Text>().text = s;
         DebugTool.Instance.Log("Tips: " + s);
         gameObject.AddComponent<AutoDestory>().Init(1.5f);
     }

@@ -1,9 +1,11 @@
+using System;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// A whole battle level, as GameScene sets it up from the map row: its screen, the fighter
-/// prefabs of the charge skills, the name plates, blood bars and progress items.
+/// Battles as the game plays them: started from the splash into the level's scene, its buttons
+/// pressed, swipes on the screen, and frames run; the stand-in physics lands jumps and dives and
+/// lets the rays meet the fighters.
 /// </summary>
 public class LevelTests
 {
@@ -12,44 +14,59 @@ public class LevelTests
     public LevelTests()
     {
         TestScene.Fresh();
-        GameApplication.StartupScene = "";
-        new GameObject("GameApplication").AddComponent<GameApplication>();
-        foreach (var skill in SkillTemplate.Dic().Values)
-        {
-            if (!skill.IsStorageSkill) continue;
-            Fighter fighter = TestScene.Prefab(skill.Model, typeof(Fighter)).GetComponent<Fighter>();
-            fighter.FighterHeadCollider.name = "Head";
-            fighter.FighterCollider.gameObject.AddComponent<Rigidbody>();
-            fighter._SkillAnimator = TestScene.Child(fighter.gameObject, "Model", typeof(SkillAnimator)).GetComponent<SkillAnimator>();
-        }
-        TestScene.Prefab("Entities/UI/NamePlate", typeof(Name), typeof(MeshRenderer));
-        TestScene.Prefab("Entities/MapElement/Bloodbar1", typeof(BloodBar));
-        TestScene.Prefab("Entities/MapElement/Bloodbar2", typeof(BloodBar));
-        TestScene.Prefab("UI/Prefabs/BattleProgressItemModel", typeof(BattleProgressItem));
-        TestScene.Prefab("Effect/Smok_b", typeof(ParticleSystem));
     }
 
-    private void Wake(int levelNum, int map)
+    private void Open(int levelNum, int map)
     {
         PlayerData.Instance.SetLevelNum(levelNum);
         PlayerData.Instance.SetLevel(map);
-        TestScene.Child(TestScene.Prefab("Entities/Level/" + PlayerData.Instance.GetMapTemplate().MapName), "Barrels");
-        GameObject root = new GameObject("GameScene");
-        root.SetActive(false);
-        scene = root.AddComponent<GameScene>();
-        TestScene.BuildScreen(scene);
-        scene.ccMainCamera.tag = "MainCamera";
-        scene.ccMainCamera.GetComponent<TargetFollowing>()._Camera = scene.ccMainCamera_Camera;
-        // The camera wakes before the scene script, which reaches it on waking.
-        TargetFollowing.Instance = scene.ccMainCamera.GetComponent<TargetFollowing>();
-        root.SetActive(true);
-        Engine.RunFrames(1);
+        scene = TestScene.Open<GameScene>();
+    }
+
+    private static void RunUntil(Func<bool> done, float seconds)
+    {
+        for (int frame = 0; frame < seconds * 60 && !done(); frame++) Engine.RunFrames(1);
+    }
+
+    /// <summary>
+    /// Presses start and walks into the first enemy, kept still: the battle's start of its AI is
+    /// stopped, so that only the fighter acts.
+    /// </summary>
+    private void StartBattle(int levelNum, int map)
+    {
+        Open(levelNum, map);
+        scene.ccButtonStart_Button.onClick.Invoke();
+        RunUntil(() => scene.IsBattle, 5);
+        Assert.True(scene.IsBattle);
+        scene.StopAllCoroutines();
+        scene._Enemy.IsStart = false;
+    }
+
+    /// <summary>A jump, and near its top a dive forward.</summary>
+    private static void Dive()
+    {
+        TestScene.Swipe(0, 200);
+        Engine.RunSeconds(0.85f);
+        TestScene.Swipe(20, -200);
+    }
+
+    /// <summary>Beats the enemy in front with a dive once it is down to its last blood.</summary>
+    private void DefeatEnemy()
+    {
+        Fighter enemy = scene._Enemy;
+        RunUntil(() => scene.IsBattle && scene._Fighter.CurrentStatus == EnumFightStatus.Stand, 10);
+        scene.StopAllCoroutines();
+        enemy.IsStart = false;
+        enemy.Blood = 1;
+        Dive();
+        RunUntil(() => enemy.IsDeath(), 2);
+        Assert.True(enemy.IsDeath());
     }
 
     [Fact]
     public void FirstLevelIsSetUpFromItsMapAndTheFighterWalksIntoTheEnemy()
     {
-        Wake(1, 0);
+        Open(1, 0);
         Assert.Equal("Level 1", scene.ccTextLevel_Text.text);
         Assert.Equal("1", scene._Fighter.FighterId);
         Assert.Equal(HPLevelTemplate.Tem("hp1").AttributeSetValuesI, scene._Fighter.Blood);
@@ -58,7 +75,7 @@ public class LevelTests
         Assert.Single(scene.List_ProgressItem);
         Assert.False(scene.ccStorageSkill.activeSelf);
 
-        scene.OnClickStart();
+        scene.ccButtonStart_Button.onClick.Invoke();
         Assert.True(scene.IsStartRecordTime);
         Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_start_play") && l.Contains("chargeSkill_id=103"));
         Engine.RunSeconds(1f);
@@ -72,12 +89,41 @@ public class LevelTests
     }
 
     [Fact]
+    public void SwipesJumpAndLandDiveIntoTheEnemyAndRoll()
+    {
+        StartBattle(4, 3);
+        Fighter fighter = scene._Fighter, enemy = scene._Enemy;
+        Assert.Equal(EnumFightStatus.Stand, fighter.CurrentStatus);
+        TestScene.Swipe(0, 200);
+        Assert.Equal(EnumFightStatus.Jump, fighter.CurrentStatus);
+        Engine.RunSeconds(0.5f);
+        Assert.True(fighter.transform.position.y > 2);
+        RunUntil(() => fighter.CurrentStatus == EnumFightStatus.Stand, 3);
+        Assert.Equal(0, fighter.transform.position.y, 1);
+
+        // The dive's ray, cast forward from its attack point on the enemy's layer, meets it.
+        int blood = enemy.Blood;
+        Dive();
+        Assert.Equal(EnumFightStatus.Attack, fighter.CurrentStatus);
+        RunUntil(() => enemy.Blood < blood, 1);
+        Assert.True(blood - enemy.Blood >= fighter.NormalAttackDamage);
+        Engine.RunSeconds(0.1f);
+        Assert.True(enemy._Rigidbody.velocity.x > 0);
+        RunUntil(() => fighter.CurrentStatus == EnumFightStatus.Stand, 3);
+        Assert.True(fighter.transform.position.x < enemy.transform.position.x);
+
+        fighter.PunishmentTime = 0;
+        TestScene.Swipe(200, 0);
+        Assert.Equal(EnumFightStatus.Roll, fighter.CurrentStatus);
+    }
+
+    [Fact]
     public void ThirdLevelMakesTheFighterInvincibleAndFreezesForTheRollPrompt()
     {
-        Wake(3, 2);
+        Open(3, 2);
         Assert.True(scene._Fighter.Invincible);
-        scene.OnClickStart();
-        Engine.RunSeconds(4f);
+        scene.ccButtonStart_Button.onClick.Invoke();
+        RunUntil(() => scene.ccImageArrow6.activeSelf, 5);
         Assert.True(scene.ccImageArrow6.activeSelf);
         Assert.Equal(0, Time.timeScale);
     }
@@ -85,17 +131,16 @@ public class LevelTests
     [Fact]
     public void ReviveByAdRestartsInvincibleWithOnlyTheEnemiesLeft()
     {
-        TestScene.TipsPrefab();
-        Wake(4, 3);
+        Open(4, 3);
         Assert.Equal(3, scene.EnemyCount);
         scene.EnemyCount = 1;
-        TestScene.Call(scene, "OnClickRevive");
+        scene.ccButtonRevive_Button.onClick.Invoke();
         Assert.Equal("No ad is available now", scene.ccTipsPointTransform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
         Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_ad_show_end") && l.Contains("result=failed"));
         Assert.False(scene._Fighter.Invincible);
 
         YHApplicationImp.IncentivizedAdAvailable = true;
-        TestScene.Call(scene, "OnClickRevive");
+        scene.ccButtonRevive_Button.onClick.Invoke();
         Engine.RunFrames(1);
         Assert.True(scene._Fighter.Invincible);
         Assert.Equal(1, scene.EnemyCount);
@@ -104,43 +149,12 @@ public class LevelTests
         Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_revive"));
     }
 
-    private static void Swipe(float dx, float dy)
-    {
-        Input.mousePosition = new Vector3(500, 500, 0);
-        Input.SetMouseButton(true);
-        Engine.RunFrames(1);
-        Input.mousePosition = new Vector3(500 + dx, 500 + dy, 0);
-        Engine.RunFrames(1);
-        Input.SetMouseButton(false);
-        Engine.RunFrames(1);
-    }
-
-    [Fact]
-    public void SwipesJumpDiveAndRoll()
-    {
-        StartBattle(4, 3);
-        Assert.Equal(EnumFightStatus.Stand, scene._Fighter.CurrentStatus);
-        Swipe(0, 200);
-        Assert.Equal(EnumFightStatus.Jump, scene._Fighter.CurrentStatus);
-        Engine.RunSeconds(0.5f);
-        Swipe(0, -200);
-        Assert.Equal(EnumFightStatus.Attack, scene._Fighter.CurrentStatus);
-
-        scene._Fighter.CurrentStatus = EnumFightStatus.Stand;
-        scene._Fighter.PunishmentTime = 0;
-        Engine.RunSeconds(0.5f);
-        Swipe(200, 0);
-        Assert.Equal(EnumFightStatus.Roll, scene._Fighter.CurrentStatus);
-    }
-
-    /// <summary>The challenge level's second enemy, where its challenge is offered.</summary>
+    /// <summary>The challenge level's first enemy beaten; the challenge is offered at the second.</summary>
     private void OfferChallenge()
     {
-        Wake(5, 4);
-        scene.EnemyIndex = 1;
-        scene.SetEnemy();
-        scene.EnemyForBattle();
-        Engine.RunSeconds(0.6f);
+        StartBattle(5, 4);
+        DefeatEnemy();
+        RunUntil(() => scene.ccChallengeShow.activeSelf, 8);
         Assert.True(scene.ccChallengeShow.activeSelf);
     }
 
@@ -151,18 +165,17 @@ public class LevelTests
         Assert.Equal("A challenger appears", scene.ccChallengeTitle_Text.text);
         Assert.False(scene._Enemy.IsStart);
 
-        scene.OnClickChallenge();
+        scene.ccAcceptChallenge_Button.onClick.Invoke();
         Assert.True(scene.StartChallenge);
         Assert.False(scene.IsRevenge);
         Engine.RunSeconds(2.5f);
         Fighter challenger = scene._Enemy;
         Assert.Equal(scene._MapTemplate.AIsList[1].ReplaceFighter.key, challenger.FighterId);
         Assert.Equal((int)(scene._MapTemplate.AIHP * scene._MapTemplate.AIsList[1].HpAdd), challenger.Blood);
-        Engine.RunSeconds(1f);
-        Assert.Equal(24, challenger.transform.position.x, 1);
-        Engine.RunSeconds(2.1f);
+        RunUntil(() => challenger.IsStart, 5);
         Assert.True(challenger.IsStart);
         Assert.True(scene.IsGameStart);
+        Assert.Equal(0, challenger.transform.position.y, 1);
     }
 
     [Fact]
@@ -175,28 +188,16 @@ public class LevelTests
         Assert.False(scene.StartChallenge);
     }
 
-    /// <summary>
-    /// Walks into the first enemy and keeps it still: the battle's start of its AI is stopped, so
-    /// that only the fighter acts.
-    /// </summary>
-    private void StartBattle(int levelNum, int map)
-    {
-        Wake(levelNum, map);
-        scene.OnClickStart();
-        Engine.RunSeconds(1f);
-        Assert.True(scene.IsBattle);
-        scene.StopAllCoroutines();
-        scene._Enemy.IsStart = false;
-    }
-
+    /// <summary>Waits in battle for the charge to reach its third stage, then presses the skill button.</summary>
     private void ReleaseChargedSkill(string skill)
     {
         RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
         role.EquipmentSkill = skill;
         PlayerData.Instance.SaveRoleInfo(role);
         StartBattle(4, 3);
-        scene._Fighter.SkillStage = 3;
-        TestScene.Call(scene, "OnClickStorageSkill");
+        RunUntil(() => scene._Fighter.SkillStage == 3, 10);
+        Assert.True(scene.ccshinning_skill_3.activeSelf);
+        scene.ccStorageSkillIconImage_Button.onClick.Invoke();
         Assert.True(scene._Fighter.StartReleaseStorageSkill);
         Engine.RunSeconds(scene._Fighter._SkillTemplate.SkillStageTime1 + scene._Fighter._SkillTemplate.SkillStageTime2 + 0.2f);
         Assert.Equal(0, scene._Fighter.SkillStage);
@@ -243,43 +244,64 @@ public class LevelTests
     }
 
     [Fact]
-    public void KillSkillFreezesForItsPoseThenStrikes()
+    public void KillSkillPosesThenDashesAtTheEnemyAndStrikesItAgainAndAgain()
     {
         StartBattle(4, 3);
-        scene._Fighter.CurrentStatus = EnumFightStatus.Stand;
-        scene._Fighter.EnergyNumber = scene._Fighter.Template.SkillKill.SkillEnergy - 1;
-        TestScene.Call(scene, "OnClickReleaseSkill2");
+        Fighter fighter = scene._Fighter, enemy = scene._Enemy;
+        fighter.EnergyNumber = fighter.Template.SkillKill.SkillEnergy - 1;
+        scene.ccKillSkill_Button.onClick.Invoke();
         Assert.False(scene.PauseGame);
-        scene._Fighter.EnergyNumber++;
-        TestScene.Call(scene, "OnClickReleaseSkill2");
+        fighter.EnergyNumber++;
+        scene.ccKillSkill_Button.onClick.Invoke();
         Assert.True(scene.PauseGame);
         Assert.True(scene.ccSkillPoseBg.activeSelf);
         Assert.Equal(0, DG.Tweening.DOTween.timeScale);
-        Assert.Equal(0, scene._Fighter.EnergyNumber);
-        Engine.RunSeconds(1.1f);
+        Assert.Equal(0, fighter.EnergyNumber);
+        Engine.RunSeconds(1.05f);
         Assert.False(scene.PauseGame);
         Assert.False(scene.ccSkillPoseBg.activeSelf);
         Assert.Equal(1, DG.Tweening.DOTween.timeScale);
-        Assert.Equal(EnumFightStatus.Skill_Kill, scene._Fighter.CurrentStatus);
+        Assert.Equal(EnumFightStatus.Skill_Kill, fighter.CurrentStatus);
         Assert.Equal(1, GameManager.Instance.KillSkillReleaseCount);
+        // The skill's ray marks the enemy in reach; the dash ends beside it and the hits land.
+        Assert.True(enemy.IsHitByKillSkill);
+        int blood = enemy.Blood;
+        Engine.RunSeconds(0.5f);
+        Assert.InRange(fighter.transform.position.x, enemy.transform.position.x - 3, enemy.transform.position.x);
+        RunUntil(() => enemy.Blood < blood, 2);
+        int firstHit = enemy.Blood;
+        RunUntil(() => enemy.Blood < firstHit, 2);
+        Assert.True(enemy.Blood < firstHit);
     }
 
     [Fact]
-    public void HitsTakeBloodKnockBackDropEnergyAndAKillBringsTheNextEnemy()
+    public void KillSkillWithNothingInReachDashesTheWayTheFighterFaces()
+    {
+        StartBattle(4, 3);
+        Fighter fighter = scene._Fighter;
+        float start = fighter.transform.position.x;
+        scene._Enemy.transform.position = new Vector3(start - fighter.Template.SkillKill.EffectMoveDis - 3, 0, 0);
+        Engine.RunFrames(1);
+        Assert.Equal(EnumDirection.Left, fighter.CurrentDirection);
+        fighter.EnergyNumber = fighter.Template.SkillKill.SkillEnergy;
+        scene.ccKillSkill_Button.onClick.Invoke();
+        Engine.RunSeconds(1.5f);
+        Assert.False(scene._Enemy.IsHitByKillSkill);
+        Assert.True(fighter.transform.position.x < start - fighter.Template.SkillKill.EffectMoveDis + 2);
+    }
+
+    [Fact]
+    public void DiveHitsDropEnergyAndAKillBringsTheNextEnemy()
     {
         StartBattle(4, 3);
         Fighter first = scene._Enemy;
-        first.CurrentStatus = EnumFightStatus.Stand;
-        first.Hit(true, 0, false, first.transform.position, EnumDirection.Right, 30);
-        Assert.Equal(scene._MapTemplate.AIHP - 30, first.Blood);
-        Assert.True(first.PunishmentTime >= float.Parse(CommonTemplate.Tem("PunishmentTime").Para));
-        Engine.RunSeconds(0.1f);
-        Assert.NotEqual(0, first._Rigidbody.velocity.x);
-        Engine.RunSeconds(1.5f);
+        Dive();
+        RunUntil(() => first.Blood < scene._MapTemplate.AIHP, 1);
+        Engine.RunSeconds(2f);
         Assert.Equal(int.Parse(CommonTemplate.Tem("SkillNomalHitAddEnergy").Para), scene._Fighter.EnergyNumber);
+        Assert.True(first._BloodBar.Obj_Front.transform.localScale.x < 1);
 
-        first.Hit(true, 0, false, first.transform.position, EnumDirection.Right, 500);
-        Assert.True(first.IsDeath());
+        DefeatEnemy();
         Assert.Equal(1, scene.EnemyIndex);
         Assert.Equal(2, scene.EnemyCount);
         Assert.True(scene.List_ProgressItem[0].Obj_Pass.activeSelf);
@@ -290,13 +312,15 @@ public class LevelTests
         Assert.True(first == null);
         Assert.NotSame(first, scene._Enemy);
         Assert.Equal(24, scene._Enemy.transform.position.x);
+        RunUntil(() => scene.IsBattle, 5);
+        Assert.True(scene.IsBattle);
     }
 
     [Fact]
     public void SecondLevelTeachesTheChargeSkillWithTheEnemyWaiting()
     {
-        Wake(2, 1);
-        scene.OnClickStart();
+        Open(2, 1);
+        scene.ccButtonStart_Button.onClick.Invoke();
         Engine.RunSeconds(1.5f);
         Assert.True(scene.IsBattle);
         Assert.True(scene.ccStorageSkill.activeSelf);
@@ -304,21 +328,85 @@ public class LevelTests
         Assert.Equal(3, scene._Fighter.SkillStage);
         Engine.RunSeconds(3f);
         Assert.False(scene._Enemy.IsStart);
-        TestScene.Call(scene, "OnClickStorageSkill");
+        scene.ccStorageSkillIconImage_Button.onClick.Invoke();
         Assert.False(scene.ccImageArrow3.activeSelf);
         Assert.True(scene._Fighter.StartReleaseStorageSkill);
     }
 
     [Fact]
-    public void EnemyStartsActingOnItsAiAfterTheBattleBegins()
+    public void EnemyActsOnItsAiAndGoesOnActingAfterItsJumps()
     {
-        Wake(4, 3);
-        scene.OnClickStart();
+        Open(4, 3);
+        scene._Fighter.Invincible = true;
+        scene.ccButtonStart_Button.onClick.Invoke();
         Engine.RunSeconds(1f);
-        Assert.False(scene._Enemy.IsStart);
-        Assert.Equal(scene._MapTemplate.AIsList[0].PauseTime / 1000f, scene._Enemy.PauseTime);
-        for (int frame = 0; frame < 60 * 8 && scene._Enemy.AICurrentAction == EnumAIAction.None; frame++) Engine.RunFrames(1);
-        Assert.True(scene._Enemy.IsStart);
-        Assert.NotEqual(EnumAIAction.None, scene._Enemy.AICurrentAction);
+        Fighter enemy = scene._Enemy;
+        Assert.False(enemy.IsStart);
+        Assert.Equal(scene._MapTemplate.AIsList[0].PauseTime / 1000f, enemy.PauseTime);
+        int landings = 0, actions = 0;
+        bool wasAir = false, wasActing = false;
+        for (int frame = 0; frame < 60 * 30 && landings < 2; frame++)
+        {
+            Engine.RunFrames(1);
+            bool air = enemy.transform.position.y > 0.5f;
+            if (wasAir && !air) landings++;
+            if (enemy.AiAction && !wasActing) actions++;
+            wasAir = air;
+            wasActing = enemy.AiAction;
+        }
+        Assert.True(enemy.IsStart);
+        Assert.Equal(2, landings);
+        Assert.True(actions >= 2);
+    }
+
+    [Fact]
+    public void BonusLevelFighterStopsAtItsPointAndBreaksStakesUntilTheTimeIsUp()
+    {
+        Open(6, 5);
+        scene.ccButtonStart_Button.onClick.Invoke();
+        RunUntil(() => scene.IsBattle, 5);
+        Fighter fighter = scene._Fighter;
+        Assert.InRange(scene._MapTemplate.BattlePoint - fighter.transform.position.x, 0, 1);
+        Assert.Equal(EnumFightStatus.Stand, fighter.CurrentStatus);
+        RunUntil(() => scene._Staker != null, 7);
+        TestScene.Swipe(0, 200);
+        Assert.Equal(EnumFightStatus.Jump, fighter.CurrentStatus);
+        // The charge skill is released at the stakes whenever a stage is charged.
+        for (int frame = 0; frame < 60 * 20 && scene.StakeIndex == 0; frame++)
+        {
+            if (fighter.CurrentStatus == EnumFightStatus.Stand && fighter.SkillStage >= 1 && !fighter.StartReleaseStorageSkill)
+                scene.ccStorageSkillIconImage_Button.onClick.Invoke();
+            Engine.RunFrames(1);
+        }
+        Assert.Equal(1, scene.StakeIndex);
+        Assert.Equal("1", scene.ccCrackNumber_Text.text);
+        Assert.Equal("Stake1", scene._Staker.name);
+        Assert.InRange(scene.ccScene3d.GetComponentsInChildren<EnergyDrop>().Length, 10, 14);
+        RunUntil(() => scene.IsGameOver, scene._MapTemplate.Countdown + 1);
+        Assert.True(scene.IsGameOver);
+        Engine.RunSeconds(1);
+        Assert.Equal(6, PlayerData.Instance.GetLevel());
+        Assert.Equal(7, PlayerData.Instance.GetLevelNum());
+    }
+
+    [Fact]
+    public void ChargeClimbsAStageEachCooldownAndTheButtonShowsOnlyThePlayersStage()
+    {
+        StartBattle(4, 3);
+        Fighter fighter = scene._Fighter, enemy = scene._Enemy;
+        RunUntil(() => fighter.SkillStage == 1, 5);
+        Assert.True(scene.ccshinning_skill_1.activeSelf);
+        scene.ccStorageSkillIconImage_Button.onClick.Invoke();
+        RunUntil(() => fighter.SkillStage == 0, 3);
+        // The enemy charges too; only the player's own stages light the button.
+        for (int frame = 0; frame < 60 * 10 && enemy.SkillStage < 3; frame++)
+        {
+            Engine.RunFrames(1);
+            Assert.Equal(fighter.SkillStage == 2, scene.ccshinning_skill_2.activeSelf);
+            Assert.Equal(fighter.SkillStage == 3, scene.ccshinning_skill_3.activeSelf);
+        }
+        Assert.Equal(3, enemy.SkillStage);
+        Assert.Equal(1, fighter.SkillStage);
+        Assert.True(scene.ccshinning_skill_1.activeSelf);
     }
 }

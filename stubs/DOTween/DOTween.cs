@@ -12,15 +12,14 @@ namespace DG.Tweening
     public delegate T DOGetter<T>();
     public delegate void DOSetter<T>(T value);
     public enum Ease { Linear }
-    public enum LoopType { Restart, Yoyo }
+    public enum LoopType { Yoyo }
 
     public class Tween
     {
         internal object target, id;
         internal float duration, delay, elapsed;
         internal int loops = 1, loopsDone;
-        internal LoopType loopType;
-        internal bool killed, started, unscaled;
+        internal bool yoyo, killed, started, unscaled;
         internal Action begin;
         internal Action<float> step;
         internal TweenCallback onUpdate, onComplete;
@@ -35,7 +34,7 @@ namespace DG.Tweening
         private void Finish()
         {
             if (!started) { started = true; begin?.Invoke(); }
-            step(loopType == LoopType.Yoyo && loops > 1 && loops % 2 == 0 ? 0 : 1);
+            step(yoyo && loops > 1 && loops % 2 == 0 ? 0 : 1);
             killed = true;
             onUpdate?.Invoke();
             onComplete?.Invoke();
@@ -49,7 +48,7 @@ namespace DG.Tweening
             if (elapsed < duration)
             {
                 float t = elapsed / duration;
-                step(loopType == LoopType.Yoyo && loopsDone % 2 == 1 ? 1 - t : t);
+                step(yoyo && loopsDone % 2 == 1 ? 1 - t : t);
                 onUpdate?.Invoke();
                 return;
             }
@@ -57,7 +56,7 @@ namespace DG.Tweening
             if (loops < 0 || loopsDone < loops)
             {
                 elapsed -= duration;
-                step(loopType == LoopType.Yoyo && loopsDone % 2 == 1 ? 1 : 0);
+                step(yoyo && loopsDone % 2 == 1 ? 1 : 0);
                 onUpdate?.Invoke();
                 return;
             }
@@ -129,7 +128,7 @@ namespace DG.Tweening
         public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween { t.onComplete = action; return t; }
         public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween { t.onUpdate = action; return t; }
         public static T SetDelay<T>(this T t, float delay) where T : Tween { t.delay = delay; return t; }
-        public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween { t.loops = loops; t.loopType = loopType; return t; }
+        public static T SetLoops<T>(this T t, int loops, LoopType loopType) where T : Tween { t.loops = loops; t.yoyo = loopType == LoopType.Yoyo; return t; }
         public static T SetEase<T>(this T t, Ease ease) where T : Tween { return t; }
         public static T SetId<T>(this T t, object id) where T : Tween { t.id = id; return t; }
         /// <summary>true: the tween runs on unscaled time, ignoring Time.timeScale and DOTween.timeScale.</summary>

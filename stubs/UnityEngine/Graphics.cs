@@ -27,7 +27,6 @@ namespace UnityEngine
 
     public class Renderer : Component
     {
-        public bool enabled = true;
         public Material[] materials = new Material[] { new Material() };
         private bool ownMaterial;
         /// <summary>Once read, the renderer's own copy, as in Unity.</summary>
@@ -51,7 +50,7 @@ namespace UnityEngine
     public class CanvasRenderer : Component { }
     public class Canvas : Behaviour { public Camera worldCamera; }
 
-    public enum DepthTextureMode { None, Depth }
+    public enum DepthTextureMode { Depth }
 
     public class Camera : Behaviour
     {
@@ -103,9 +102,6 @@ namespace UnityEngine
         public float speed = 1f;
         public AnimatorControllerParameter[] parameters = new AnimatorControllerParameter[0];
         public void SetInteger(string name, int value) { values[name] = value; }
-        public int GetInteger(string name) { return values.TryGetValue(name, out object v) ? (int)v : 0; }
-        public void SetFloat(string name, float value) { values[name] = value; }
-        public float GetFloat(string name) { return values.TryGetValue(name, out object v) ? (float)v : 0; }
         public bool GetBool(string name) { return values.TryGetValue(name, out object v) && (bool)v; }
         public void SetTrigger(string name) { values[name] = true; }
         public void ResetTrigger(string name) { values.Remove(name); }
@@ -119,7 +115,7 @@ namespace UnityEngine
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
     }
 
-    public enum WrapMode { Default, Once, Loop, PingPong, ClampForever }
+    public enum WrapMode { ClampForever }
 
     public class Animation : Behaviour
     {
@@ -304,8 +300,11 @@ namespace UnityEngine
                         float top = other.Max.y;
                         if (body.velocity.y < 0 && bottom >= top - touch)
                         {
+                            // It rests on what it fell onto, and friction (Unity's default 0.6) slows it.
                             t.position += new Vector3(0, top - c.Min.y, 0);
-                            body.velocity = new Vector3(body.velocity.x, 0, body.velocity.z);
+                            Vector3 flat = new Vector3(body.velocity.x, 0, body.velocity.z);
+                            float slow = 0.6f * gravity.magnitude * dt;
+                            body.velocity = flat.magnitude <= slow ? Vector3.zero : flat - flat.normalized * slow;
                         }
                         now.Add(other.gameObject);
                     }

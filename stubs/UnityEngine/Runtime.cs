@@ -47,7 +47,7 @@ namespace UnityEngine
         public static int targetFrameRate;
     }
 
-    public enum KeyCode { None, Mouse0 }
+    public enum KeyCode { Mouse0 }
 
     /// <summary>
     /// The pointer, which the device would drive: the host and tests press, move and release it,
@@ -73,7 +73,7 @@ namespace UnityEngine
         public static int height = 1920;
     }
 
-    /// <summary>Values kept in PlayerPrefs.txt in the working folder, one "key=type:value" a line.</summary>
+    /// <summary>Values kept in PlayerPrefs.txt in the working folder, one escaped "key=value" a line.</summary>
     public static class PlayerPrefs
     {
         private static Dictionary<string, string> values;
@@ -127,7 +127,6 @@ namespace UnityEngine
         }
 
         public static T Load<T>(string path) where T : Object { return (T)Load(path, typeof(T)); }
-        public static Object Load(string path) { return Load(path, typeof(GameObject)); }
         public static Object Load(string path, Type type)
         {
             if (given.TryGetValue(path, out Object o) && type.IsInstanceOfType(o)) return o;

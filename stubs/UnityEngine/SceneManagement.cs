@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.SceneManagement. Scenes are not in the project: a loaded scene holds
 // only its root object, named after the scene and carrying the script of that name where the game
-// has one (StoreScene, GameScene, LoadingScene).
+// has one (StoreScene, GameScene, LoadingScene), and what a test builds on it before it wakes.
 using System;
 using System.Linq;
 
@@ -14,6 +14,8 @@ namespace UnityEngine.SceneManagement
     public static class SceneManager
     {
         internal static string active = "";
+        /// <summary>What the scene would hold: a test builds it on the root before the root wakes.</summary>
+        public static Action<GameObject> onSceneRoot;
 
         public static Scene GetActiveScene() { return new Scene { name = active }; }
 
@@ -30,7 +32,10 @@ namespace UnityEngine.SceneManagement
             Type script = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(sceneName))
                 .FirstOrDefault(t => t != null && typeof(MonoBehaviour).IsAssignableFrom(t));
             GameObject root = new GameObject(sceneName);
+            root.SetActive(false);
             if (script != null) root.AddComponent(script);
+            onSceneRoot?.Invoke(root);
+            root.SetActive(true);
         }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the app's SDK (YHApplication, YHApplicationImp): sign-in, ads, analytics, remote
 // settings, notifications, the tracking prompt and haptics. Ads are never available unless a
-// test's own call makes them so; remote settings give the default passed in; analytics,
-// notifications, sign-in and haptics write a log line.
+// test's own call makes them so; remote settings give what the caller set for a key, else the
+// default passed in; analytics, notifications, sign-in and haptics write a log line.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,9 +22,12 @@ public class YHApplicationImp : YHApplication
     protected virtual void Update() { }
 
     public void Login() { Debug.Log("SDK: login"); }
-    public bool GetRemoteBool(string key, bool def) { return def; }
-    public int GetRemoteInt(string key, int def) { return def; }
-    public float GetRemoteFloat(string key, float def) { return def; }
+    /// <summary>The remote settings: a value the caller (a test, the host) set for a key, else the default.</summary>
+    public static readonly Dictionary<string, object> RemoteSettings = new Dictionary<string, object>();
+    public bool GetRemoteBool(string key, bool def) { return Remote(key, def); }
+    public int GetRemoteInt(string key, int def) { return Remote(key, def); }
+    public float GetRemoteFloat(string key, float def) { return Remote(key, def); }
+    private static T Remote<T>(string key, T def) { return RemoteSettings.TryGetValue(key, out object v) ? (T)v : def; }
 
     public bool NeedRequestAppTrackingTransparencyAuthorization(bool appStoreReview) { return false; }
     public void RequestAppTrackingTransparencyAuthorization(Action done) { done(); }
