@@ -53,8 +53,8 @@ public class LevelTests
     /// <summary>Beats the enemy in front with a dive once it is down to its last blood.</summary>
     private void DefeatEnemy()
     {
+        RunUntil(() => scene.IsBattle && !scene._Enemy.IsDeath() && scene._Fighter.CurrentStatus == EnumFightStatus.Stand, 10);
         Fighter enemy = scene._Enemy;
-        RunUntil(() => scene.IsBattle && scene._Fighter.CurrentStatus == EnumFightStatus.Stand, 10);
         scene.StopAllCoroutines();
         enemy.IsStart = false;
         enemy.Blood = 1;
@@ -126,27 +126,6 @@ public class LevelTests
         RunUntil(() => scene.ccImageArrow6.activeSelf, 5);
         Assert.True(scene.ccImageArrow6.activeSelf);
         Assert.Equal(0, Time.timeScale);
-    }
-
-    [Fact]
-    public void ReviveByAdRestartsInvincibleWithOnlyTheEnemiesLeft()
-    {
-        Open(4, 3);
-        Assert.Equal(3, scene.EnemyCount);
-        scene.EnemyCount = 1;
-        scene.ccButtonRevive_Button.onClick.Invoke();
-        Assert.Equal("No ad is available now", scene.ccTipsPointTransform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
-        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_ad_show_end") && l.Contains("result=failed"));
-        Assert.False(scene._Fighter.Invincible);
-
-        YHApplicationImp.IncentivizedAdAvailable = true;
-        scene.ccButtonRevive_Button.onClick.Invoke();
-        Engine.RunFrames(1);
-        Assert.True(scene._Fighter.Invincible);
-        Assert.Equal(1, scene.EnemyCount);
-        Assert.Equal(36, scene._Enemy.transform.position.x);
-        Assert.True(GameManager.Instance.NoChallenge);
-        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_revive"));
     }
 
     /// <summary>The challenge level's first enemy beaten; the challenge is offered at the second.</summary>
@@ -408,5 +387,142 @@ public class LevelTests
         Assert.Equal(3, enemy.SkillStage);
         Assert.Equal(1, fighter.SkillStage);
         Assert.True(scene.ccshinning_skill_1.activeSelf);
+    }
+
+    /// <summary>Beats every enemy of the level and waits for its result screen.</summary>
+    private void WinLevel()
+    {
+        scene.ccButtonStart_Button.onClick.Invoke();
+        while (scene.EnemyCount > 0) DefeatEnemy();
+        RunUntil(() => scene.ccGameOver.activeSelf, 5);
+        Assert.True(scene.ccGameOver.activeSelf);
+    }
+
+    [Fact]
+    public void WinOnTheLastMapPaysTheRewardWrapsToItsJumpMapAndGoesBackToTheStore()
+    {
+        int lastMap = MapTemplate.Dic().Count - 1;
+        Open(7, lastMap);
+        WinLevel();
+        Assert.True(GameManager.Instance.IsWin);
+        Assert.Equal("Level 7", scene.ccTextGameOverLevel_Text.text);
+        Engine.RunSeconds(1f);
+        Assert.Equal(scene._MapTemplate.CoinReward, PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(scene._MapTemplate.GemReward, PlayerData.Instance.GetCrystalNumber());
+        Assert.Equal(int.Parse(MapTemplate.Tem(lastMap.ToString()).JumpMapKey), PlayerData.Instance.GetLevel());
+        Assert.Equal(8, PlayerData.Instance.GetLevelNum());
+        RunUntil(() => scene.ccButtonNext.activeSelf, 3);
+
+        scene.ccButtonNext_Button.onClick.Invoke();
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_end_play") && l.Contains("result=success"));
+        StoreScene store = TestScene.WaitFor<StoreScene>();
+        Assert.Equal("Level 8", store.ccProgressText1_Text.text);
+    }
+
+    [Fact]
+    public void RecommendedSkillIsOfferedAfterTheWinPlayedInATrialAndGot()
+    {
+        Open(4, 3);
+        SkillTemplate skill = scene._MapTemplate.ResultRecommendedSkill;
+        Assert.False(PlayerData.Instance.GetSkillInfo(skill.key).IsOwn);
+        WinLevel();
+        Assert.Equal(skill.key, GameManager.Instance.RecommendSkillId);
+        Assert.Equal("2", GameManager.Instance.RecommendRoleId);
+        RunUntil(() => scene.ccButtonNext.activeSelf, 3);
+        scene.ccButtonNext_Button.onClick.Invoke();
+
+        StoreScene store = TestScene.WaitFor<StoreScene>();
+        Assert.True(store.ccRecommondSkill.activeSelf);
+        Assert.Equal(skill.UISkillName.text, store.ccRecommondSkillName_Text.text);
+        Assert.True(store.ccRecommondSkillButton.activeSelf);
+        Assert.False(store.ccRecommondSkillButtonGet.activeSelf);
+        store.ccRecommondSkillButton_Button.onClick.Invoke();
+
+        scene = TestScene.WaitFor<GameScene>();
+        Assert.Equal("2", scene._Fighter.FighterId);
+        Assert.Equal(skill.key, scene._Fighter._SkillTemplate.key);
+        Assert.True(scene._Fighter.Invincible);
+        scene.ccButtonBack_Button.onClick.Invoke();
+
+        store = TestScene.WaitFor<StoreScene>();
+        Assert.True(store.ccRecommondSkillButtonGet.activeSelf);
+        Assert.False(store.ccRecommondSkillButton.activeSelf);
+        store.ccRecommondSkillButtonGet_Button.onClick.Invoke();
+        Assert.True(PlayerData.Instance.GetSkillInfo(skill.key).IsOwn);
+        Assert.Equal("", GameManager.Instance.RecommendSkillId);
+        Assert.False(store.ccRecommondSkill.activeSelf);
+    }
+
+    /// <summary>The enemy is left to shoot its charge skill only, at a fighter with one blood left.</summary>
+    private void LoseToTheEnemy()
+    {
+        RunUntil(() => scene.IsBattle && !scene._Enemy.IsDeath(), 10);
+        Fighter enemy = scene._Enemy;
+        foreach (var choice in new[] { enemy.SelfStatePercentDic, enemy.PlayerFlexiblePercentDic, enemy.PlayerAttackPercentDic })
+            foreach (EnumAISelect select in new System.Collections.Generic.List<EnumAISelect>(choice.Keys)) choice[select] = select == EnumAISelect.Attack ? 1 : 0;
+        enemy.AttackPercentDic[EnumAIAction.Action_Attack] = 0;
+        scene._Fighter.Blood = 1;
+        RunUntil(() => scene.ccGameOver.activeSelf, 20);
+        Assert.True(scene.ccGameLose.activeSelf);
+    }
+
+    [Fact]
+    public void LoseScreenPaysTheDecayedRewardAndRevivesByAdWithTheEnemiesLeft()
+    {
+        Open(4, 3);
+        scene.ccButtonStart_Button.onClick.Invoke();
+        DefeatEnemy();
+        LoseToTheEnemy();
+        Assert.True(scene.ccButtonRevive.activeSelf);
+        // Half the map's 100 gold, cut to tens, less 2.
+        Assert.Equal(48, PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(4, PlayerData.Instance.GetLevelNum());
+
+        scene.ccButtonRevive_Button.onClick.Invoke();
+        Assert.Equal("No ad is available now", scene.ccTipsPointTransform.GetChild(0).GetComponentInChildren<UnityEngine.UI.Text>().text);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_ad_show_end") && l.Contains("result=failed"));
+        Assert.True(scene.IsGameOver);
+
+        YHApplicationImp.IncentivizedAdAvailable = true;
+        scene.ccButtonRevive_Button.onClick.Invoke();
+        Engine.RunFrames(1);
+        Assert.True(scene._Fighter.Invincible);
+        Assert.Equal(2, scene.EnemyCount);
+        Assert.Equal(24, scene._Enemy.transform.position.x);
+        Assert.True(GameManager.Instance.NoChallenge);
+        Assert.Contains(TestScene.Log, l => l.StartsWith("Analytics: gt_revive"));
+    }
+
+    [Fact]
+    public void ChallengeLossPaysItsRatesAndStillMovesOn()
+    {
+        OfferChallenge();
+        scene.ccAcceptChallenge_Button.onClick.Invoke();
+        Engine.RunSeconds(2.5f);
+        RunUntil(() => scene._Enemy.IsStart, 5);
+        LoseToTheEnemy();
+        Engine.RunSeconds(1);
+        Assert.False(scene.ccButtonRevive.activeSelf);
+        // The decayed 48 gold, times the challenge's second rate 1 and second factor 10.
+        Assert.Equal(480, PlayerData.Instance.GetGoldNumber());
+        Assert.Equal(5, PlayerData.Instance.GetLevel());
+    }
+
+    [Fact]
+    public void RevengeWinCountsTheChallengeAndForgetsTheChallenger()
+    {
+        PlayerData.Instance.SetChallengeAI("3", "ai3");
+        OfferChallenge();
+        Assert.Equal("Revenge!", scene.ccChallengeTitle_Text.text);
+        scene.ccAcceptChallenge_Button.onClick.Invoke();
+        Assert.True(scene.IsRevenge);
+        Engine.RunSeconds(2.5f);
+        Assert.Equal("3", scene._Enemy.FighterId);
+        RunUntil(() => scene._Enemy.IsStart, 5);
+        DefeatEnemy();
+        RunUntil(() => scene.ccGameOver.activeSelf, 5);
+        Assert.Equal(1, PlayerData.Instance.GetChallengeNubmer());
+        Assert.Equal("", PlayerData.Instance.GetChallengeAI());
+        Assert.Equal(5, PlayerData.Instance.GetLevel());
     }
 }

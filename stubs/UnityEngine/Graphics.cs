@@ -280,6 +280,7 @@ namespace UnityEngine
 
         internal static void Step(float dt)
         {
+            Collider[] all = Colliders().ToArray();
             foreach (GameObject g in Engine.Objects.ToArray())
             {
                 Rigidbody body = g.activeInHierarchy ? g.GetComponent<Rigidbody>() : null;
@@ -290,7 +291,7 @@ namespace UnityEngine
                 if (body.useGravity) body.velocity += gravity * dt;
                 t.position += body.velocity * dt;
                 var now = new HashSet<GameObject>();
-                foreach (Collider other in Colliders().ToArray())
+                foreach (Collider other in all)
                 {
                     // A fighter's own parts, and the object it hangs from, are not met.
                     if (Within(other.transform, t) || Within(t, other.transform)) continue;
