@@ -933,7 +933,7 @@ public partial class StoreScene : SceneBase
 	/// <summary>
 	/// The highest rank whose Score the player's wins reach.
 	/// </summary>
-	public RankingTemplate GetRank(int winCount)
+	private RankingTemplate GetRank(int winCount)
 	{
 		RankingTemplate result = null;
 		foreach (KeyValuePair<string, RankingTemplate> item in RankingTemplate.Dic())
@@ -949,7 +949,7 @@ public partial class StoreScene : SceneBase
 	/// <summary>
 	/// The crystals of every rank reached and not yet claimed: each rank's Score in crystals.
 	/// </summary>
-	public int GetRankReward()
+	private int GetRankReward()
 	{
 		int reward = 0;
 		int winCount = PlayerData.Instance.GetLevelNum() - 1;
@@ -1094,7 +1094,7 @@ public partial class StoreScene : SceneBase
 	/// Row 1 is the HP level, 2 the crit level, 3 the normal skill, 4 the kill skill and 5 the
 	/// equipped charge skill.
 	/// </summary>
-	public int GetItemLevel(int item)
+	private int GetItemLevel(int item)
 	{
 		RoleInfo role = PlayerData.Instance.GetCurrentRoleInfo();
 		if (item == 1)

@@ -98,7 +98,7 @@ public static class TestScene
             Child(store.PointModel, "UnSelect");
             store.ScreenEvent = store.ccRoles.AddComponent<UGUIEvent>();
             for (int slot = 1; slot <= 8; slot++) Child(store.ccRoles, "RoleModel" + slot);
-            Hide(store, "RecommondSkill", "Rank", "Setting", "Cheating", "PopOutWindow", "PopOutPlayerWindow", "BuyCrystalGold");
+            Hide(store, "RecommondSkill", "Rank", "Setting", "SettingShowAd", "Cheating", "PopOutWindow", "PopOutPlayerWindow", "BuyCrystalGold");
         }
         if (root.GetComponent<GameScene>() is GameScene scene)
         {
