@@ -76,6 +76,19 @@ public class BattleTests
     }
 
     [Fact]
+    public void EachEnemyPlateShowsTheNameOfItsAi()
+    {
+        Open();
+        for (int i = 0; i < scene.List_ObjEnemy.Count; i++)
+        {
+            Fighter enemy = scene.List_ObjEnemy[i].GetComponent<Fighter>();
+            NamePosTemplate name = NamePosTemplate.Tem(scene._MapTemplate.AIsList[i].Name.key);
+            Assert.Equal(new Vector2(name.PosXOffset, name.PosYOffset), enemy.Obj_Name.GetComponent<MeshRenderer>().material.mainTextureOffset);
+        }
+        Assert.Equal(Vector2.zero, scene._Fighter.Obj_Name.GetComponent<MeshRenderer>().material.mainTextureOffset);
+    }
+
+    [Fact]
     public void HitEnergyFillsTheKillSkillBarLightsItWhenFullAndIsFixedOnLevelTwo()
     {
         Open();
@@ -141,6 +154,10 @@ public class BattleTests
         Assert.Equal(EnumCameraStatus.InBattle, TargetFollowing.Instance.CurrentCameraStatus);
         // The fighters are within 10 of each other: the battle's narrow view.
         Assert.Equal(70, scene.ccMainCamera_Camera.fieldOfView);
+        // The enemy is kept still, so that the camera settles on the two.
+        scene.StopAllCoroutines();
+        scene._Enemy.IsStart = false;
+        Engine.RunSeconds(2f);
 
         Vector3 settled = camera.position;
         TargetFollowing.DoShakeCamera(EnumCameraShake.Large);

@@ -91,7 +91,7 @@ namespace UnityEngine
         }
     }
 
-    public enum AnimatorControllerParameterType { Float = 1, Int = 3, Bool = 4, Trigger = 9 }
+    public enum AnimatorControllerParameterType { Int = 3, Trigger = 9 }
     public class AnimatorControllerParameter { public string name; public AnimatorControllerParameterType type; }
 
     public struct AnimatorStateInfo { }
