@@ -121,7 +121,7 @@ public static class TestScene
     /// Every screen object the scene script declares a field for (mName, mName_Type), as the absent
     /// scene would hold them: one child per name, carrying the declared components.
     /// </summary>
-    public static void BuildScreen(Component scene)
+    private static void BuildScreen(Component scene)
     {
         var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
         var objects = new Dictionary<string, GameObject>();
