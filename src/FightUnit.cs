@@ -1108,8 +1108,7 @@ public class FightUnit : MonoBehaviour
 		}
 		else
 		{
-            //这里恢复碰撞和metarille的碰撞
-            _Rigidbody.velocity = GameScene.Instance.beforeVelocity;
+            // The caster keeps its own velocity; the enemy's saved one goes back to the enemy below.
 			_Rigidbody.useGravity = true;
 
 			// If no opponent is found, the ray is cast again against layer 14, the same layer

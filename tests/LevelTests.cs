@@ -263,10 +263,14 @@ public class LevelTests
         Engine.RunFrames(1);
         Assert.Equal(EnumDirection.Left, fighter.CurrentDirection);
         fighter.EnergyNumber = fighter.Template.SkillKill.SkillEnergy;
+        // The enemy is moving at the press: its saved velocity goes back to it, not to the caster.
+        scene._Enemy._Rigidbody.velocity = new Vector3(-12, 0, 0);
         scene.ccKillSkill_Button.onClick.Invoke();
         Engine.RunSeconds(1.5f);
         Assert.False(scene._Enemy.IsHitByKillSkill);
-        Assert.True(fighter.transform.position.x < start - fighter.Template.SkillKill.EffectMoveDis + 2);
+        Assert.True(scene._Enemy._Rigidbody.velocity.x < -5);
+        Engine.RunSeconds(1.5f);
+        Assert.Equal(start - fighter.Template.SkillKill.EffectMoveDis + 1, fighter.transform.position.x, 1);
     }
 
     [Fact]
