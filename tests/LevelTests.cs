@@ -302,7 +302,10 @@ public class LevelTests
     [Fact]
     public void SecondLevelTeachesTheChargeSkillWithTheEnemyWaiting()
     {
-        Open(2, 1);
+        PlayerData.Instance.SetLevelNum(2);
+        PlayerData.Instance.SetLevel(1);
+        TestScene.Open<StoreScene>().ccStartButton_Button.onClick.Invoke();
+        scene = TestScene.WaitFor<GameScene>();
         scene.ccButtonStart_Button.onClick.Invoke();
         Engine.RunSeconds(1.5f);
         Assert.True(scene.IsBattle);
@@ -314,6 +317,14 @@ public class LevelTests
         scene.ccStorageSkillIconImage_Button.onClick.Invoke();
         Assert.False(scene.ccImageArrow3.activeSelf);
         Assert.True(scene._Fighter.StartReleaseStorageSkill);
+        // The one stage-3 shot beats the first enemy; at the second, the kill skill beats it.
+        RunUntil(() => scene.EnemyIndex == 1 && scene.IsBattle && scene.ccKillSkill.activeSelf, 10);
+        Assert.True(scene.ccImageArrow4.activeSelf);
+        scene.ccKillSkill_Button.onClick.Invoke();
+        RunUntil(() => scene.ccGameOver.activeSelf, 8);
+        Assert.True(GameManager.Instance.IsWin);
+        Assert.Equal(3, PlayerData.Instance.GetLevelNum());
+        Assert.Equal(2, PlayerData.Instance.GetLevel());
     }
 
     [Fact]
