@@ -351,6 +351,16 @@ public class LevelTests
         Assert.True(enemy.IsStart);
         Assert.Equal(2, landings);
         Assert.True(actions >= 2);
+        // Coming down onto the next waiting enemy, it passes through to the ground, lands and acts again.
+        RunUntil(() => enemy.IsJump, 10);
+        Transform next = scene.List_ObjEnemy[1].transform;
+        enemy.transform.position = next.position + new Vector3(0, 4, 0);
+        enemy._Rigidbody.velocity = Vector3.zero;
+        RunUntil(() => !enemy.IsJump, 3);
+        Assert.InRange(enemy.transform.position.y, -0.1f, 0.1f);
+        RunUntil(() => !enemy.AiAction, 3);
+        RunUntil(() => enemy.AiAction, 5);
+        Assert.True(enemy.AiAction);
     }
 
     [Fact]

@@ -280,7 +280,8 @@ namespace UnityEngine
 
         internal static void Step(float dt)
         {
-            Collider[] all = Colliders().ToArray();
+            // What a body holds (a fighter, its head or its ragdoll) is passed through, down to the ground.
+            Collider[] all = Colliders().Where(c => !Held(c.transform)).ToArray();
             foreach (GameObject g in Engine.Objects.ToArray())
             {
                 Rigidbody body = g.activeInHierarchy ? g.GetComponent<Rigidbody>() : null;
@@ -293,8 +294,8 @@ namespace UnityEngine
                 var now = new HashSet<GameObject>();
                 foreach (Collider other in all)
                 {
-                    // A fighter's own parts, and the object it hangs from, are not met.
-                    if (Within(other.transform, t) || Within(t, other.transform)) continue;
+                    // The object a body hangs from is not met.
+                    if (Within(t, other.transform)) continue;
                     foreach (Collider c in own)
                     {
                         if (!Touch(c, other)) continue;
@@ -327,6 +328,12 @@ namespace UnityEngine
         }
 
         private static float Axis(Vector3 v, int i) { return i == 0 ? v.x : i == 1 ? v.y : v.z; }
+
+        private static bool Held(Transform t)
+        {
+            for (; t != null; t = t.parent) if (t.GetComponent<Rigidbody>() != null) return true;
+            return false;
+        }
 
         private static bool Within(Transform t, Transform ancestor)
         {
