@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Record for one enemy AI row: its name plate position, the fighter it hands on as a challenger,
@@ -40,7 +41,7 @@ public class AITemplate
 		msData.Clear();
 
 		string[] row2;
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			AITemplate tem = new AITemplate();
 			tem.key = (arr1[0]);
@@ -62,8 +63,8 @@ public class AITemplate
 			if (tem.ReplaceFighterList.Count > 0){
 				tem.ReplaceFighter = tem.ReplaceFighterList[0] ;
 			}
-			float.TryParse(arr1[3], out tem.HpAdd);
-			float.TryParse(arr1[4], out tem.DamageAdd);
+			float.TryParse(arr1[3], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.HpAdd);
+			float.TryParse(arr1[4], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.DamageAdd);
 			int.TryParse(arr1[5], out tem.PauseTime);
 			bool.TryParse(arr1[6], out tem.IsResponse);
 			tem.AutonomousRandom = (arr1[7]);

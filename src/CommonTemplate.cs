@@ -29,8 +29,8 @@ public class CommonTemplate
 
 		msData.Clear();
 		// Records end with "%-%\n" and fields are split by "%^%". An empty record, such as one
-		// after a trailing separator, has no temp[1] and throws.
-		foreach (string s in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None))
+		// after a trailing separator, is skipped.
+		foreach (string s in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries))
 		{
 			string[] temp = s.Split(new string[] { "%^%" }, StringSplitOptions.None);
 

@@ -116,7 +116,7 @@ public class CritLevelTemplate
 
 		msData.Clear();
 		// Each record needs at least 15 fields, or the indexing below throws.
-		foreach (string s in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None))
+		foreach (string s in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries))
 		{
 			string[] temp = s.Split(new string[] { "%^%" }, StringSplitOptions.None);
 

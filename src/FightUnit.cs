@@ -2,6 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
+using System.Globalization;
 
 public class FightUnit : MonoBehaviour
 {
@@ -182,11 +183,11 @@ public class FightUnit : MonoBehaviour
     public void SetAttackData()
     {
         string[] data = Template.AttackPos.Split(',');
-        AttackPoint = new Vector2(float.Parse(data[0]), float.Parse(data[1]));
+        AttackPoint = new Vector2(float.Parse(data[0], CultureInfo.InvariantCulture), float.Parse(data[1], CultureInfo.InvariantCulture));
         LeftColliderPos = Template.LeftColliderPos;
         RightColliderPos = Template.RightColliderPos;
         string[] data2 = Template.AttackRayPos.Split(',');
-        RayPos = new Vector3(float.Parse(data2[0]), float.Parse(data2[1]), float.Parse(data2[2]));
+        RayPos = new Vector3(float.Parse(data2[0], CultureInfo.InvariantCulture), float.Parse(data2[1], CultureInfo.InvariantCulture), float.Parse(data2[2], CultureInfo.InvariantCulture));
     }
 		#region 动画控制逻辑
 		/// <summary>
@@ -275,7 +276,7 @@ public class FightUnit : MonoBehaviour
 		if (SuperArmor) return;
 		DebugTool.Instance.Log(IsEnemy.ToString() + "PlayHit" + Time.realtimeSinceStartup);
 		SetAnimatorInt(EnumAnimationName.PlayHit);
-		float time = float.Parse(CommonTemplate.Tem("AttackAnimTime").Para);
+		float time = float.Parse(CommonTemplate.Tem("AttackAnimTime").Para, CultureInfo.InvariantCulture);
 		StartCoroutine(YieldPlayAnimation(EnumAnimationName.PlayStand.ToString(), time, 2,EnumAnimationName.PlayHit));
     }
 
@@ -494,8 +495,8 @@ public class FightUnit : MonoBehaviour
             targetFighter._Rigidbody.useGravity = true;
 
             // HitDeathForce is "x,y". Both parts become the launch vector passed on.
-            float downv = float.Parse(Template.SkillKill.HitDeathForce.Split(',')[0]);
-            float upv = float.Parse(Template.SkillKill.HitDeathForce.Split(',')[1]);
+            float downv = float.Parse(Template.SkillKill.HitDeathForce.Split(',')[0], CultureInfo.InvariantCulture);
+            float upv = float.Parse(Template.SkillKill.HitDeathForce.Split(',')[1], CultureInfo.InvariantCulture);
             Vector3 hitdown = new Vector3(downv, upv, 0);
 
 			GameScene.Instance._Enemy.SkillKillHit(targetFighter.transform.localPosition+ newpos,CurrentDirection, hitdown);
@@ -536,7 +537,7 @@ public class FightUnit : MonoBehaviour
 				// Each SkillDamageSharpValue entry is a percent of SkillKillDamage, truncated.
 				// Example: 25 with a damage of 200 gives 50. The list is indexed by the frame
 				// list, so it needs at least as many entries.
-				int damagevalue= (int)((float.Parse(ff[i]) / 100) * SkillKillDamage);
+				int damagevalue= (int)((float.Parse(ff[i], CultureInfo.InvariantCulture) / 100) * SkillKillDamage);
 				listdamage.Add(damagevalue);
 			}
 
@@ -582,7 +583,7 @@ public class FightUnit : MonoBehaviour
 		{
 			// Same percent rule as the main hits, but based on SkillKillAddDamage, the append
 			// value of the kill-skill level.
-			int damagevalue = (int)((float.Parse(ff[i]) / 100) * SkillKillAddDamage);
+			int damagevalue = (int)((float.Parse(ff[i], CultureInfo.InvariantCulture) / 100) * SkillKillAddDamage);
 			listdamage.Add(damagevalue);
 		}
 
@@ -1042,10 +1043,9 @@ public class FightUnit : MonoBehaviour
 		/// <returns></returns>
 	IEnumerator ShaderFloatBack(float time)
 	{
-		// The captured start value is overwritten by the tween's set to 1. The later read only
-		// serves as the starting point.
-		var tempvalue = BodyGlowMaterial.GetFloat("_qiangdu");
+		// The start value is read once the rise has run, so the glow eases back from its peak.
 		yield return new WaitForSeconds(time);
+		var tempvalue = BodyGlowMaterial.GetFloat("_qiangdu");
 		DOTween.To(() => tempvalue, (a) => tempvalue = a, 1f, time).OnUpdate(() =>
 		{
 
@@ -1149,13 +1149,13 @@ public class FightUnit : MonoBehaviour
 		Mask = 1 << 14;
 
 		// The ray starts 2 units above the pivot and reaches only EffectMoveDis. If no wall is in
-		// range, the fighter's current x is returned, which means it doesn't move.
+		// range, an endless x that way is returned, so the move is not cut short.
 		if (Physics.Raycast(new Ray(transform.position + new Vector3(0,2,0), dir), out hit, Template.SkillKill.EffectMoveDis, Mask))
 		{
 			return hit.point.x;
 		}
 
-		return transform.localPosition.x;
+		return dir.x * float.PositiveInfinity;
 	}
 
 
@@ -1169,8 +1169,8 @@ public class FightUnit : MonoBehaviour
 		}
         GameObject obj_xuli = YHUtils.Instantiate(name, this.transform);
         string[] pos = _SkillTemplate.XuliEffectPosOffset.Split(',');
-        float x = float.Parse(pos[0]);
-        float y = float.Parse(pos[1]);
+        float x = float.Parse(pos[0], CultureInfo.InvariantCulture);
+        float y = float.Parse(pos[1], CultureInfo.InvariantCulture);
         obj_xuli.transform.localPosition+=new Vector3(x,y,0);
         obj_xuli.AddComponent<AutoDestory>().LifeTime = 1;
     }
@@ -1179,8 +1179,8 @@ public class FightUnit : MonoBehaviour
 	{
 		GameObject obj_xuli = YHUtils.Instantiate("Effect/kofSkill", this.transform);
 		string[] pos = Template.SkillKill.KillSkillEffectPosOffset.Split(',');
-		float x = float.Parse(pos[0]);
-		float y = float.Parse(pos[1]);
+		float x = float.Parse(pos[0], CultureInfo.InvariantCulture);
+		float y = float.Parse(pos[1], CultureInfo.InvariantCulture);
 		obj_xuli.transform.localPosition += new Vector3(x, y, 0);
 		obj_xuli.AddComponent<AutoDestory>().LifeTime = 1;
 	}
@@ -1219,8 +1219,8 @@ public class FightUnit : MonoBehaviour
 	}
 	public void CheckMoveHitWall(EnumDirection direction, Fighter fighter)
 	{
-		float distancevalue = float.Parse(CommonTemplate.Tem("RollMoveDis").Para);
-		float moveTime = float.Parse(CommonTemplate.Tem("RollTime").Para);
+		float distancevalue = float.Parse(CommonTemplate.Tem("RollMoveDis").Para, CultureInfo.InvariantCulture);
+		float moveTime = float.Parse(CommonTemplate.Tem("RollTime").Para, CultureInfo.InvariantCulture);
         SetRollCollider(true);
 
         var posOffset = new Vector3(1, 0, 0);
@@ -1586,7 +1586,7 @@ public class FightUnit : MonoBehaviour
         {
             // Weights are normalised to fractions of their sum. Example: "1,1,2,4" gives 0.125,
             // 0.125, 0.25, 0.5. A sum of 0 gives NaN or infinity. Keys start at enum value 1.
-            float num = float.Parse(strArray[i - 1]) / sum;
+            float num = float.Parse(strArray[i - 1], CultureInfo.InvariantCulture) / sum;
 			// Dictionary.Add throws on a key that already exists, so calling this twice on the
 			// same dictionary fails.
 			dic.Add((EnumAISelect)i, num);
@@ -1609,7 +1609,7 @@ public class FightUnit : MonoBehaviour
         }
         for (int i = 1; i <= strArray.Length; i++)
         {
-            float num = float.Parse(strArray[i - 1]) / sum;
+            float num = float.Parse(strArray[i - 1], CultureInfo.InvariantCulture) / sum;
             dic.Add((EnumAIAction)i, num);
         }
 

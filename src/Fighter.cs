@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
+using System.Globalization;
 
 public class Fighter : FightUnit
 {
@@ -776,8 +777,8 @@ public class Fighter : FightUnit
         if (Blood <= 0)
         {
             // HitDeathForce must hold at least "x,y", with the launch velocity on X and Y.
-            float xf =float.Parse(_SkillTemplate.HitDeathForce.Split(',')[0]);
-            float yf =float.Parse(_SkillTemplate.HitDeathForce.Split(',')[1]);
+            float xf =float.Parse(_SkillTemplate.HitDeathForce.Split(',')[0], CultureInfo.InvariantCulture);
+            float yf =float.Parse(_SkillTemplate.HitDeathForce.Split(',')[1], CultureInfo.InvariantCulture);
             Vector3 velocityf = new Vector3(xf, yf, 0);
             Death(pos, direction, velocityf);
         }
@@ -829,8 +830,8 @@ public class Fighter : FightUnit
         else
         {
             // HitFlyForce holds "x,y" in the same form as HitDeathForce.
-            float xf = float.Parse(Template.SkillKill.HitFlyForce.Split(',')[0]);
-            float yf = float.Parse(Template.SkillKill.HitFlyForce.Split(',')[1]);
+            float xf = float.Parse(Template.SkillKill.HitFlyForce.Split(',')[0], CultureInfo.InvariantCulture);
+            float yf = float.Parse(Template.SkillKill.HitFlyForce.Split(',')[1], CultureInfo.InvariantCulture);
             Vector3 velocityf = new Vector3(xf, yf, 0);
             HitShowForce(false, dirValue, pos, 0, velocityf, false, EnumAttackType.KillSkill);
         }
@@ -1083,8 +1084,8 @@ public class Fighter : FightUnit
         Debug.DrawRay(transform.position + new Vector3(0, 2.5f, 0), (transform.right) * 2f, Color.red);
         RaycastHit hitInfo;
         // Four rays cover the body, at head height, mid height, down and up, so pickups are caught
-        // from any side. One pickup can be collected by more than one ray on the same frame, as
-        // long as it has not been destroyed yet.
+        // from any side. A pickup's collider is turned off when it is collected, so a later ray on
+        // the same frame does not collect it again.
         if (Physics.Raycast(ray, out hitInfo, 2, Mask))
         {
             GoldRay(hitInfo, isGold);
@@ -1126,8 +1127,9 @@ public class Fighter : FightUnit
             GameManager.Instance.GetGoldTotal += int.Parse(CommonTemplate.Tem("EachGoldValue").Para);
         else
             GameManager.Instance.GetCrystalTotal += int.Parse(CommonTemplate.Tem("EachCrystalValue").Para);
-        // Destroy takes effect at the end of the frame, so later rays in the same call can still
-        // hit this collider.
+        // Destroy takes effect at the end of the frame; the collider is turned off at once, so later
+        // rays in the same call miss it.
+        hitinfo.collider.enabled = false;
         Destroy(hitinfo.collider.gameObject);
     }
     public void CheckAttackDirection()
@@ -1199,7 +1201,7 @@ public class Fighter : FightUnit
                     PlayAttackEffect(false);
                     StopJumpEffect();
                     CurrentStatus = EnumFightStatus.HitGround;
-                    StartCoroutine(ChangeStatus(EnumFightStatus.Stand, float.Parse(Template.AttackDownTime)));
+                    StartCoroutine(ChangeStatus(EnumFightStatus.Stand, float.Parse(Template.AttackDownTime, CultureInfo.InvariantCulture)));
                 }
                 else
                 {
@@ -1207,7 +1209,7 @@ public class Fighter : FightUnit
                     CurrentStatus = EnumFightStatus.HitGround;
                     PlayJumpEffect(false);
                     StopAttackEffect();
-                    StartCoroutine(ChangeStatus(EnumFightStatus.Stand, float.Parse(Template.DownTime)));
+                    StartCoroutine(ChangeStatus(EnumFightStatus.Stand, float.Parse(Template.DownTime, CultureInfo.InvariantCulture)));
                 }
                 if (IsEnemy)
                     Clicking = false;
@@ -1350,8 +1352,8 @@ public class Fighter : FightUnit
     {
         // The lockout is only raised, never shortened, so a longer lockout already running is
         // kept.
-        if (PunishmentTime < float.Parse(CommonTemplate.Tem("PunishmentTime").Para))
-            PunishmentTime = float.Parse(CommonTemplate.Tem("PunishmentTime").Para);
+        if (PunishmentTime < float.Parse(CommonTemplate.Tem("PunishmentTime").Para, CultureInfo.InvariantCulture))
+            PunishmentTime = float.Parse(CommonTemplate.Tem("PunishmentTime").Para, CultureInfo.InvariantCulture);
     }
     public void SetCanNotHit()
     {
@@ -1402,7 +1404,7 @@ public class Fighter : FightUnit
             if (ClickCD <= 0&&PunishmentTime<=0 && TotalClickTime < ClickDuration&&!CanNotHit)
             {
                 UpdateFightStatus();
-                ClickCD = float.Parse(CommonTemplate.Tem("OneClickTime").Para);
+                ClickCD = float.Parse(CommonTemplate.Tem("OneClickTime").Para, CultureInfo.InvariantCulture);
             }
             Clicking = false;        
         }

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System;
 using UnityEngine.UI;
+using System.Globalization;
 
 /// <summary>
 /// Record for one fighter row. Column n of a row fills the nth field below, and each linked pair
@@ -66,21 +67,21 @@ public class FighterTemplate
 
 		string[] row2;
 		// Rows end with "%-%\n" and fields are split on "%^%". An empty segment, such as one after
-		// a trailing row separator, has a single field, so reading column 1 throws.
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		// a trailing row separator, is skipped.
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			FighterTemplate tem = new FighterTemplate();
 			tem.key = (arr1[0]);
-			// A failed TryParse leaves the default: false, 0 or 0f. float parsing uses the current
-			// culture.
+			// A failed TryParse leaves the default: false, 0 or 0f. Floats are read with a period as
+			// the decimal mark, whatever the device's culture.
 			bool.TryParse(arr1[1], out tem.AttackLoop);
 			bool.TryParse(arr1[2], out tem.JumpLoop);
 			tem.AttackPos = (arr1[3]);
 			tem.AttackRayPos = (arr1[4]);
 			tem.AttackDownTime = (arr1[5]);
 			tem.DownTime = (arr1[6]);
-			float.TryParse(arr1[7], out tem.RightColliderPos);
-			float.TryParse(arr1[8], out tem.LeftColliderPos);
+			float.TryParse(arr1[7], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.RightColliderPos);
+			float.TryParse(arr1[8], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.LeftColliderPos);
 			tem.AttackEffectPath = (arr1[9]);
 			
 			// Linked columns are comma lists of keys. Empty entries are skipped, so "a,,b" gives

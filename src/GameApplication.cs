@@ -107,7 +107,7 @@ public class GameApplication : YHApplicationImp
                 Image_Splash.gameObject.SetActive(false);
                 // The system request follows 3 seconds after the prompt screen appears, unless the
                 // button leads there first.
-                StartCoroutine(WaitPlayClick());
+                StartCoroutine("WaitPlayClick");
             }
             else
             {
@@ -136,10 +136,10 @@ public class GameApplication : YHApplicationImp
         if (NeedRequestAppTrackingTransparencyAuthorization(appstorereview))
     {
             Debug.Log("NeedRequestAppTrackingTransparencyAuthorization return true");
+            StopCoroutine("WaitPlayClick");
             RequestAppTrackingTransparencyAuthorization(() =>
     {
                 Debug.Log("RequestAppTrackingTransparencyAuthorization in game");
-                StopCoroutine(WaitLoadSense());
         if (StartupScene != "")
         {
             LoadingScene.GotoScene(StartupScene);
@@ -149,7 +149,7 @@ public class GameApplication : YHApplicationImp
         else
         {
             Debug.Log("NeedRequestAppTrackingTransparencyAuthorization return false in game");
-            StopCoroutine(WaitLoadSense());
+            StopCoroutine("WaitPlayClick");
             if (StartupScene != "")
             {
                 LoadingScene.GotoScene(StartupScene);

@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using DG.Tweening;
 using UnityEngine.EventSystems;
+using System.Globalization;
 
 public class GameManager
 {
@@ -200,7 +201,7 @@ public class GameManager
         // point does not map into the canvas, it keeps the template's position.
         trans.localScale = Vector3.one * 0.01f;
         trans.gameObject.SetActive(true);
-        var ScreenPos = RectTransformUtility.WorldToScreenPoint(Camera.main, point);
+        var ScreenPos = RectTransformUtility.WorldToScreenPoint(Camera.main, point + new Vector3(posOffset.x, posOffset.y, 0));
         Vector2 pos;
         if (RectTransformUtility.ScreenPointToLocalPointInRectangle(GameScene.Instance.ccCanvas_RectTransform, ScreenPos, GameScene.Instance.ccCanvasCamera_Camera, out pos))
         {
@@ -324,7 +325,7 @@ public class GameManager
             {
                 // This is set only after the ad closes, and callback(true) is called only on that
                 // path. Every other path reports false at once.
-                WatchInterstitialTime = GetSystemTime() + CdTime;
+                WatchInterstitialTime = GetSystemTime();
                 callback(true);
             });
         }
@@ -459,7 +460,7 @@ public class GameManager
     {
         // The value is scaled by DecayRatio, truncated to a multiple of 10, minus 2. For example,
         // ratio 0.5 and num 100 give 50 → 5 → 50 → 48. Results below 0 are clamped to 0.
-        int returnNum = (int)((float.Parse(CommonTemplate.Tem("DecayRatio").Para) * num) / 10) * 10 - 2;
+        int returnNum = (int)((float.Parse(CommonTemplate.Tem("DecayRatio").Para, CultureInfo.InvariantCulture) * num) / 10) * 10 - 2;
         if (returnNum < 0)
         {
             returnNum = 0;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
+using System.Globalization;
 
 public partial class GameScene:SceneBase {
 	public List<GameObject> List_ObjGlass = new List<GameObject> ();
@@ -159,7 +160,7 @@ public partial class GameScene:SceneBase {
 		DOTweenModuleUI.DOFade(ccFlashWhite_Image,1f,1f).OnComplete(delegate{
 			// EnemyIndex selects both the spawn x from the comma list and the AI entry, so the two
 			// lists must line up.
-			float pos = float.Parse(_MapTemplate.EnemyPos.Split(',')[EnemyIndex]) ;
+			float pos = float.Parse(_MapTemplate.EnemyPos.Split(',')[EnemyIndex], CultureInfo.InvariantCulture) ;
 			AITemplate at = _MapTemplate.AIsList[EnemyIndex];
 			_Fighter.IsStart = false;
 			// The player respawns 8 units left of the enemy spot, facing right.

@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using DG.Tweening;
 using System;
 using UnityEngine.EventSystems;
+using System.Globalization;
 
 /// <summary>
 /// 游戏场景
@@ -76,12 +77,12 @@ public partial class GameScene : SceneBase
             string[] resurrectionPos = PlayerData.Instance.GetMapTemplate().Resurrection.Split(',');
             if (EnemyCount == 1)
             {
-                self.transform.position = new Vector3(float.Parse(resurrectionPos[1]), 0, 0);
+                self.transform.position = new Vector3(float.Parse(resurrectionPos[1], CultureInfo.InvariantCulture), 0, 0);
 
             }
             else
             {
-                self.transform.position = new Vector3(float.Parse(resurrectionPos[0]), 0, 0);
+                self.transform.position = new Vector3(float.Parse(resurrectionPos[0], CultureInfo.InvariantCulture), 0, 0);
             }
         }
         self.name = "Fighter";
@@ -98,7 +99,7 @@ public partial class GameScene : SceneBase
         string[] EnemyEquipSkill = mt.EnemyEquipSkill.Split(',');
         for (int i = 0; i < EnemyPos.Length; i++)
         {
-            list_EnemyPos.Add(float.Parse(EnemyPos[i]));
+            list_EnemyPos.Add(float.Parse(EnemyPos[i], CultureInfo.InvariantCulture));
         }
         if (count >= 1)
         {
@@ -224,7 +225,7 @@ public partial class GameScene : SceneBase
         List<float> list_EnemyPos = new List<float>();
         for (int i = 0; i < EnemyPos.Length; i++)
         {
-            list_EnemyPos.Add(float.Parse(EnemyPos[i]));
+            list_EnemyPos.Add(float.Parse(EnemyPos[i], CultureInfo.InvariantCulture));
         }
         FighterTemplate fighterTemplate = at.ReplaceFighter;
         int ranSkill = UnityEngine.Random.Range(1, 3);
@@ -310,10 +311,10 @@ public partial class GameScene : SceneBase
         GameObject effect = YHUtils.Instantiate("Effect/shabao_appear", Enemy.transform);
         effect.transform.position = new Vector3(effect.transform.position.x, effect.transform.position.y, -5f);
         effect.AddComponent<AutoDestory>().LifeTime = 3;
-        float staker_XB = float.Parse(_MapTemplate.XBorn.Split(',')[0]);
-        float staker_XE = float.Parse(_MapTemplate.XBorn.Split(',')[1]);
-        float staker_YB = float.Parse(_MapTemplate.YRange.Split(',')[0]);
-        float staker_YE = float.Parse(_MapTemplate.YRange.Split(',')[1]);
+        float staker_XB = float.Parse(_MapTemplate.XBorn.Split(',')[0], CultureInfo.InvariantCulture);
+        float staker_XE = float.Parse(_MapTemplate.XBorn.Split(',')[1], CultureInfo.InvariantCulture);
+        float staker_YB = float.Parse(_MapTemplate.YRange.Split(',')[0], CultureInfo.InvariantCulture);
+        float staker_YE = float.Parse(_MapTemplate.YRange.Split(',')[1], CultureInfo.InvariantCulture);
         Enemy.transform.position = new Vector3(UnityEngine.Random.Range(staker_XB, staker_XE), UnityEngine.Random.Range(staker_YB, staker_YE), 0);
         // Stakes spawn at a tenth of their prefab scale.
         Enemy.transform.localScale = Vector3.one * 0.1f;
@@ -328,10 +329,10 @@ public partial class GameScene : SceneBase
         {
             Start = true;
         }
-        float x_b = float.Parse(_MapTemplate.XRange.Split(',')[0]);
-        float x_e = float.Parse(_MapTemplate.XRange.Split(',')[1]);
-        float stakeMoveSpeedB = float.Parse(_MapTemplate.StakeMoveSpeed.Split(',')[0]);
-        float stakeMoveSpeedE = float.Parse(_MapTemplate.StakeMoveSpeed.Split(',')[1]);
+        float x_b = float.Parse(_MapTemplate.XRange.Split(',')[0], CultureInfo.InvariantCulture);
+        float x_e = float.Parse(_MapTemplate.XRange.Split(',')[1], CultureInfo.InvariantCulture);
+        float stakeMoveSpeedB = float.Parse(_MapTemplate.StakeMoveSpeed.Split(',')[0], CultureInfo.InvariantCulture);
+        float stakeMoveSpeedE = float.Parse(_MapTemplate.StakeMoveSpeed.Split(',')[1], CultureInfo.InvariantCulture);
         float stakeMoveSpeed = UnityEngine.Random.Range(stakeMoveSpeedB, stakeMoveSpeedE);
         // XRange, StakeMoveSpeed, XBorn and YRange must each hold at least two comma-separated
         // floats, or Split indexing and float.Parse throw.

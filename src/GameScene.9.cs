@@ -4,6 +4,7 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using System;
+using System.Globalization;
 
 public partial class GameScene : SceneBase
 {
@@ -127,17 +128,17 @@ public partial class GameScene : SceneBase
                 string[] magnification = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
                 if (IsRevenge)
                 {
-                    CarryReward1 = float.Parse(timeArr[2]);
+                    CarryReward1 = float.Parse(timeArr[2], CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    CarryReward1 = float.Parse(timeArr[0]);
+                    CarryReward1 = float.Parse(timeArr[0], CultureInfo.InvariantCulture);
                 }
                 // The reward is the base reward times the carry rate times the stage rate,
                 // truncated to int. For example, CoinReward 100, rate 1.5 and factor 2 gives 300.
                 // Gold uses the second ChallengeStageReward field and gems use the first.
-                GameManager.Instance.GetGoldTotal += (int)(_MapTemplate.CoinReward * CarryReward1 * float.Parse(magnification[1]));
-                GameManager.Instance.GetCrystalTotal += (int)(_MapTemplate.GemReward * CarryReward1 * float.Parse(magnification[0]));
+                GameManager.Instance.GetGoldTotal += (int)(_MapTemplate.CoinReward * CarryReward1 * float.Parse(magnification[1], CultureInfo.InvariantCulture));
+                GameManager.Instance.GetCrystalTotal += (int)(_MapTemplate.GemReward * CarryReward1 * float.Parse(magnification[0], CultureInfo.InvariantCulture));
 
                 ccKillStaker.SetActive(false);
                 ccGoldRewardNum_Text.text = "" + GameManager.Instance.GetGoldTotal;
@@ -293,9 +294,9 @@ public partial class GameScene : SceneBase
             
                 string[] timeArr = CommonTemplate.Tem("ChallengeStageRewardTimes").Para.Split(',');
                 string[] magnification = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
-                timeCarry = float.Parse(timeArr[1]);
-                timeCarry1 = float.Parse(magnification[1]);
-                magnification2 = float.Parse(magnification[0]);
+                timeCarry = float.Parse(timeArr[1], CultureInfo.InvariantCulture);
+                timeCarry1 = float.Parse(magnification[1], CultureInfo.InvariantCulture);
+                magnification2 = float.Parse(magnification[0], CultureInfo.InvariantCulture);
                 ccButtonRevive.gameObject.SetActive(false);
                 ccChallengeProgress.SetActive(true);
                 ccChallengeGameLose.SetActive(true);
@@ -374,7 +375,7 @@ public partial class GameScene : SceneBase
             {
                 // A normal loss auto-continues when the countdown bar empties. It runs for the
                 // FailCountDownTime seconds taken from config. A challenge loss has no countdown.
-                ccCountDown_Image.DOFillAmount(0, float.Parse(CommonTemplate.Tem("FailCountDownTime").Para)).OnComplete(() =>
+                ccCountDown_Image.DOFillAmount(0, float.Parse(CommonTemplate.Tem("FailCountDownTime").Para, CultureInfo.InvariantCulture)).OnComplete(() =>
                 {
                     GameManager.Instance.TrackEventGameOver(EnumGameResult.Fail, EnemyIndex, _Fighter.Invincible, EnumGameBehavior.Autoskip, 1);
                     OnClickGame(false);
@@ -480,7 +481,7 @@ public partial class GameScene : SceneBase
                     ccWarningDown_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Game, StringTemplate.Tem("@2085").text);
                     // The template is read only when the stored AI is empty.
                     AITemplate template = _MapTemplate.AIsList[EnemyIndex];
-                    ChallengeCountDownTime =float.Parse(CommonTemplate.Tem("ChallengeCountDownTime").Para);
+                    ChallengeCountDownTime =float.Parse(CommonTemplate.Tem("ChallengeCountDownTime").Para, CultureInfo.InvariantCulture);
                     ChallengeOriginCountDownTime = ChallengeCountDownTime;
                     ccChallengePlayerImage_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, _Fighter.Template.UIShowIcon);
                     if (PlayerData.Instance.GetChallengeAI() == "")
@@ -497,7 +498,7 @@ public partial class GameScene : SceneBase
                     GameManager.Instance.DelayDoAction(2f,()=>
                     {
                         string[] timeArr = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
-                        float magnification = float.Parse(timeArr[0]);
+                        float magnification = float.Parse(timeArr[0], CultureInfo.InvariantCulture);
                         // The shown gem reward is GemReward times the first ChallengeStageReward
                         // factor, as a float string. It can therefore show decimals such as "7.5".
                         ccChallengeResNum_Text.text = "" + _MapTemplate.GemReward * magnification;
@@ -648,8 +649,8 @@ public partial class GameScene : SceneBase
                 fighter.Obj_ReleaseSkill = go;
                 // EffectPosOffset needs two comma-separated floats. The sign of X is flipped by
                 // facing, the reverse of the scale flip below.
-                float effectPosOffsetX = float.Parse(template.EffectPosOffset.Split(',')[0]);
-                float effectPosOffsetY = float.Parse(template.EffectPosOffset.Split(',')[1]);
+                float effectPosOffsetX = float.Parse(template.EffectPosOffset.Split(',')[0], CultureInfo.InvariantCulture);
+                float effectPosOffsetY = float.Parse(template.EffectPosOffset.Split(',')[1], CultureInfo.InvariantCulture);
                 if (direction == EnumDirection.Left)
                 {
                     // A negative X scale mirrors the effect for left-facing casts. Both directions
@@ -800,8 +801,8 @@ public partial class GameScene : SceneBase
         // RangePosOffset needs two comma-separated floats. X is mirrored by facing inside
         // GetPlayerEmeryDistance.
         string[] temp1 = fighter._SkillTemplate.RangePosOffset.Split(',');
-        float posOffsetX = float.Parse(temp1[0]);
-        float posOffsetY = float.Parse(temp1[1]);
+        float posOffsetX = float.Parse(temp1[0], CultureInfo.InvariantCulture);
+        float posOffsetY = float.Parse(temp1[1], CultureInfo.InvariantCulture);
 
 
         GameManager.Instance.DelayDoAction(startFrameTime, () =>
@@ -832,10 +833,10 @@ public partial class GameScene : SceneBase
                  }
                
                  SampleSound2D.PlayEffect("2008");
-                 // This kills the ticker by its id on the first frame that lands a hit, so a skill
-                 // deals damage at most once per window. Without it, every remaining frame in
-                 // range would hit again.
-                 DOTween.Kill("DoSkillDamageWithRange");
+                 // This kills the ticker by its id, one for each side, on the first frame that
+                 // lands a hit, so a skill deals damage at most once per window and the other
+                 // side's window runs on. Without it, every remaining frame in range would hit again.
+                 DOTween.Kill("DoSkillDamageWithRange" + fighter.IsEnemy);
 
                  if (fighter.IsEnemy)
                  {
@@ -864,7 +865,7 @@ public partial class GameScene : SceneBase
                     _Staker.Hit(hitDirection);
                 }
               
-             }).SetId("DoSkillDamageWithRange");
+             }).SetId("DoSkillDamageWithRange" + fighter.IsEnemy);
         }, "delaydo");
     }
 }

@@ -146,8 +146,8 @@ public partial class GameScene : SceneBase
                 }
                 // The display uses the same truncation as the count-up branch, with the same zero
                 // padding. For example, 9.7 seconds left shows as "00:09".
-                var Time_Minute = (int)Time_CountDown / 60;
-                var Time_Second = (int)Time_CountDown % 60;
+                var Time_Minute = (int)Mathf.Max(Time_CountDown, 0) / 60;
+                var Time_Second = (int)Mathf.Max(Time_CountDown, 0) % 60;
                 if (Time_Second < 10)
                 {
                     Str_Second = "0" + Time_Second;

@@ -29,7 +29,7 @@ public class HPLevelTemplate
 		ConfigManager.Initialize();
 		msData.Clear();
 
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			HPLevelTemplate tem = new HPLevelTemplate();
 			tem.key = (arr1[0]);

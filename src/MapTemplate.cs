@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Record for one map row, with columns 0-33 in field order. Loading it also loads FighterTemplate,
@@ -62,7 +63,7 @@ public class MapTemplate
 		msData.Clear();
 
 		string[] row2;
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			MapTemplate tem = new MapTemplate();
 			tem.key = (arr1[0]);
@@ -117,13 +118,13 @@ public class MapTemplate
 			if (tem.ResultRecommendedSkillList.Count > 0){
 				tem.ResultRecommendedSkill = tem.ResultRecommendedSkillList[0] ;
 			}
-			// The current culture decides the decimal separator. On failure the value is 0.
-			float.TryParse(arr1[22], out tem.ResultRecommendedProgress);
+			// A period is the decimal separator on every device. On failure the value is 0.
+			float.TryParse(arr1[22], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.ResultRecommendedProgress);
 			tem.RecommendType = (arr1[23]);
 			tem.JumpMapKey = (arr1[24]);
 			tem.Resurrection = (arr1[25]);
 			tem.StakeModel = (arr1[26]);
-			float.TryParse(arr1[27], out tem.BattlePoint);
+			float.TryParse(arr1[27], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.BattlePoint);
 			tem.YRange = (arr1[28]);
 			tem.XRange = (arr1[29]);
 			tem.XBorn = (arr1[30]);

@@ -28,7 +28,7 @@ public class MessageTemplate
 		msData.Clear();
 
 		string[] row2;
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			MessageTemplate tem = new MessageTemplate();
 			tem.key = (arr1[0]);

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Record for one name position row: a key and two float offsets.
@@ -25,16 +26,15 @@ public class NamePosTemplate
 		ConfigManager.Initialize();
 		msData.Clear();
 
-		// Every "%-%\n" segment is a row, including an empty trailing one, which has a single
-		// field and makes arr1[1] throw.
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		// Every non-empty "%-%\n" segment is a row; an empty trailing one is skipped.
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			NamePosTemplate tem = new NamePosTemplate();
 			tem.key = (arr1[0]);
-			// Parsed with the current culture, so the decimal separator must match it. A failed
+			// Parsed with a period as the decimal separator on every device. A failed
 			// parse leaves 0f.
-			float.TryParse(arr1[1], out tem.PosXOffset);
-			float.TryParse(arr1[2], out tem.PosYOffset);
+			float.TryParse(arr1[1], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.PosXOffset);
+			float.TryParse(arr1[2], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.PosYOffset);
 			
 			msData.Add(tem.key, tem);
 		}

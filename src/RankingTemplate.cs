@@ -27,7 +27,7 @@ public class RankingTemplate
 		ConfigManager.Initialize();
 		msData.Clear();
 
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			RankingTemplate tem = new RankingTemplate();
 			tem.key = (arr1[0]);

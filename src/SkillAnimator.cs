@@ -42,8 +42,8 @@ public class SkillAnimator : MonoBehaviour
     }
 
     /// <summary>
-    /// The effects start after waitplay seconds; StopSkillEffect before then cancels the wait and
-    /// the effects never start.
+    /// The effects start after waitplay seconds; StopSkillEffect, StopAllEffect or DeathStopAllEffect
+    /// before then cancels the wait and the effects never start.
     /// </summary>
     public void PlaySkillEffect(float waitplay =0)
     {
@@ -115,12 +115,13 @@ public class SkillAnimator : MonoBehaviour
         {
             for (int i = 0; i < PS_Effect_Skill.Count; i++)
             {
-                // Unlike the other loops, this one has no null check, so an empty slot in
-                // PS_Effect_Skill throws here.
-                ParticleSystem.EmissionModule emission = PS_Effect_Skill[i].emission;
+                if (PS_Effect_Skill[i] != null)
+                {
+                    ParticleSystem.EmissionModule emission = PS_Effect_Skill[i].emission;
 
-                // Disabling emission lets live particles finish instead of clearing them at once.
-                emission.enabled = false;
+                    // Disabling emission lets live particles finish instead of clearing them at once.
+                    emission.enabled = false;
+                }
             }
         }
 
@@ -252,6 +253,9 @@ public class SkillAnimator : MonoBehaviour
     /// </summary>
     public void StopAllEffect()
     {
+        // A regular skill still waiting to start is cancelled too.
+        StopCoroutine("WaitPlaySkillEffect");
+
         if (PS_Effect_Skill.Count > 0)
         {
             for (int i = 0; i < PS_Effect_Skill.Count; i++)
@@ -336,6 +340,8 @@ public class SkillAnimator : MonoBehaviour
     /// </summary>
     public void DeathStopAllEffect()
     {
+        StopCoroutine("WaitPlaySkillEffect");
+
         if (PS_Effect_Skill.Count > 0)
         {
             for (int i = 0; i < PS_Effect_Skill.Count; i++)

@@ -32,7 +32,7 @@ public class SkillLevelTemplate
 		ConfigManager.Initialize();
 		msData.Clear();
 
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			SkillLevelTemplate tem = new SkillLevelTemplate();
 			tem.key = (arr1[0]);

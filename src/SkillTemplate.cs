@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Record for one skill row, with columns 0-40 in field order. Its linked columns call into
@@ -70,7 +71,7 @@ public class SkillTemplate
 		msData.Clear();
 
 		string[] row2;
-		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.None)) {
+		foreach (string i2 in sCSV.Split(new string[]{"%-%\n"}, StringSplitOptions.RemoveEmptyEntries)) {
 			string[] arr1 = i2.Split(new string[]{"%^%"}, StringSplitOptions.None);
 			SkillTemplate tem = new SkillTemplate();
 			tem.key = (arr1[0]);
@@ -79,35 +80,35 @@ public class SkillTemplate
 			// false.
 			bool.TryParse(arr1[2], out tem.IsStorageSkill);
 			int.TryParse(arr1[3], out tem.SkillType);
-			// Floats use the current culture. A failed parse leaves 0f.
-			float.TryParse(arr1[4], out tem.EffectRange);
-			float.TryParse(arr1[5], out tem.EffectExistTime);
+			// Floats take a period as the decimal mark on every device. A failed parse leaves 0f.
+			float.TryParse(arr1[4], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.EffectRange);
+			float.TryParse(arr1[5], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.EffectExistTime);
 			tem.EffectPath = (arr1[6]);
 			tem.HitEffectPath = (arr1[7]);
 			int.TryParse(arr1[8], out tem.EffectFrame);
 			tem.EffectFrameRange = (arr1[9]);
-			float.TryParse(arr1[10], out tem.EffectMoveDis);
-			float.TryParse(arr1[11], out tem.EffectSpeed);
+			float.TryParse(arr1[10], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.EffectMoveDis);
+			float.TryParse(arr1[11], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.EffectSpeed);
 			tem.EffectPosOffset = (arr1[12]);
 			tem.KillSkillEffectPosOffset = (arr1[13]);
 			tem.XuliEffectPosOffset = (arr1[14]);
-			float.TryParse(arr1[15], out tem.SkillStageTime1);
-			float.TryParse(arr1[16], out tem.SkillStageTime2);
-			float.TryParse(arr1[17], out tem.SkillCD);
+			float.TryParse(arr1[15], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillStageTime1);
+			float.TryParse(arr1[16], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillStageTime2);
+			float.TryParse(arr1[17], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillCD);
 			int.TryParse(arr1[18], out tem.SkillEnergy);
 			tem.SkillDamageSharp = (arr1[19]);
 			tem.SkillDamageSharpValue = (arr1[20]);
-			float.TryParse(arr1[21], out tem.SkillTime);
+			float.TryParse(arr1[21], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillTime);
 			tem.SkillAddDamageSharp = (arr1[22]);
 			tem.SkillAddDamageSharpValue = (arr1[23]);
-			float.TryParse(arr1[24], out tem.SkillAddTime);
+			float.TryParse(arr1[24], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillAddTime);
 			tem.HitDeathForce = (arr1[25]);
 			tem.HitFlyForce = (arr1[26]);
-			float.TryParse(arr1[27], out tem.AttackRange);
+			float.TryParse(arr1[27], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.AttackRange);
 			tem.RangePosOffset = (arr1[28]);
-			float.TryParse(arr1[29], out tem.SkillLastStageAniTime);
-			float.TryParse(arr1[30], out tem.PlayerMoveSpeed);
-			float.TryParse(arr1[31], out tem.KillSkillMoveDis);
+			float.TryParse(arr1[29], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.SkillLastStageAniTime);
+			float.TryParse(arr1[30], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.PlayerMoveSpeed);
+			float.TryParse(arr1[31], NumberStyles.Float, CultureInfo.InvariantCulture, out tem.KillSkillMoveDis);
 			
 			// Comma list of text keys. Blanks are skipped and unknown keys add null. UITitle is
 			// the first entry, or null.

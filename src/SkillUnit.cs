@@ -53,13 +53,12 @@ public class SkillUnit : MonoBehaviour
         {
             if (Direction == EnumDirection.Right)
             {
-                // Speed is added per frame, not scaled by deltaTime, so travel speed depends on
-                // frame rate.
-                transform.localPosition += Vector3.right * Speed;
+                // Speed is in units per second, so the travel is the same at any frame rate.
+                transform.localPosition += Vector3.right * Speed * Time.deltaTime;
             }
             else
             {
-                transform.localPosition -= Vector3.right * Speed;
+                transform.localPosition -= Vector3.right * Speed * Time.deltaTime;
             }
 
             //检测碰撞到Player
@@ -328,14 +327,13 @@ public class SkillUnit : MonoBehaviour
 
             Staker staker = GameScene.Instance._Staker;
 
-            // If there is no Staker, targetPos stays at the origin, and a hit near x 0 then calls
-            // Hit on null.
             if (staker != null)
             {
                 targetPos = staker.transform.position;
             }
 
-            if (Mathf.Abs(this.gameObject.transform.position.x - targetPos.x) <= SkillFighter._SkillTemplate.EffectRange)
+            // With no Staker there is nothing to hit.
+            if (staker != null && Mathf.Abs(this.gameObject.transform.position.x - targetPos.x) <= SkillFighter._SkillTemplate.EffectRange)
             {
                 HideSkillUnit();
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using System.Globalization;
 
 public class SoundTemplate
 {
@@ -27,15 +28,14 @@ public class SoundTemplate
         {
             return;
         }
-        sInitialized = true;
 
         ConfigManager.Initialize();
 
         msData.Clear();
 
-        // Rows are split on "%-%\n" and cells on "%^%". Every row, including any empty trailing
-        // one, must have five cells or indexing throws, and a repeated key makes Add throw.
-        string[] strs = sCSV.Split(new string[] { "%-%\n" }, System.StringSplitOptions.None);
+        // Rows are split on "%-%\n" and cells on "%^%". Empty rows, such as a trailing one, are
+        // skipped; every other row must have five cells or indexing throws, and a repeated key makes Add throw.
+        string[] strs = sCSV.Split(new string[] { "%-%\n" }, System.StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < strs.Length; i++)
         {
             System.String[] cells = strs[i].Split(new string[] { "%^%" }, System.StringSplitOptions.None);
@@ -44,11 +44,13 @@ public class SoundTemplate
 			item.key = cells[0];
 			item.ClipPath = cells[1];
 			// If a cell does not parse, TryParse leaves 0 or false.
-			float.TryParse(cells[2], out item.Delay);
-			float.TryParse(cells[3], out item.Volume);
+			float.TryParse(cells[2], NumberStyles.Float, CultureInfo.InvariantCulture, out item.Delay);
+			float.TryParse(cells[3], NumberStyles.Float, CultureInfo.InvariantCulture, out item.Volume);
 			bool.TryParse(cells[4], out item.IsLoop);
             msData.Add(item.key, item);
         }
+        // Set only once every row is in, so a parse that throws is tried again at the next lookup.
+        sInitialized = true;
     }
 
 	/// <summary>

@@ -74,7 +74,7 @@ public class Staker : MonoBehaviour
         float stakerMax = Mathf.Abs(this.gameObject.transform.position.x - rangeMax);
 
         // The dummy first walks toward whichever range end is farther away.
-        if (stakerMin > stakerMax)
+        if (stakerMin < stakerMax)
         {
             Direction = EnumDirection.Right;
         }

@@ -23,7 +23,6 @@ public class StringTemplate
         {
             return;
         }
-        sInitialized = true;
 
         ConfigManager.Initialize();
 
@@ -31,7 +30,7 @@ public class StringTemplate
 
         // Rows split on "%-%\n" and cells on "%^%". Each row needs two cells, and a repeated key
         // makes Add throw.
-        string[] strs = sCSV.Split(new string[] { "%-%\n" }, System.StringSplitOptions.None);
+        string[] strs = sCSV.Split(new string[] { "%-%\n" }, System.StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < strs.Length; i++)
         {
             System.String[] cells = strs[i].Split(new string[] { "%^%" }, System.StringSplitOptions.None);
@@ -41,6 +40,8 @@ public class StringTemplate
 			item.text = cells[1];
             msData.Add(item.key, item);
         }
+        // Set only once every row is in, so a parse that throws is tried again at the next lookup.
+        sInitialized = true;
     }
 
 	public static List<StringTemplate> Lis( params object[] keys )

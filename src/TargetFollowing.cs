@@ -1,5 +1,6 @@
 using DG.Tweening;
 using UnityEngine;
+using System.Globalization;
 
 /// <summary>
 /// Camera rig that follows the fighter or frames the fight, choosing offsets and smoothing per
@@ -197,8 +198,8 @@ public class TargetFollowing : MonoBehaviour
             {
                 // XRange is expected as "start,end"; a missing comma or non-number throws here.
                 // Camera centres on the middle of that range at y = 0, z = 0.
-                float Start = float.Parse(GameScene.Instance._MapTemplate.XRange.Split(',')[0]);
-                float End = float.Parse(GameScene.Instance._MapTemplate.XRange.Split(',')[1]);
+                float Start = float.Parse(GameScene.Instance._MapTemplate.XRange.Split(',')[0], CultureInfo.InvariantCulture);
+                float End = float.Parse(GameScene.Instance._MapTemplate.XRange.Split(',')[1], CultureInfo.InvariantCulture);
                 pos = new Vector3((Start + End) / 2, 0, 0);
             }
         }
@@ -426,10 +427,10 @@ public class TargetFollowing : MonoBehaviour
                 Para = CommonTemplate.Tem("CameraShakeTiny").Para.Split(',');
                 break;
         }
-        float duration = float.Parse(Para[0]);
-        float strength = float.Parse(Para[1]);
+        float duration = float.Parse(Para[0], CultureInfo.InvariantCulture);
+        float strength = float.Parse(Para[1], CultureInfo.InvariantCulture);
         int vibrato = int.Parse(Para[2]);
-        float random = float.Parse(Para[3]);
+        float random = float.Parse(Para[3], CultureInfo.InvariantCulture);
         Camera.main.DOShakePosition(duration, strength, vibrato, random, true).OnComplete(() => { StopSymbol = false; });
     }
 

@@ -184,12 +184,15 @@ public class UISetting : MonoBehaviour
 
     private void OnClickJumpLevel()
     {
-        // Empty input is skipped, but any other non-number text makes int.Parse throw.
+        // Empty or non-number input is skipped.
         if(StoreScene.Instance.ccCheatingButtonJumpInput_InputField.text == "")
         {
             return;
         }
-        int LevelNum = int.Parse(StoreScene.Instance.ccCheatingButtonJumpInput_InputField.text);
+        if (!int.TryParse(StoreScene.Instance.ccCheatingButtonJumpInput_InputField.text, out int LevelNum))
+        {
+            return;
+        }
         PlayerData.Instance.SetLevelNum(LevelNum);
         GameManager.Instance.ShowTips("跳关到" + PlayerData.Instance.GetLevelNum());
     }
@@ -200,7 +203,10 @@ public class UISetting : MonoBehaviour
         {
             return;
         }
-        int LevelNum = int.Parse(StoreScene.Instance.ccCheatingButtonJumpMapInput_InputField.text);
+        if (!int.TryParse(StoreScene.Instance.ccCheatingButtonJumpMapInput_InputField.text, out int LevelNum))
+        {
+            return;
+        }
         PlayerData.Instance.SetLevel(LevelNum);
         GameManager.Instance.ShowTips("跳地图到" + PlayerData.Instance.GetLevel());
     }

@@ -21,8 +21,10 @@ public class UITweenMotion : MonoBehaviour
 
     public void OnEnable()
     {
-        // 999 yoyo loops between current scale and ScaleRate; a new loop is added on each enable
-        // without killing the previous one.
+        // 999 yoyo loops between scale 1 and ScaleRate; the loop of an earlier enable is killed
+        // first, and the scale set back, so each enable starts alike.
+        transform.DOKill();
+        transform.localScale = Vector3.one;
         transform.DOScale(Vector3.one * ScaleRate, LoopTime).SetLoops(999, LoopType.Yoyo);
     }
 }

@@ -139,6 +139,10 @@ public class BattleTests
         Assert.True(shown);
         GameManager.Instance.ShowInterstitial(r => shown = r);
         Assert.False(shown);
+        // The next one waits the cooldown once, from the close of the last.
+        Engine.RunSeconds(61f);
+        GameManager.Instance.ShowInterstitial(r => shown = r);
+        Assert.True(shown);
     }
 
     [Fact]

@@ -65,4 +65,16 @@ public class ComponentTests
         Engine.RunSeconds(1f);
         Assert.True(car == null);
     }
+
+    [Fact]
+    public void SkillEffectStopsPastAnEmptyParticleSlot()
+    {
+        SkillAnimator skill = new GameObject("Skill").AddComponent<SkillAnimator>();
+        skill.PS_Effect_Skill.Add(null);
+        skill.Animator_Skill.Add(new GameObject("Effect").AddComponent<Animator>());
+        skill.PlaySkillEffect();
+        Engine.RunFrames(1);
+        skill.StopSkillEffect();
+        Assert.True(skill.Animator_Skill[0].GetBool("stop"));
+    }
 }

@@ -38,6 +38,28 @@ public class CoreTests
     }
 
     [Fact]
+    public void TablesReadPeriodDecimalsOnACommaDecimalDeviceAndSkipAnEmptyLastRow()
+    {
+        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            ConfigManager.Reset();
+            Assert.Equal(1.5f, SkillTemplate.Tem("101").EffectExistTime);
+            Assert.Equal(0.5f, FighterTemplate.Tem("1").RightColliderPos);
+            Assert.Equal(-0.5f, FighterTemplate.Tem("1").LeftColliderPos);
+            Assert.Equal(0.3f, MapTemplate.Tem("0").ResultRecommendedProgress);
+            Assert.Equal(0.2f, NamePosTemplate.Tem("2").PosXOffset);
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+        StringTemplate.SetSerializeCsv("@1%^%One%-%\n@2%^%Two%-%\n");
+        Assert.Equal("Two", StringTemplate.Tem("@2").text);
+    }
+
+    [Fact]
     public void ChineseTableIsChosenByTheLanguageHook()
     {
         ConfigManager.onLanguageConvert = lan => "chinese";

@@ -115,6 +115,33 @@ public class LevelTests
         fighter.PunishmentTime = 0;
         TestScene.Swipe(200, 0);
         Assert.Equal(EnumFightStatus.Roll, fighter.CurrentStatus);
+        float x = fighter.transform.position.x;
+        // No wall stands in the roll's way, so it covers its whole distance.
+        Engine.RunSeconds(1f);
+        Assert.InRange(fighter.transform.position.x - x, float.Parse(CommonTemplate.Tem("RollMoveDis").Para) - 0.25f, float.Parse(CommonTemplate.Tem("RollMoveDis").Para) + 0.25f);
+    }
+
+    [Fact]
+    public void OnACommaDecimalDeviceTheLandingAndHitLockoutsKeepTheirTableTimes()
+    {
+        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            StartBattle(4, 3);
+            Fighter fighter = scene._Fighter;
+            TestScene.Swipe(0, 200);
+            RunUntil(() => fighter.CurrentStatus == EnumFightStatus.HitGround, 3);
+            Engine.RunSeconds(0.5f);
+            Assert.Equal(EnumFightStatus.Stand, fighter.CurrentStatus);
+            fighter.PunishmentTime = 0;
+            fighter.HitPunishment();
+            Assert.Equal(0.5f, fighter.PunishmentTime);
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
@@ -258,7 +285,8 @@ public class LevelTests
     {
         StartBattle(4, 3);
         Fighter fighter = scene._Fighter;
-        float start = fighter.transform.position.x;
+        float start = 15;
+        fighter.transform.position = new Vector3(start, 0, 0);
         scene._Enemy.transform.position = new Vector3(start - fighter.Template.SkillKill.EffectMoveDis - 3, 0, 0);
         Engine.RunFrames(1);
         Assert.Equal(EnumDirection.Left, fighter.CurrentDirection);
@@ -270,7 +298,9 @@ public class LevelTests
         Assert.False(scene._Enemy.IsHitByKillSkill);
         Assert.True(scene._Enemy._Rigidbody.velocity.x < -5);
         Engine.RunSeconds(1.5f);
-        Assert.Equal(start - fighter.Template.SkillKill.EffectMoveDis + 1, fighter.transform.position.x, 1);
+        // The dash stops a unit short of its reach; with no wall that way, the push after it
+        // carries the fighter on by the skill's move distance.
+        Assert.Equal(start - fighter.Template.SkillKill.EffectMoveDis + 1 - fighter.Template.SkillKill.KillSkillMoveDis, fighter.transform.position.x, 1);
     }
 
     [Fact]

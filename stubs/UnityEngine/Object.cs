@@ -252,6 +252,7 @@ namespace UnityEngine
             co.methodName = methodName;
             return co;
         }
+        public Coroutine StartCoroutine(string methodName) { return StartCoroutine(methodName, null); }
         public void StopCoroutine(string methodName)
         {
             foreach (Coroutine co in coroutines.ToArray())
