@@ -145,7 +145,7 @@ public class SkillAnimator : MonoBehaviour
         DebugTool.Instance.Log("PlayCtrlSkillEffectStage" + Stage);
 
         // Only the upper bound is checked; with Stage 0 the index becomes -1 and throws.
-        if (PS_Effect_CtrlSkill.Count > 0 && Stage <= PS_Effect_CtrlSkill.Count)
+        if (PS_Effect_CtrlSkill.Count > 0 && Stage <= PS_Effect_CtrlSkill.Count && PS_Effect_CtrlSkill[Stage - 1] != null)
         {
             PS_Effect_CtrlSkill[Stage - 1].gameObject.SetActive(true);
 
@@ -174,7 +174,7 @@ public class SkillAnimator : MonoBehaviour
     {
         DebugTool.Instance.Log("StopCtrlSkillEffectStage" + Stage);
 
-        if (PS_Effect_CtrlSkill.Count > 0 && Stage <= PS_Effect_CtrlSkill.Count)
+        if (PS_Effect_CtrlSkill.Count > 0 && Stage <= PS_Effect_CtrlSkill.Count && PS_Effect_CtrlSkill[Stage - 1] != null)
         {
             // Unlike the regular skill, the charge effect is deactivated, so its particles vanish
             // at once.
