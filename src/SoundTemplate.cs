@@ -34,7 +34,8 @@ public class SoundTemplate
         msData.Clear();
 
         // Rows are split on "%-%\n" and cells on "%^%". Empty rows, such as a trailing one, are
-        // skipped; every other row must have five cells or indexing throws, and a repeated key makes Add throw.
+        // skipped; every other row must have five cells or indexing throws, and a repeated key
+        // makes Add throw.
         string[] strs = sCSV.Split(new string[] { "%-%\n" }, System.StringSplitOptions.RemoveEmptyEntries);
         for (int i = 0; i < strs.Length; i++)
         {

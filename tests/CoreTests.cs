@@ -40,9 +40,7 @@ public class CoreTests
     [Fact]
     public void TablesReadPeriodDecimalsOnACommaDecimalDeviceAndSkipAnEmptyLastRow()
     {
-        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-        try
+        TestScene.OnCommaDecimalDevice(() =>
         {
             ConfigManager.Reset();
             Assert.Equal(1.5f, SkillTemplate.Tem("101").EffectExistTime);
@@ -50,11 +48,7 @@ public class CoreTests
             Assert.Equal(-0.5f, FighterTemplate.Tem("1").LeftColliderPos);
             Assert.Equal(0.3f, MapTemplate.Tem("0").ResultRecommendedProgress);
             Assert.Equal(0.2f, NamePosTemplate.Tem("2").PosXOffset);
-        }
-        finally
-        {
-            System.Globalization.CultureInfo.CurrentCulture = culture;
-        }
+        });
         StringTemplate.SetSerializeCsv("@1%^%One%-%\n@2%^%Two%-%\n");
         Assert.Equal("Two", StringTemplate.Tem("@2").text);
     }

@@ -116,17 +116,16 @@ public class LevelTests
         TestScene.Swipe(200, 0);
         Assert.Equal(EnumFightStatus.Roll, fighter.CurrentStatus);
         float x = fighter.transform.position.x;
+        float roll = float.Parse(CommonTemplate.Tem("RollMoveDis").Para);
         // No wall stands in the roll's way, so it covers its whole distance.
         Engine.RunSeconds(1f);
-        Assert.InRange(fighter.transform.position.x - x, float.Parse(CommonTemplate.Tem("RollMoveDis").Para) - 0.25f, float.Parse(CommonTemplate.Tem("RollMoveDis").Para) + 0.25f);
+        Assert.InRange(fighter.transform.position.x - x, roll - 0.25f, roll + 0.25f);
     }
 
     [Fact]
     public void OnACommaDecimalDeviceTheLandingAndHitLockoutsKeepTheirTableTimes()
     {
-        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
-        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-        try
+        TestScene.OnCommaDecimalDevice(() =>
         {
             StartBattle(4, 3);
             Fighter fighter = scene._Fighter;
@@ -137,11 +136,7 @@ public class LevelTests
             fighter.PunishmentTime = 0;
             fighter.HitPunishment();
             Assert.Equal(0.5f, fighter.PunishmentTime);
-        }
-        finally
-        {
-            System.Globalization.CultureInfo.CurrentCulture = culture;
-        }
+        });
     }
 
     [Fact]

@@ -66,6 +66,21 @@ public static class TestScene
         return UnityEngine.Object.FindObjectOfType<T>();
     }
 
+    /// <summary>Runs body as on a device whose culture writes decimals with a comma.</summary>
+    public static void OnCommaDecimalDevice(Action body)
+    {
+        System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        try
+        {
+            body();
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+    }
+
     /// <summary>A swipe on the screen, pressed, moved and released over three frames.</summary>
     public static void Swipe(float dx, float dy)
     {
