@@ -459,7 +459,7 @@ public partial class GameScene : SceneBase
         Debug.Log("Awake");
         Debug.Log("Physics.gravity:" + Physics.gravity);
         SampleSound2D.PlayBackground("1002", 1, 1);
-        // Called with 0; what UpdateRes does with that value is not shown.
+        // A change time of 0 sets the gold and crystal labels at once, with no count-up.
         UpdateRes(0);
         PauseGame = false;
         // Asks the main camera to render a depth texture, which effects that sample scene depth

@@ -1,7 +1,7 @@
 using UnityEngine.UI;
 using UnityEngine;
 
-public partial class GameScene : global::SceneBase
+public partial class GameScene : SceneBase
 {
 	public GridLayoutGroup ccBattleProgressGroup_GridLayoutGroup
 	{
