@@ -65,7 +65,7 @@ public class BloodBar : MonoBehaviour
     private void HurtChangeBlood()
     {
         // Blood 30 of BloodOrigin 120 gives 0.25.
-        BloodPercent = (float)_Fighter.Blood / (float)_Fighter.BloodOrigin;
+        BloodPercent = (float)_Fighter.Blood / _Fighter.BloodOrigin;
         // At zero or below, the bar hides and the fighter's glow resets, and the scales below are
         // left as they were.
         if(_Fighter.Blood<=0)
@@ -85,7 +85,7 @@ public class BloodBar : MonoBehaviour
     private void StakerHert()
     {
         // Same scaling as HurtChangeBlood, but with no glow reset.
-        BloodPercent = (float)_Staker.Blood / (float)_Staker.BloodOrigin;
+        BloodPercent = (float)_Staker.Blood / _Staker.BloodOrigin;
         if (_Staker.Blood <= 0)
         {
             gameObject.SetActive(false);

@@ -380,15 +380,15 @@ public class FightUnit : MonoBehaviour
 			float value = int.Parse(Template.SkillKill.SkillDamageSharp.Split(',')[Template.SkillKill.SkillDamageSharp.Split(',').Length-1]);
 			// The push lasts as long as the multi-hit timeline, so the knockback finishes together
 			// with the final hit.
-			float wathtime = 0.0333f * value;
+			float pushTime = GameManager.FRAMELENGTH * value;
             // The opponent is only pushed if the ray actually hit it. The player fighter is always
             // pushed.
             if (GameScene.Instance._Enemy.IsHitByKillSkill)
             {
-                CheckMoveHitWall(direction, posOffset, GameScene.Instance._Enemy, wathtime);
+                CheckMoveHitWall(direction, posOffset, GameScene.Instance._Enemy, pushTime);
             }
 
-            CheckMoveHitWall(direction, posOffset, GameScene.Instance._Fighter, wathtime);
+            CheckMoveHitWall(direction, posOffset, GameScene.Instance._Fighter, pushTime);
             if(IsEnemy&&IsHitByKillSkill)
             {
 					//若是命中击飞，则和metarille恢复碰撞体
@@ -470,7 +470,7 @@ public class FightUnit : MonoBehaviour
 		// Splits the ultimate's total time so the main hits finish first. Example: time 3 and last
 		// hit frame 29 give offsettime = 3 - 0.0333*30 ≈ 2.0, so the wait on the next lines is
 		// about 1.0s, just after the last hit.
-		float offsettime = time - 0.0333f * (lastFrame + 1);
+		float offsettime = time - GameManager.FRAMELENGTH * (lastFrame + 1);
 		targetFighter.ResetPlayerAnimatorInt();
 		// time - offsettime equals 0.0333*(lastFrame+1), the length of the hit timeline, so this
 		// wait ends one frame after the final scheduled hit.
@@ -483,7 +483,7 @@ public class FightUnit : MonoBehaviour
 			StartCoroutine(WaitSkillAddDamage());
 			PlayKillSkillAdd();
 			PunishmentTime = Template.SkillKill.SkillAddTime;
-			yield return new WaitForSeconds(addLastFrame* 0.0333f);
+			yield return new WaitForSeconds(addLastFrame* GameManager.FRAMELENGTH);
 		}
 		GameScene.Instance._Fighter.CheckAttackDirection();
         if (targetFighter.IsHitByKillSkill)
@@ -524,20 +524,20 @@ public class FightUnit : MonoBehaviour
 	public IEnumerator WaitSkillDamage(float time)
 	{
 		yield return new WaitForSeconds(time);
-		var dd = Template.SkillKill.SkillDamageSharp.Split(',');
-		var ff = Template.SkillKill.SkillDamageSharpValue.Split(',');
+		var hitFrames = Template.SkillKill.SkillDamageSharp.Split(',');
+		var damagePercents = Template.SkillKill.SkillDamageSharpValue.Split(',');
 		List<int> list = new List<int>();
 		List<int> listdamage = new List<int>();
-			for (int i = 0; i < dd.Length; i++)
+			for (int i = 0; i < hitFrames.Length; i++)
 			{
-				list.Add(int.Parse(dd[i]));
+				list.Add(int.Parse(hitFrames[i]));
 			}
-			for (int i = 0; i < ff.Length; i++)
+			for (int i = 0; i < damagePercents.Length; i++)
 			{
 				// Each SkillDamageSharpValue entry is a percent of SkillKillDamage, truncated.
 				// Example: 25 with a damage of 200 gives 50. The list is indexed by the frame
 				// list, so it needs at least as many entries.
-				int damagevalue= (int)((float.Parse(ff[i], CultureInfo.InvariantCulture) / 100) * SkillKillDamage);
+				int damagevalue= (int)((float.Parse(damagePercents[i], CultureInfo.InvariantCulture) / 100) * SkillKillDamage);
 				listdamage.Add(damagevalue);
 			}
 
@@ -548,11 +548,11 @@ public class FightUnit : MonoBehaviour
 				// SkillDamageSharp holds absolute frame numbers in rising order, so each wait is
 				// the gap to the previous frame. Example: "5,12,20" waits 5, 7 and 8 frames. A
 				// falling entry gives a negative wait, which passes at once.
-				yield return new WaitForSeconds(list[i] * 0.0333f);
+				yield return new WaitForSeconds(list[i] * GameManager.FRAMELENGTH);
 			}
 			else
 			{
-				yield return new WaitForSeconds((list[i] - list[i - 1]) * 0.0333f);
+				yield return new WaitForSeconds((list[i] - list[i - 1]) * GameManager.FRAMELENGTH);
 			}
 			SampleSound2D.PlayEffect("2010");
 
@@ -571,19 +571,19 @@ public class FightUnit : MonoBehaviour
 
 	public IEnumerator WaitSkillAddDamage()
 	{
-		var dd = Template.SkillKill.SkillAddDamageSharp.Split(',');
-		var ff = Template.SkillKill.SkillAddDamageSharpValue.Split(',');
+		var hitFrames = Template.SkillKill.SkillAddDamageSharp.Split(',');
+		var damagePercents = Template.SkillKill.SkillAddDamageSharpValue.Split(',');
 		List<int> list = new List<int>();
 		List<int> listdamage = new List<int>();
-		for (int i = 0; i < dd.Length; i++)
+		for (int i = 0; i < hitFrames.Length; i++)
 		{
-			list.Add(int.Parse(dd[i]));
+			list.Add(int.Parse(hitFrames[i]));
 		}
-		for (int i = 0; i < ff.Length; i++)
+		for (int i = 0; i < damagePercents.Length; i++)
 		{
 			// Same percent rule as the main hits, but based on SkillKillAddDamage, the append
 			// value of the kill-skill level.
-			int damagevalue = (int)((float.Parse(ff[i], CultureInfo.InvariantCulture) / 100) * SkillKillAddDamage);
+			int damagevalue = (int)((float.Parse(damagePercents[i], CultureInfo.InvariantCulture) / 100) * SkillKillAddDamage);
 			listdamage.Add(damagevalue);
 		}
 
@@ -591,11 +591,11 @@ public class FightUnit : MonoBehaviour
 		{
 			if (i == 0)
 			{
-				yield return new WaitForSeconds(list[i] * 0.0333f);
+				yield return new WaitForSeconds(list[i] * GameManager.FRAMELENGTH);
 			}
 			else
 			{
-				yield return new WaitForSeconds((list[i] - list[i - 1]) * 0.0333f);
+				yield return new WaitForSeconds((list[i] - list[i - 1]) * GameManager.FRAMELENGTH);
 			}
 			SampleSound2D.PlayEffect("2011");
 			// The follow-up's last hit always plays the finishing reaction (conhit4).
@@ -1385,16 +1385,16 @@ public class FightUnit : MonoBehaviour
     {
         FighterTemplate fighterTemplate = FighterTemplate.Tem(FighterId);
         // Levels are 1-based, so level 0 or a level past the list throws.
-        Blood = (int)(fighterTemplate.HPDataList[hpLevel - 1].AttributeSetValuesI);
-		BloodOrigin = (int)(fighterTemplate.HPDataList[hpLevel - 1].AttributeSetValuesI);
-		NormalAttackDamage= (int)(fighterTemplate.SkillNormal.SkillDataList[normalAttackLevel - 1].AttributeSetValuesI);
+        Blood = fighterTemplate.HPDataList[hpLevel - 1].AttributeSetValuesI;
+		BloodOrigin = fighterTemplate.HPDataList[hpLevel - 1].AttributeSetValuesI;
+		NormalAttackDamage= fighterTemplate.SkillNormal.SkillDataList[normalAttackLevel - 1].AttributeSetValuesI;
 		DebugTool.Instance.Log(fighterTemplate.key + "普攻攻击力：" + NormalAttackDamage);
         SkillLevelTemplate skillLevelTemplate = _SkillTemplate.SkillDataList[storageSkillLevel - 1];
 		SkillStorage1Damage = skillLevelTemplate.AttributeSetValuesI;
         SkillStorage2Damage = skillLevelTemplate.AttributeSetValuesII;
         SkillStorage3Damage = skillLevelTemplate.AttributeSetValuesIII;
-		SkillKillDamage=(int)( fighterTemplate.SkillKill.SkillDataList[KillSkillLevel - 1].AttributeSetValuesI);
-		SkillKillAddDamage = (int)(fighterTemplate.SkillKill.SkillDataList[KillSkillLevel - 1].AppendAttribute);
+		SkillKillDamage=fighterTemplate.SkillKill.SkillDataList[KillSkillLevel - 1].AttributeSetValuesI;
+		SkillKillAddDamage = fighterTemplate.SkillKill.SkillDataList[KillSkillLevel - 1].AppendAttribute;
 
 		_CritTemplate = fighterTemplate.CritDataList[CritLevel - 1];
 	}

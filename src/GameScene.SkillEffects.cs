@@ -75,15 +75,15 @@ public partial class GameScene:SceneBase {
 			if (!damageSymbol){
 				// Contact is always measured between _Fighter and the opponent, whichever side
 				// dashes; _Staker overrides _Enemy when both exist.
-				Vector2 u1 = _Fighter.transform.localPosition;
-				Vector2 u2 = Vector3.zero;
+				Vector2 playerPos = _Fighter.transform.localPosition;
+				Vector2 opponentPos = Vector3.zero;
 				if (_Enemy != null){
-					u2 = _Enemy.transform.localPosition;
+					opponentPos = _Enemy.transform.localPosition;
 				}
 				if (_Staker != null){
-					u2 = _Staker.transform.localPosition;
+					opponentPos = _Staker.transform.localPosition;
 				}
-				if (Vector3.Distance(u1,u2) < 3f && !_Fighter.IsRollAnimPlay){
+				if (Vector3.Distance(playerPos,opponentPos) < 3f && !_Fighter.IsRollAnimPlay){
 					// A rolling opponent is not hit, and the check repeats next frame since
 					// damageSymbol stays false.
 					if ((_Enemy != null) && _Enemy.IsRollAnimPlay){

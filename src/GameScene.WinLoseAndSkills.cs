@@ -608,7 +608,7 @@ public partial class GameScene : SceneBase
         fighter.IsReleaseEquipSkill = true;
         // Waits EffectFrame frames at 0.0333s each before the skill takes effect. For example, 15
         // frames gives about 0.5s. IsReleaseEquipSkill is set at once, not after the wait.
-        StartCoroutine(WaitCreatSkill(0.0333f * template.EffectFrame, template, direction, position, fighter, skillStage));
+        StartCoroutine(WaitCreatSkill(GameManager.FRAMELENGTH * template.EffectFrame, template, direction, position, fighter, skillStage));
     }
 
     /// <summary>
@@ -734,7 +734,7 @@ public partial class GameScene : SceneBase
         // This is the uncharged fraction shown by the front bar. Energy 30 of 100 gives 0.7, and
         // full energy gives exactly 0. The clamp above keeps it from going negative, so the
         // equality test is reliable once the bar is full.
-        float temp = 1 - (float)_Fighter.EnergyNumber / (float)_Fighter.Template.SkillKill.SkillEnergy;
+        float temp = 1 - (float)_Fighter.EnergyNumber / _Fighter.Template.SkillKill.SkillEnergy;
         if (temp == 0)
         {
             ccEnergyFront_Image.fillAmount = 0;
@@ -796,8 +796,8 @@ public partial class GameScene : SceneBase
         // Frame counts from the template are turned into seconds at 0.0333s per frame, about 30
         // frames a second. For example, frame 6 gives 0.1998s. The string must hold at least two
         // integers separated by a comma, or int.Parse and the index throw.
-        float startFrameTime = int.Parse(temp[0]) * 0.0333f;
-        float endFrameTime = int.Parse(temp[1]) * 0.0333f;
+        float startFrameTime = int.Parse(temp[0]) * GameManager.FRAMELENGTH;
+        float endFrameTime = int.Parse(temp[1]) * GameManager.FRAMELENGTH;
         // RangePosOffset needs two comma-separated floats. X is mirrored by facing inside
         // GetPlayerEmeryDistance.
         string[] temp1 = fighter._SkillTemplate.RangePosOffset.Split(',');

@@ -15,7 +15,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankResNum_Text == (UnityEngine.Object)null )
+			if ( this.mRankResNum_Text == null )
 				this.mRankResNum_Text = this.ccRankResNum.GetComponent<UnityEngine.UI.Text>();
 			return this.mRankResNum_Text;
 		}
@@ -29,7 +29,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mResIcon )
+			if ( !this.mResIcon )
 				this.mResIcon = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "ResIcon");
 			return this.mResIcon;
 		}
@@ -39,7 +39,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mResIconTransform )
+			if ( !this.mResIconTransform )
 				this.mResIconTransform = this.ccResIcon.transform;
 			return this.mResIconTransform;
 		}
@@ -49,7 +49,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mResIcon_RectTransform == (UnityEngine.Object)null )
+			if ( this.mResIcon_RectTransform == null )
 				this.mResIcon_RectTransform = this.ccResIcon.GetComponent<UnityEngine.RectTransform>();
 			return this.mResIcon_RectTransform;
 		}
@@ -59,7 +59,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mResIcon_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mResIcon_CanvasRenderer == null )
 				this.mResIcon_CanvasRenderer = this.ccResIcon.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mResIcon_CanvasRenderer;
 		}
@@ -69,7 +69,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mResIcon_Image == (UnityEngine.Object)null )
+			if ( this.mResIcon_Image == null )
 				this.mResIcon_Image = this.ccResIcon.GetComponent<UnityEngine.UI.Image>();
 			return this.mResIcon_Image;
 		}
@@ -79,7 +79,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGet )
+			if ( !this.mRankGet )
 				this.mRankGet = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGet");
 			return this.mRankGet;
 		}
@@ -89,7 +89,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetTransform )
+			if ( !this.mRankGetTransform )
 				this.mRankGetTransform = this.ccRankGet.transform;
 			return this.mRankGetTransform;
 		}
@@ -99,7 +99,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGet_RectTransform == (UnityEngine.Object)null )
+			if ( this.mRankGet_RectTransform == null )
 				this.mRankGet_RectTransform = this.ccRankGet.GetComponent<UnityEngine.RectTransform>();
 			return this.mRankGet_RectTransform;
 		}
@@ -109,7 +109,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGet_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mRankGet_CanvasRenderer == null )
 				this.mRankGet_CanvasRenderer = this.ccRankGet.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mRankGet_CanvasRenderer;
 		}
@@ -119,7 +119,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGet_Image == (UnityEngine.Object)null )
+			if ( this.mRankGet_Image == null )
 				this.mRankGet_Image = this.ccRankGet.GetComponent<UnityEngine.UI.Image>();
 			return this.mRankGet_Image;
 		}
@@ -129,7 +129,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGet_Button == (UnityEngine.Object)null )
+			if ( this.mRankGet_Button == null )
 				this.mRankGet_Button = this.ccRankGet.GetComponent<UnityEngine.UI.Button>();
 			return this.mRankGet_Button;
 		}
@@ -139,7 +139,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGet_UITweenMotion == (UnityEngine.Object)null )
+			if ( this.mRankGet_UITweenMotion == null )
 				this.mRankGet_UITweenMotion = this.ccRankGet.GetComponent<UITweenMotion>();
 			return this.mRankGet_UITweenMotion;
 		}
@@ -149,7 +149,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetText )
+			if ( !this.mRankGetText )
 				this.mRankGetText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetText");
 			return this.mRankGetText;
 		}
@@ -159,7 +159,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetTextTransform )
+			if ( !this.mRankGetTextTransform )
 				this.mRankGetTextTransform = this.ccRankGetText.transform;
 			return this.mRankGetTextTransform;
 		}
@@ -169,7 +169,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetText_RectTransform == (UnityEngine.Object)null )
+			if ( this.mRankGetText_RectTransform == null )
 				this.mRankGetText_RectTransform = this.ccRankGetText.GetComponent<UnityEngine.RectTransform>();
 			return this.mRankGetText_RectTransform;
 		}
@@ -179,7 +179,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetText_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mRankGetText_CanvasRenderer == null )
 				this.mRankGetText_CanvasRenderer = this.ccRankGetText.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mRankGetText_CanvasRenderer;
 		}
@@ -189,7 +189,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetText_Text == (UnityEngine.Object)null )
+			if ( this.mRankGetText_Text == null )
 				this.mRankGetText_Text = this.ccRankGetText.GetComponent<UnityEngine.UI.Text>();
 			return this.mRankGetText_Text;
 		}
@@ -199,7 +199,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetGray )
+			if ( !this.mRankGetGray )
 				this.mRankGetGray = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetGray");
 			return this.mRankGetGray;
 		}
@@ -209,7 +209,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayTransform )
+			if ( !this.mRankGetGrayTransform )
 				this.mRankGetGrayTransform = this.ccRankGetGray.transform;
 			return this.mRankGetGrayTransform;
 		}
@@ -219,7 +219,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGray_RectTransform == (UnityEngine.Object)null )
+			if ( this.mRankGetGray_RectTransform == null )
 				this.mRankGetGray_RectTransform = this.ccRankGetGray.GetComponent<UnityEngine.RectTransform>();
 			return this.mRankGetGray_RectTransform;
 		}
@@ -229,7 +229,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGray_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mRankGetGray_CanvasRenderer == null )
 				this.mRankGetGray_CanvasRenderer = this.ccRankGetGray.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mRankGetGray_CanvasRenderer;
 		}
@@ -239,7 +239,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGray_Image == (UnityEngine.Object)null )
+			if ( this.mRankGetGray_Image == null )
 				this.mRankGetGray_Image = this.ccRankGetGray.GetComponent<UnityEngine.UI.Image>();
 			return this.mRankGetGray_Image;
 		}
@@ -249,7 +249,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayText )
+			if ( !this.mRankGetGrayText )
 				this.mRankGetGrayText = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankGetGrayText");
 			return this.mRankGetGrayText;
 		}
@@ -259,7 +259,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankGetGrayTextTransform )
+			if ( !this.mRankGetGrayTextTransform )
 				this.mRankGetGrayTextTransform = this.ccRankGetGrayText.transform;
 			return this.mRankGetGrayTextTransform;
 		}
@@ -269,7 +269,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGrayText_RectTransform == (UnityEngine.Object)null )
+			if ( this.mRankGetGrayText_RectTransform == null )
 				this.mRankGetGrayText_RectTransform = this.ccRankGetGrayText.GetComponent<UnityEngine.RectTransform>();
 			return this.mRankGetGrayText_RectTransform;
 		}
@@ -279,7 +279,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGrayText_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mRankGetGrayText_CanvasRenderer == null )
 				this.mRankGetGrayText_CanvasRenderer = this.ccRankGetGrayText.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mRankGetGrayText_CanvasRenderer;
 		}
@@ -289,7 +289,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankGetGrayText_Text == (UnityEngine.Object)null )
+			if ( this.mRankGetGrayText_Text == null )
 				this.mRankGetGrayText_Text = this.ccRankGetGrayText.GetComponent<UnityEngine.UI.Text>();
 			return this.mRankGetGrayText_Text;
 		}
@@ -299,7 +299,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankDes )
+			if ( !this.mRankDes )
 				this.mRankDes = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "RankDes");
 			return this.mRankDes;
 		}
@@ -309,7 +309,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mRankDesTransform )
+			if ( !this.mRankDesTransform )
 				this.mRankDesTransform = this.ccRankDes.transform;
 			return this.mRankDesTransform;
 		}
@@ -319,7 +319,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankDes_RectTransform == (UnityEngine.Object)null )
+			if ( this.mRankDes_RectTransform == null )
 				this.mRankDes_RectTransform = this.ccRankDes.GetComponent<UnityEngine.RectTransform>();
 			return this.mRankDes_RectTransform;
 		}
@@ -329,7 +329,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankDes_CanvasRenderer == (UnityEngine.Object)null )
+			if ( this.mRankDes_CanvasRenderer == null )
 				this.mRankDes_CanvasRenderer = this.ccRankDes.GetComponent<UnityEngine.CanvasRenderer>();
 			return this.mRankDes_CanvasRenderer;
 		}
@@ -339,7 +339,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mRankDes_Text == (UnityEngine.Object)null )
+			if ( this.mRankDes_Text == null )
 				this.mRankDes_Text = this.ccRankDes.GetComponent<UnityEngine.UI.Text>();
 			return this.mRankDes_Text;
 		}
@@ -349,7 +349,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mTipsPoint )
+			if ( !this.mTipsPoint )
 				this.mTipsPoint = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "TipsPoint");
 			return this.mTipsPoint;
 		}
@@ -359,7 +359,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mTipsPointTransform )
+			if ( !this.mTipsPointTransform )
 				this.mTipsPointTransform = this.ccTipsPoint.transform;
 			return this.mTipsPointTransform;
 		}
@@ -369,7 +369,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mTipsPoint_RectTransform == (UnityEngine.Object)null )
+			if ( this.mTipsPoint_RectTransform == null )
 				this.mTipsPoint_RectTransform = this.ccTipsPoint.GetComponent<UnityEngine.RectTransform>();
 			return this.mTipsPoint_RectTransform;
 		}
@@ -379,7 +379,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mCanvasCamera )
+			if ( !this.mCanvasCamera )
 				this.mCanvasCamera = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "CanvasCamera");
 			return this.mCanvasCamera;
 		}
@@ -389,7 +389,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mCanvasCameraTransform )
+			if ( !this.mCanvasCameraTransform )
 				this.mCanvasCameraTransform = this.ccCanvasCamera.transform;
 			return this.mCanvasCameraTransform;
 		}
@@ -399,7 +399,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mCanvasCamera_Transform == (UnityEngine.Object)null )
+			if ( this.mCanvasCamera_Transform == null )
 				this.mCanvasCamera_Transform = this.ccCanvasCamera.GetComponent<UnityEngine.Transform>();
 			return this.mCanvasCamera_Transform;
 		}
@@ -409,7 +409,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mCanvasCamera_Camera == (UnityEngine.Object)null )
+			if ( this.mCanvasCamera_Camera == null )
 				this.mCanvasCamera_Camera = this.ccCanvasCamera.GetComponent<UnityEngine.Camera>();
 			return this.mCanvasCamera_Camera;
 		}
@@ -419,7 +419,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mEventSystem )
+			if ( !this.mEventSystem )
 				this.mEventSystem = YHUtils.FindGameObjectByNameInAllChildren(this.gameObject, "EventSystem");
 			return this.mEventSystem;
 		}
@@ -429,7 +429,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( !(bool)(UnityEngine.Object)this.mEventSystemTransform )
+			if ( !this.mEventSystemTransform )
 				this.mEventSystemTransform = this.ccEventSystem.transform;
 			return this.mEventSystemTransform;
 		}
@@ -439,7 +439,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mEventSystem_Transform == (UnityEngine.Object)null )
+			if ( this.mEventSystem_Transform == null )
 				this.mEventSystem_Transform = this.ccEventSystem.GetComponent<UnityEngine.Transform>();
 			return this.mEventSystem_Transform;
 		}
@@ -449,7 +449,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mEventSystem_EventSystem == (UnityEngine.Object)null )
+			if ( this.mEventSystem_EventSystem == null )
 				this.mEventSystem_EventSystem = this.ccEventSystem.GetComponent<UnityEngine.EventSystems.EventSystem>();
 			return this.mEventSystem_EventSystem;
 		}
@@ -459,7 +459,7 @@ public partial class StoreScene : SceneBase
 	{
 		get
 		{
-			if ( (UnityEngine.Object)this.mEventSystem_StandaloneInputModule == (UnityEngine.Object)null )
+			if ( this.mEventSystem_StandaloneInputModule == null )
 				this.mEventSystem_StandaloneInputModule = this.ccEventSystem.GetComponent<UnityEngine.EventSystems.StandaloneInputModule>();
 			return this.mEventSystem_StandaloneInputModule;
 		}
