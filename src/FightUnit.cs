@@ -277,7 +277,7 @@ public class FightUnit : MonoBehaviour
 		DebugTool.Instance.Log(IsEnemy.ToString() + "PlayHit" + Time.realtimeSinceStartup);
 		SetAnimatorInt(EnumAnimationName.PlayHit);
 		float time = float.Parse(CommonTemplate.Tem("AttackAnimTime").Para, CultureInfo.InvariantCulture);
-		StartCoroutine(YieldPlayAnimation(EnumAnimationName.PlayStand.ToString(), time, 2,EnumAnimationName.PlayHit));
+		StartCoroutine(YieldPlayAnimation(EnumAnimationName.PlayStand.ToString(), time, (int)EnumAnimationName.PlayStand,EnumAnimationName.PlayHit));
     }
 
     public void PlayAirHit()
@@ -285,7 +285,7 @@ public class FightUnit : MonoBehaviour
 		if (SuperArmor) return;
 		SetAnimatorInt(EnumAnimationName.PlayAirHit);
 
-		StartCoroutine(YieldPlayAnimation(EnumAnimationName.PlayJump.ToString(), 0.533f, 3, EnumAnimationName.PlayAirHit));
+		StartCoroutine(YieldPlayAnimation(EnumAnimationName.PlayJump.ToString(), 0.533f, (int)EnumAnimationName.PlayJump, EnumAnimationName.PlayAirHit));
     }
 		#endregion
     public void PlaySkillHit(int num)

@@ -1220,7 +1220,7 @@ public class Fighter : FightUnit
             if (IsHitByKillSkill)
             {
                 ResetPlayerAnimatorInt();
-                Animator_FightUnit.SetInteger(EnumAnimationName.PlayStand.ToString(), 2);
+                Animator_FightUnit.SetInteger(EnumAnimationName.PlayStand.ToString(), (int)EnumAnimationName.PlayStand);
                 IsHitByKillSkill = false;
                 SuperArmor = false;
                 PunishmentTime = 0.2f;

@@ -163,13 +163,13 @@ public partial class GameScene : SceneBase
         if (_MapTemplate.IconOpen != 0)
         {
             ccSuccess.gameObject.SetActive(true);
-            FighterTemplate temp = FighterTemplate.Tem(_MapTemplate.IconOpen);
+            FighterTemplate unlockFighter = FighterTemplate.Tem(_MapTemplate.IconOpen);
 
-            ccUnlockRole_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, temp.UIShowIcon);
+            ccUnlockRole_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, unlockFighter.UIShowIcon);
             // Levels left until the role unlocks, plus a configured margin. For example,
             // UnlockLevel 12, current key 8 and margin 1 gives 4. The key must parse as an
             // integer.
-            int level1 = temp.UnlockLevel - int.Parse(_MapTemplate.key)+ int.Parse(CommonTemplate.Tem("UnlockAddLevelNumber").Para); ;
+            int level1 = unlockFighter.UnlockLevel - int.Parse(_MapTemplate.key)+ int.Parse(CommonTemplate.Tem("UnlockAddLevelNumber").Para);
 
 
             if (_MapTemplate.ResultRecommendedProgress == 1)
@@ -195,10 +195,10 @@ public partial class GameScene : SceneBase
         if (_MapTemplate.ResultRecommendedSkill != null)
         {
             ccSuccess.gameObject.SetActive(true);
-            SkillTemplate temp1 = _MapTemplate.ResultRecommendedSkill;
+            SkillTemplate recommendedSkill = _MapTemplate.ResultRecommendedSkill;
 
-            ccUnlockRole_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, temp1.UIIcon);
-            int level2 = temp1.UnlockLevel - int.Parse(_MapTemplate.key);
+            ccUnlockRole_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, recommendedSkill.UIIcon);
+            int level2 = recommendedSkill.UnlockLevel - int.Parse(_MapTemplate.key);
 
 
             if (_MapTemplate.ResultRecommendedProgress == 1)
@@ -210,12 +210,12 @@ public partial class GameScene : SceneBase
                 ccUnlockRoleDes_Text.text = StringTemplate.Tem("@2067").text;
                 // A complete recommended skill the player lacks is offered as a trial in the store,
                 // with the fighter that holds it.
-                if (_MapTemplate.RecommendType == "skill" && GameManager.Instance.RecommendSkillId == "" && !PlayerData.Instance.GetSkillInfo(temp1.key).IsOwn)
+                if (_MapTemplate.RecommendType == "skill" && GameManager.Instance.RecommendSkillId == "" && !PlayerData.Instance.GetSkillInfo(recommendedSkill.key).IsOwn)
                 {
-                    GameManager.Instance.RecommendSkillId = temp1.key;
+                    GameManager.Instance.RecommendSkillId = recommendedSkill.key;
                     foreach (FighterTemplate fighter in FighterTemplate.Dic().Values)
                     {
-                        if (fighter.SkillStorage1.key == temp1.key || fighter.SkillStorage2.key == temp1.key || fighter.SkillStorage3.key == temp1.key)
+                        if (fighter.SkillStorage1.key == recommendedSkill.key || fighter.SkillStorage2.key == recommendedSkill.key || fighter.SkillStorage3.key == recommendedSkill.key)
                         {
                             GameManager.Instance.RecommendRoleId = fighter.key;
                         }
@@ -491,8 +491,8 @@ public partial class GameScene : SceneBase
                     else
                     {
                         string[] str = PlayerData.Instance.GetChallengeAI().Split(',');
-                        FighterTemplate temp = FighterTemplate.Tem(str[0]);
-                        ccChallengeEnemyImage_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, temp.UIShowIcon);
+                        FighterTemplate challenger = FighterTemplate.Tem(str[0]);
+                        ccChallengeEnemyImage_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, challenger.UIShowIcon);
                     }
 
                     GameManager.Instance.DelayDoAction(2f,()=>
@@ -565,16 +565,15 @@ public partial class GameScene : SceneBase
         {
             // The integer overload excludes the upper bound, so the next car comes after 5 to 9
             // whole seconds.
-            float timeRandom = UnityEngine.Random.Range(5,10);
-            CarCreateTime = timeRandom;
+            CarCreateTime = UnityEngine.Random.Range(5,10);
             // CarList must not be empty, or the index is out of range.
             int index = UnityEngine.Random.Range(0, CarList.Count);
-            GameObject temp = GameObject.Instantiate(CarList[index]);
-            temp.transform.SetParent(ccScene3d.transform);
+            GameObject car = GameObject.Instantiate(CarList[index]);
+            car.transform.SetParent(ccScene3d.transform);
             // New cars spawn at x 340 on the same lane (z 14.5) as the initial cars.
-            temp.transform.localPosition = new Vector3(340, 0, 14.5f);
-            temp.AddComponent<CarMove>();
-            List_NeedDestoryObj.Add(temp);
+            car.transform.localPosition = new Vector3(340, 0, 14.5f);
+            car.AddComponent<CarMove>();
+            List_NeedDestoryObj.Add(car);
         }
     }
 
@@ -582,16 +581,16 @@ public partial class GameScene : SceneBase
     {
         // This needs at least two entries in CarList. The initial cars are placed ahead of the
         // spawn point so the road is not empty at start.
-        GameObject temp = GameObject.Instantiate(CarList[0]);
-        temp.transform.SetParent(ccScene3d.transform);
-        temp.transform.localPosition = new Vector3(70, 0, 14.5f);
-        temp.AddComponent<CarMove>();
-        GameObject temp1 = GameObject.Instantiate(CarList[1]);
-        temp1.transform.SetParent(ccScene3d.transform);
-        temp1.transform.localPosition = new Vector3(150, 0, 14.5f);
-        temp1.AddComponent<CarMove>();
-        List_NeedDestoryObj.Add(temp);
-        List_NeedDestoryObj.Add(temp1);
+        GameObject firstCar = GameObject.Instantiate(CarList[0]);
+        firstCar.transform.SetParent(ccScene3d.transform);
+        firstCar.transform.localPosition = new Vector3(70, 0, 14.5f);
+        firstCar.AddComponent<CarMove>();
+        GameObject secondCar = GameObject.Instantiate(CarList[1]);
+        secondCar.transform.SetParent(ccScene3d.transform);
+        secondCar.transform.localPosition = new Vector3(150, 0, 14.5f);
+        secondCar.AddComponent<CarMove>();
+        List_NeedDestoryObj.Add(firstCar);
+        List_NeedDestoryObj.Add(secondCar);
     }
 
     /// <summary>
@@ -734,8 +733,8 @@ public partial class GameScene : SceneBase
         // This is the uncharged fraction shown by the front bar. Energy 30 of 100 gives 0.7, and
         // full energy gives exactly 0. The clamp above keeps it from going negative, so the
         // equality test is reliable once the bar is full.
-        float temp = 1 - (float)_Fighter.EnergyNumber / _Fighter.Template.SkillKill.SkillEnergy;
-        if (temp == 0)
+        float emptyFill = 1 - (float)_Fighter.EnergyNumber / _Fighter.Template.SkillKill.SkillEnergy;
+        if (emptyFill == 0)
         {
             ccEnergyFront_Image.fillAmount = 0;
             ccshinning_KillSkill.SetActive(true);
@@ -743,7 +742,7 @@ public partial class GameScene : SceneBase
         }
         else
         {
-            ccEnergyFront_Image.DOFillAmount(temp, 0.5f);
+            ccEnergyFront_Image.DOFillAmount(emptyFill, 0.5f);
         }
     }
 
@@ -792,28 +791,28 @@ public partial class GameScene : SceneBase
     /// </summary>
     public void DoSkillDamageWithRange(Fighter fighter, int damage, float range,int skillStage)
     {
-        string[] temp = fighter._SkillTemplate.EffectFrameRange.Split(',');
+        string[] frameRange = fighter._SkillTemplate.EffectFrameRange.Split(',');
         // Frame counts from the template are turned into seconds at 0.0333s per frame, about 30
         // frames a second. For example, frame 6 gives 0.1998s. The string must hold at least two
         // integers separated by a comma, or int.Parse and the index throw.
-        float startFrameTime = int.Parse(temp[0]) * GameManager.FRAMELENGTH;
-        float endFrameTime = int.Parse(temp[1]) * GameManager.FRAMELENGTH;
+        float startFrameTime = int.Parse(frameRange[0]) * GameManager.FRAMELENGTH;
+        float endFrameTime = int.Parse(frameRange[1]) * GameManager.FRAMELENGTH;
         // RangePosOffset needs two comma-separated floats. X is mirrored by facing inside
         // GetPlayerEmeryDistance.
-        string[] temp1 = fighter._SkillTemplate.RangePosOffset.Split(',');
-        float posOffsetX = float.Parse(temp1[0], CultureInfo.InvariantCulture);
-        float posOffsetY = float.Parse(temp1[1], CultureInfo.InvariantCulture);
+        string[] rangeOffset = fighter._SkillTemplate.RangePosOffset.Split(',');
+        float posOffsetX = float.Parse(rangeOffset[0], CultureInfo.InvariantCulture);
+        float posOffsetY = float.Parse(rangeOffset[1], CultureInfo.InvariantCulture);
 
 
         GameManager.Instance.DelayDoAction(startFrameTime, () =>
         {
             
-            float random = startFrameTime;
+            float tick = startFrameTime;
             // The tween values themselves are never read; the tween only acts as a per-frame
             // ticker for the hit window. Its length is endFrameTime - startFrameTime, so "6,12"
             // gives a window from 0.2s to 0.4s after the call. Each frame the range check runs
             // again, so a target that walks into range mid-window is still hit.
-            DOTween.To(() => random, (a) => random = a, endFrameTime - startFrameTime, endFrameTime - startFrameTime).OnUpdate(() =>
+            DOTween.To(() => tick, (a) => tick = a, endFrameTime - startFrameTime, endFrameTime - startFrameTime).OnUpdate(() =>
              {
                  // Out of range on this frame means skip it without ending the window, so a later
                  // frame can still hit.
