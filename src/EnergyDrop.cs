@@ -78,8 +78,8 @@ public class EnergyDrop : MonoBehaviour
         }
         // The clock runs at double speed, so an arc with TotalTime 1 takes 0.5 seconds.
         BulletFlyStartTime += Time.deltaTime * 2;
-        Vector3 a = Vector3.zero;
-        a = XOffsetFly.BezierFly (StartPoint, MiddlePos, EndPoint, BulletFlyStartTime / TotalTime);
+        Vector3 curvePoint = Vector3.zero;
+        curvePoint = XOffsetFly.BezierFly (StartPoint, MiddlePos, EndPoint, BulletFlyStartTime / TotalTime);
         // At the end of an arc the drop snaps to EndPoint. With no bounces left it switches to
         // following.
         if (BulletFlyStartTime >= TotalTime)
@@ -111,7 +111,7 @@ public class EnergyDrop : MonoBehaviour
         }
         else
         {
-            transform.position = a;
+            transform.position = curvePoint;
         }
     }
 
@@ -143,9 +143,9 @@ public class EnergyDrop : MonoBehaviour
             return;
         }
         FollowBulletFlyStartTime += Time.deltaTime * 2;
-        Vector3 a = Vector3.zero;
+        Vector3 curvePoint = Vector3.zero;
         Vector3 offset = new Vector3(0, 2, 0);
-        a = XOffsetFly.BezierFly(transform.position, MiddlePos, Obj_Target.transform.position + offset, FollowBulletFlyStartTime / FollowTotalTime);
+        curvePoint = XOffsetFly.BezierFly(transform.position, MiddlePos, Obj_Target.transform.position + offset, FollowBulletFlyStartTime / FollowTotalTime);
         if (FollowBulletFlyStartTime >= FollowTotalTime)
         {
             transform.position = EndPoint;
@@ -153,7 +153,7 @@ public class EnergyDrop : MonoBehaviour
         }
         else
         {
-            transform.position = a;
+            transform.position = curvePoint;
         }
     }
 

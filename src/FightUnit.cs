@@ -946,17 +946,17 @@ public class FightUnit : MonoBehaviour
 
         // The sign of the player-to-enemy x gap gives 1 when facing the opponent on the expected
         // side and -1 otherwise. Equal x gives 1.
-        var sub = GameScene.Instance._Fighter.transform.localPosition.x - GameScene.Instance._Enemy.transform.localPosition.x;
+        var gapX = GameScene.Instance._Fighter.transform.localPosition.x - GameScene.Instance._Enemy.transform.localPosition.x;
         if (IsEnemy)
         {
-            if (sub>0)
+            if (gapX>0)
             {
                 dirValue = -1;
             }
         }
         else
         {
-            if (sub<0)
+            if (gapX<0)
             {
                 dirValue = -1;
             }
@@ -1028,13 +1028,13 @@ public class FightUnit : MonoBehaviour
 	{
 		// Glow strength rises to 2.5 over a quarter of SkillStageTime1, then eases back to 1 over
 		// the same time.
-		float value = _SkillTemplate.SkillStageTime1 / 4;
-		var tempvalue = BodyGlowMaterial.GetFloat("_qiangdu");
-		DOTween.To(() => tempvalue, (a) => tempvalue = a, 2.5f, value).OnUpdate(() =>
+		float riseTime = _SkillTemplate.SkillStageTime1 / 4;
+		var glowStrength = BodyGlowMaterial.GetFloat("_qiangdu");
+		DOTween.To(() => glowStrength, (a) => glowStrength = a, 2.5f, riseTime).OnUpdate(() =>
 		{
-			BodyGlowMaterial.SetFloat("_qiangdu", tempvalue);
+			BodyGlowMaterial.SetFloat("_qiangdu", glowStrength);
 		});
-		StartCoroutine(ShaderFloatBack(value));
+		StartCoroutine(ShaderFloatBack(riseTime));
 	}
 		/// <summary>
 		/// 在number后继续返回特效强度
@@ -1045,11 +1045,11 @@ public class FightUnit : MonoBehaviour
 	{
 		// The start value is read once the rise has run, so the glow eases back from its peak.
 		yield return new WaitForSeconds(time);
-		var tempvalue = BodyGlowMaterial.GetFloat("_qiangdu");
-		DOTween.To(() => tempvalue, (a) => tempvalue = a, 1f, time).OnUpdate(() =>
+		var glowStrength = BodyGlowMaterial.GetFloat("_qiangdu");
+		DOTween.To(() => glowStrength, (a) => glowStrength = a, 1f, time).OnUpdate(() =>
 		{
 
-			BodyGlowMaterial.SetFloat("_qiangdu", tempvalue);
+			BodyGlowMaterial.SetFloat("_qiangdu", glowStrength);
 		});
 	}
 

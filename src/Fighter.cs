@@ -875,27 +875,27 @@ public class Fighter : FightUnit
 
             RaycastHit hitInfo;
 
-            Vector3 vector3 = Vector3.zero;
+            Vector3 attackDir = Vector3.zero;
             if (CurrentDirection == EnumDirection.Right)
             {
-                vector3 = new Vector3(AttackPoint.x, AttackPoint.y, 0);
+                attackDir = new Vector3(AttackPoint.x, AttackPoint.y, 0);
             }       
             else
             {
-                vector3 = new Vector3(-AttackPoint.x, AttackPoint.y, 0);
+                attackDir = new Vector3(-AttackPoint.x, AttackPoint.y, 0);
             }
 
-            Vector3 rayTemp = Vector3.zero;
+            Vector3 rayOffset = Vector3.zero;
             if (IsEnemy)
             {
-                rayTemp = new Vector3(RayPos.x, RayPos.y, RayPos.z);
+                rayOffset = new Vector3(RayPos.x, RayPos.y, RayPos.z);
             }
             else
             {
-                rayTemp = new Vector3(RayPos.x, RayPos.y, -RayPos.z);
+                rayOffset = new Vector3(RayPos.x, RayPos.y, -RayPos.z);
             }
-            Ray ray = new Ray(transform.position + rayTemp, vector3);
-            Debug.DrawRay(transform.position + rayTemp, vector3, Color.red);
+            Ray ray = new Ray(transform.position + rayOffset, attackDir);
+            Debug.DrawRay(transform.position + rayOffset, attackDir, Color.red);
             // The ray is 1.5 units long, cast from the attack point in the facing direction
             // against the opponent's layer. A hit on a collider named "Head" counts as a crit.
             if (Physics.Raycast(ray, out hitInfo, 1.5f, Mask))
@@ -1273,8 +1273,7 @@ public class Fighter : FightUnit
         // Walking is paused for the delay and turned back on in WaitStatus before battle.
         if(!GameScene.Instance.IsBattle)
             IsWalk = false;
-        float dur = duration;
-        yield return new WaitForSeconds(dur);
+        yield return new WaitForSeconds(duration);
         WaitStatus(status);
     }
     private void WaitStatus(EnumFightStatus status)

@@ -137,25 +137,25 @@ public class GameManager
 
     public void PlayerKoEffect(Vector3 point)
     {
-        GameObject wardEffect = YHUtils.Instantiate(StringTemplate.Tem("@3002").text, GameScene.Instance.ccScene3d.transform);
-        wardEffect.transform.position = point;
+        GameObject koEffect = YHUtils.Instantiate(StringTemplate.Tem("@3002").text, GameScene.Instance.ccScene3d.transform);
+        koEffect.transform.position = point;
         // Clears any tween on the effect before scaling. The effect lives 0.2 s of scaling plus
         // 0.3 s.
-        wardEffect.transform.DOKill();
-        wardEffect.transform.DOScale(Vector3.one * 1.5f, 0.2f).OnComplete(() =>
+        koEffect.transform.DOKill();
+        koEffect.transform.DOScale(Vector3.one * 1.5f, 0.2f).OnComplete(() =>
         {
-            wardEffect.gameObject.AddComponent<AutoDestory>().Init(0.3f);
+            koEffect.gameObject.AddComponent<AutoDestory>().Init(0.3f);
         });
     }
     public void PlayerHeadShootEffect(Vector3 point)
     {
-        GameObject wardEffect = YHUtils.Instantiate(StringTemplate.Tem("@3003").text, GameScene.Instance.ccScene3d.transform);
-        wardEffect.transform.position = point;
-        wardEffect.transform.DOKill();
+        GameObject headShotEffect = YHUtils.Instantiate(StringTemplate.Tem("@3003").text, GameScene.Instance.ccScene3d.transform);
+        headShotEffect.transform.position = point;
+        headShotEffect.transform.DOKill();
         // This effect scales to 1 over 0.2 s and then lives one more second.
-        wardEffect.transform.DOScale(Vector3.one, 0.2f).OnComplete(() =>
+        headShotEffect.transform.DOScale(Vector3.one, 0.2f).OnComplete(() =>
         {
-            wardEffect.gameObject.AddComponent<AutoDestory>().Init(1f);
+            headShotEffect.gameObject.AddComponent<AutoDestory>().Init(1f);
         });
     }
     public void PlayerHertTextEffect(Fighter fighter, Vector2 offset, string value, Color c,bool isCrit)

@@ -95,7 +95,7 @@ namespace UnityEngine
             return all.Length > 0 ? all[0] : default(T);
         }
 
-        public new T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
             return gameObject.SelfAndDescendants().Where(g => includeInactive || g.activeInHierarchy)
                 .SelectMany(g => g.GetComponents<T>()).ToArray();
