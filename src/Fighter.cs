@@ -480,14 +480,14 @@ public class Fighter : FightUnit
             SetFighterCollider(1.5f);
         }
         List_Colliders.Clear();
-        Collider[] obj= transform.GetComponentsInChildren<Collider>();
-        for (int i = 0; i < obj.Length; i++)
+        Collider[] colliders= transform.GetComponentsInChildren<Collider>();
+        for (int i = 0; i < colliders.Length; i++)
         {
             // Only the ragdoll limbs are collected. The root "Fighter", the "Head" hit collider
             // and any name containing "Enemy" are left out, so ragdoll toggling does not touch
             // them.
-            if(obj[i].name!="Fighter" && obj[i].name != "Head" && !obj[i].name.Contains("Enemy"))
-                List_Colliders.Add(obj[i]);
+            if(colliders[i].name!="Fighter" && colliders[i].name != "Head" && !colliders[i].name.Contains("Enemy"))
+                List_Colliders.Add(colliders[i]);
         }
         RogDollSet(false);
     }

@@ -157,20 +157,20 @@ public partial class GameScene : SceneBase
                 // position, each parseable as an int.
                 ranSkill = int.Parse(EnemyEquipSkill[i]);
             }
-            SkillTemplate str = fighterTemplate.SkillStorage1;
+            SkillTemplate chargeSkill = fighterTemplate.SkillStorage1;
             if (ranSkill == 1)
             {
-                str = fighterTemplate.SkillStorage1;
+                chargeSkill = fighterTemplate.SkillStorage1;
             }
             else if (ranSkill == 2)
             {
-                str = fighterTemplate.SkillStorage2;
+                chargeSkill = fighterTemplate.SkillStorage2;
             }
             else
             {
-                str = fighterTemplate.SkillStorage3;
+                chargeSkill = fighterTemplate.SkillStorage3;
             }
-            GameObject Enemy = YHUtils.Instantiate(str.Model, ccScene3d.transform);
+            GameObject Enemy = YHUtils.Instantiate(chargeSkill.Model, ccScene3d.transform);
             Enemy.transform.position = new Vector3(list_EnemyPos[i], 0, 0);
             // String concatenation runs left to right, so for i = 0 the name becomes "Enemy01",
             // not "Enemy1".
@@ -178,7 +178,7 @@ public partial class GameScene : SceneBase
             List_ObjEnemy.Add(Enemy);
             Fighter fighter = Enemy.GetComponent<Fighter>();
             fighter.IsStart = false;
-            fighter.InitFighter(true, list_AllEnemy[ran], EnumFightStatus.Stand, fighterTemplate, str, i);
+            fighter.InitFighter(true, list_AllEnemy[ran], EnumFightStatus.Stand, fighterTemplate, chargeSkill, i);
         }
         // EnemyIndex must be a valid index into List_ObjEnemy here; after a trimmed respawn the
         // list is shorter than the full position list.
@@ -233,20 +233,20 @@ public partial class GameScene : SceneBase
         {
             ranSkill = int.Parse(EnemyEquipSkill[EnemyIndex]);
         }
-        SkillTemplate str = fighterTemplate.SkillStorage1;
+        SkillTemplate chargeSkill = fighterTemplate.SkillStorage1;
         if (ranSkill == 1)
         {
-            str = fighterTemplate.SkillStorage1;
+            chargeSkill = fighterTemplate.SkillStorage1;
         }
         else if (ranSkill == 2)
         {
-            str = fighterTemplate.SkillStorage2;
+            chargeSkill = fighterTemplate.SkillStorage2;
         }
         else
         {
-            str = fighterTemplate.SkillStorage3;
+            chargeSkill = fighterTemplate.SkillStorage3;
         }
-        GameObject Enemy = YHUtils.Instantiate(str.Model, ccScene3d.transform);
+        GameObject Enemy = YHUtils.Instantiate(chargeSkill.Model, ccScene3d.transform);
         // Spawned 15 units right of its slot so the jump tween in JumpOut can carry it back onto
         // the slot.
         Enemy.transform.position = new Vector3(list_EnemyPos[EnemyIndex] + 15, 0, 0);
@@ -254,7 +254,7 @@ public partial class GameScene : SceneBase
         List_ObjEnemy.Add(Enemy);
         Fighter fighter = Enemy.GetComponent<Fighter>();
         fighter.IsStart = false;
-        fighter.InitFighter(true, fighterTemplate.key, EnumFightStatus.Stand, fighterTemplate, str, EnemyIndex);
+        fighter.InitFighter(true, fighterTemplate.key, EnumFightStatus.Stand, fighterTemplate, chargeSkill, EnemyIndex);
         _Enemy = fighter;
         _Enemy.IsStart = false;
         // The fight does not start here; IsGameStart and the enemy's IsStart are set only after

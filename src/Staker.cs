@@ -69,12 +69,12 @@ public class Staker : MonoBehaviour
         BloodOrigin = blood;
         //检测Staker移动方向
 
-        float stakerMin = Mathf.Abs(this.gameObject.transform.position.x - rangeMin);
+        float distToMin = Mathf.Abs(this.gameObject.transform.position.x - rangeMin);
 
-        float stakerMax = Mathf.Abs(this.gameObject.transform.position.x - rangeMax);
+        float distToMax = Mathf.Abs(this.gameObject.transform.position.x - rangeMax);
 
         // The dummy first walks toward whichever range end is farther away.
-        if (stakerMin < stakerMax)
+        if (distToMin < distToMax)
         {
             Direction = EnumDirection.Right;
         }

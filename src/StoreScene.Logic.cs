@@ -686,47 +686,47 @@ public partial class StoreScene : SceneBase
 	/// </summary>
 	public void Init()
 	{
-		for (int ii = 0; ii < 2; ii++)
+		for (int pass = 0; pass < 2; pass++)
 		{
 			foreach (KeyValuePair<string, FighterTemplate> item in FighterTemplate.Dic())
 			{
-				FighterTemplate tempF = FighterTemplate.Tem(item.Key);
+				FighterTemplate fighter = FighterTemplate.Tem(item.Key);
 
-				Transform tempT = ccFighterPointTransform;
-				if (ii == 1)
+				Transform parent = ccFighterPointTransform;
+				if (pass == 1)
 				{
-					tempT = ccShowPoint3rdTransform;
+					parent = ccShowPoint3rdTransform;
 				}
 
 				// The show model name is the skill model name with its last character replaced by
 				// "show". For example, "Hero1" becomes "Heroshow". An empty model name makes
 				// Substring throw.
-				GameObject tempFigher = YHUtils.Instantiate(tempF.SkillStorage1.Model.Substring(0, tempF.SkillStorage1.Model.Length - 1) + "show", tempT);
+				GameObject fighterModel = YHUtils.Instantiate(fighter.SkillStorage1.Model.Substring(0, fighter.SkillStorage1.Model.Length - 1) + "show", parent);
 
 				// This sets the world position, not the local one, so the copy sits at the world
 				// origin whatever its parent's placement.
-				tempFigher.transform.position = Vector3.zero;
-				tempFigher.name = "Fighter";
+				fighterModel.transform.position = Vector3.zero;
+				fighterModel.name = "Fighter";
 
 				// All copies start inactive. Only the current fighter is switched on after both
 				// passes.
-				tempFigher.SetActive(false);
+				fighterModel.SetActive(false);
 
-				if (ii == 0)
+				if (pass == 0)
 				{
-					FightersFigherId_ObjDic.Add(item.Key, tempFigher);
-					FighersObjList.Add(tempFigher);
+					FightersFigherId_ObjDic.Add(item.Key, fighterModel);
+					FighersObjList.Add(fighterModel);
 				}
 				else
 				{
-					Transform[] arrt = tempFigher.GetComponentsInChildren<Transform>();
-					for (int iii = 0; iii < arrt.Length; iii++)
+					Transform[] children = fighterModel.GetComponentsInChildren<Transform>();
+					for (int j = 0; j < children.Length; j++)
 					{
 						// Layer 5 is Unity's built-in UI layer. Every child is moved so the whole
 						// model renders only for cameras that draw that layer.
-						arrt[iii].gameObject.layer = 5;
+						children[j].gameObject.layer = 5;
 					}
-					Show3rd_ObjDic.Add(item.Key, tempFigher);
+					Show3rd_ObjDic.Add(item.Key, fighterModel);
 				}
 			}
 		}
@@ -745,36 +745,36 @@ public partial class StoreScene : SceneBase
 	{
 		PageInfoDic.Clear();
 
-		List<FighterTemplate> tempFighterList = new List<FighterTemplate>();
+		List<FighterTemplate> fighterList = new List<FighterTemplate>();
 
 		foreach (KeyValuePair<string, FighterTemplate> item in FighterTemplate.Dic())
 		{
-			FighterTemplate tempF = FighterTemplate.Tem(item.Key);
-			tempFighterList.Add(tempF);
+			FighterTemplate fighter = FighterTemplate.Tem(item.Key);
+			fighterList.Add(fighter);
 		}
 
-		for (int ii = 0; ii < tempFighterList.Count; ii++)
+		for (int ii = 0; ii < fighterList.Count; ii++)
 		{
 			// Examples: index 7 gives page 1, slot 8. Index 9 gives page 2, slot 2.
-			int tempPageIndex = ii / 8 + 1;
-			int tempIndex = ii % 8 + 1;
+			int pageIndex = ii / 8 + 1;
+			int slot = ii % 8 + 1;
 
-			if (PageInfoDic.ContainsKey(tempPageIndex))
+			if (PageInfoDic.ContainsKey(pageIndex))
 			{
-				PageInfoDic[tempPageIndex].RolePageDic.Add(tempIndex, tempFighterList[ii]);
+				PageInfoDic[pageIndex].RolePageDic.Add(slot, fighterList[ii]);
 			}
 			else
 			{
-				RolePageInfo tempPInfo = new RolePageInfo();
-				tempPInfo.PageIndex = tempPageIndex;
-				tempPInfo.RolePageDic.Add(tempIndex, tempFighterList[ii]);
-				PageInfoDic.Add(tempPageIndex, tempPInfo);
+				RolePageInfo pageInfo = new RolePageInfo();
+				pageInfo.PageIndex = pageIndex;
+				pageInfo.RolePageDic.Add(slot, fighterList[ii]);
+				PageInfoDic.Add(pageIndex, pageInfo);
 			}
 		}
 
 		// With eight or fewer fighters there is only one page, so ForbidUguiEvent is set. With no
 		// fighters at all it is also set, and no page exists.
-		if (tempFighterList.Count <= 8)
+		if (fighterList.Count <= 8)
 		{
 			ForbidUguiEvent = true;
 		}
@@ -797,14 +797,14 @@ public partial class StoreScene : SceneBase
 
 		for (int ii = 0; ii < PageInfoDic.Count; ii++)
 		{
-			GameObject tempObj = Instantiate(PointModel);
-			PagePoint tempP = tempObj.GetComponent<PagePoint>();
+			GameObject point = Instantiate(PointModel);
+			PagePoint pagePoint = point.GetComponent<PagePoint>();
 			// SetParent keeps world scale by default, so the clone's scale is reset to one under
 			// the parent.
-			tempObj.transform.SetParent(PointModel.transform.parent);
-			tempObj.transform.localScale = Vector3.one;
-			tempObj.SetActive(true);
-			PagePointDic.Add(ii + 1, tempP);
+			point.transform.SetParent(PointModel.transform.parent);
+			point.transform.localScale = Vector3.one;
+			point.SetActive(true);
+			PagePointDic.Add(ii + 1, pagePoint);
 		}
 	}
 

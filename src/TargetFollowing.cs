@@ -224,15 +224,15 @@ public class TargetFollowing : MonoBehaviour
         yawX = Mathf.Clamp(yawX, minYawX, maxYawX);
         yawY = Mathf.Clamp(yawY, minYawY, maxYawY);
 
-        Vector3 TempPos = new Vector3((PosXOffset), (PosYOffset), (PosZOffset));
+        Vector3 posOffset = new Vector3(PosXOffset, PosYOffset, PosZOffset);
 
         if (smoothness == 0)
         {
-            mLastPosition = current + TempPos;
+            mLastPosition = current + posOffset;
         }
         else
         {
-            mLastPosition = Vector3.Lerp(mLastPosition, current + TempPos, Time.deltaTime * smoothness);
+            mLastPosition = Vector3.Lerp(mLastPosition, current + posOffset, Time.deltaTime * smoothness);
             // Eases the local rotation back to zero; with smoothness 0 the angles read at the top
             // are kept unchanged.
             mLastEulerAngle = Vector3.Lerp(mLastEulerAngle, Vector3.zero, Time.deltaTime * smoothness);
@@ -254,7 +254,7 @@ public class TargetFollowing : MonoBehaviour
         Vector3 pos = (pos1 + pos2) / 2;
 
 
-        Vector3 TempPos = new Vector3((PosXOffset), (PosYOffset), (PosZOffset));
+        Vector3 posOffset = new Vector3(PosXOffset, PosYOffset, PosZOffset);
         switch (coordinate)
         {
             case EnumCoordinate.Local:
@@ -282,7 +282,7 @@ public class TargetFollowing : MonoBehaviour
             _Camera.fieldOfView = 70 + (FOV - 70) / 10 * (dis - 10);
         }
         //明确要把物体放到哪里去
-        mTransform.position = pos + TempPos;
+        mTransform.position = pos + posOffset;
         //设置物体的方向为当前摄像机的方向
         mTransform.localEulerAngles = mLastEulerAngle;
     }
@@ -328,15 +328,15 @@ public class TargetFollowing : MonoBehaviour
                 break;
         }
 
-        Vector3 TempPos = new Vector3((PosXOffset), (PosYOffset), (PosZOffset));
+        Vector3 posOffset = new Vector3(PosXOffset, PosYOffset, PosZOffset);
         if (smoothness == 0 || !needSmoothness)
         {
-            mLastPosition = pos + TempPos;
+            mLastPosition = pos + posOffset;
             mLastRotation = current;
         }
         else
         {
-            mLastPosition = Vector3.Lerp(mLastPosition, pos + TempPos, Time.deltaTime * smoothness);
+            mLastPosition = Vector3.Lerp(mLastPosition, pos + posOffset, Time.deltaTime * smoothness);
             mLastRotation = Quaternion.Lerp(mLastRotation, current, Time.deltaTime * smoothness);
         }
 
