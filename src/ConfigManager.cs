@@ -9,10 +9,10 @@ public class ConfigManager
 	{
 		// Resources.Load gives null for a missing name, so csv.text then throws.
 		TextAsset csv = Resources.Load<TextAsset>(name);
-		string temp = csv.text;
+		string text = csv.text;
 		// The text is copied out first, so the asset can be unloaded at once.
 		Resources.UnloadAsset(csv);
-		return temp;
+		return text;
 	}
 
 	private static bool sInitialized = false;

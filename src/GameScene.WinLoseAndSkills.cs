@@ -118,7 +118,7 @@ public partial class GameScene : SceneBase
                 ccChallengeProgress.SetActive(true);
                 ccButtonRank.SetActive(true);
 
-                float CarryReward1 = 0;
+                float challengeRate = 0;
               
                
                 // ChallengeStageRewardTimes holds three rates: index 0 for a normal challenge win,
@@ -128,17 +128,17 @@ public partial class GameScene : SceneBase
                 string[] magnification = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
                 if (IsRevenge)
                 {
-                    CarryReward1 = float.Parse(timeArr[2], CultureInfo.InvariantCulture);
+                    challengeRate = float.Parse(timeArr[2], CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    CarryReward1 = float.Parse(timeArr[0], CultureInfo.InvariantCulture);
+                    challengeRate = float.Parse(timeArr[0], CultureInfo.InvariantCulture);
                 }
                 // The reward is the base reward times the carry rate times the stage rate,
                 // truncated to int. For example, CoinReward 100, rate 1.5 and factor 2 gives 300.
                 // Gold uses the second ChallengeStageReward field and gems use the first.
-                GameManager.Instance.GetGoldTotal += (int)(_MapTemplate.CoinReward * CarryReward1 * float.Parse(magnification[1], CultureInfo.InvariantCulture));
-                GameManager.Instance.GetCrystalTotal += (int)(_MapTemplate.GemReward * CarryReward1 * float.Parse(magnification[0], CultureInfo.InvariantCulture));
+                GameManager.Instance.GetGoldTotal += (int)(_MapTemplate.CoinReward * challengeRate * float.Parse(magnification[1], CultureInfo.InvariantCulture));
+                GameManager.Instance.GetCrystalTotal += (int)(_MapTemplate.GemReward * challengeRate * float.Parse(magnification[0], CultureInfo.InvariantCulture));
 
                 ccKillStaker.SetActive(false);
                 ccGoldRewardNum_Text.text = "" + GameManager.Instance.GetGoldTotal;
@@ -169,7 +169,7 @@ public partial class GameScene : SceneBase
             // Levels left until the role unlocks, plus a configured margin. For example,
             // UnlockLevel 12, current key 8 and margin 1 gives 4. The key must parse as an
             // integer.
-            int level1 = unlockFighter.UnlockLevel - int.Parse(_MapTemplate.key)+ int.Parse(CommonTemplate.Tem("UnlockAddLevelNumber").Para);
+            int levelsToUnlock = unlockFighter.UnlockLevel - int.Parse(_MapTemplate.key)+ int.Parse(CommonTemplate.Tem("UnlockAddLevelNumber").Para);
 
 
             if (_MapTemplate.ResultRecommendedProgress == 1)
@@ -184,7 +184,7 @@ public partial class GameScene : SceneBase
                 ccSuccessbg.SetActive(false);
                 ccUnlockProcessBg.SetActive(true);
                 ccUnlockRoleDes.SetActive(true);
-                ccUnlockRoleDes_Text.text = string.Format(StringTemplate.Tem("@2042").text, level1);
+                ccUnlockRoleDes_Text.text = string.Format(StringTemplate.Tem("@2042").text, levelsToUnlock);
             }
 
             ccUnlockProcess_Image.fillAmount = _MapTemplate.ResultRecommendedProgress;
@@ -198,7 +198,7 @@ public partial class GameScene : SceneBase
             SkillTemplate recommendedSkill = _MapTemplate.ResultRecommendedSkill;
 
             ccUnlockRole_Image.sprite = UGUIAtlas.GetSprite(UGUIAtlas.AtlasType.Player, recommendedSkill.UIIcon);
-            int level2 = recommendedSkill.UnlockLevel - int.Parse(_MapTemplate.key);
+            int levelsToUnlock = recommendedSkill.UnlockLevel - int.Parse(_MapTemplate.key);
 
 
             if (_MapTemplate.ResultRecommendedProgress == 1)
@@ -227,7 +227,7 @@ public partial class GameScene : SceneBase
                 ccSuccessbg.SetActive(false);
                 ccUnlockProcessBg.SetActive(true);
                 ccUnlockRoleDes.SetActive(true);
-                ccUnlockRoleDes_Text.text = string.Format(StringTemplate.Tem("@2042").text, level2);
+                ccUnlockRoleDes_Text.text = string.Format(StringTemplate.Tem("@2042").text, levelsToUnlock);
             }
 
 
@@ -282,11 +282,11 @@ public partial class GameScene : SceneBase
 
             ccChallengeProgress_Text.text = string.Format(StringTemplate.Tem("@2076").text, PlayerData.Instance.GetChallengeNubmer());
             
-            float timeCarry = 1;
-            float timeCarry1 = 1;
-            float magnification2 = 1;
-            int silverAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().CoinReward) * timeCarry * timeCarry1);
-            int goldAdd = GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().GemReward);
+            float lossRate = 1;
+            float goldFactor = 1;
+            float crystalFactor = 1;
+            int goldAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().CoinReward) * lossRate * goldFactor);
+            int crystalAdd = GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().GemReward);
             if (StartChallenge)
             {
                 ccFail.SetActive(false);
@@ -294,9 +294,9 @@ public partial class GameScene : SceneBase
             
                 string[] timeArr = CommonTemplate.Tem("ChallengeStageRewardTimes").Para.Split(',');
                 string[] magnification = CommonTemplate.Tem("ChallengeStageReward").Para.Split(',');
-                timeCarry = float.Parse(timeArr[1], CultureInfo.InvariantCulture);
-                timeCarry1 = float.Parse(magnification[1], CultureInfo.InvariantCulture);
-                magnification2 = float.Parse(magnification[0], CultureInfo.InvariantCulture);
+                lossRate = float.Parse(timeArr[1], CultureInfo.InvariantCulture);
+                goldFactor = float.Parse(magnification[1], CultureInfo.InvariantCulture);
+                crystalFactor = float.Parse(magnification[0], CultureInfo.InvariantCulture);
                 ccButtonRevive.gameObject.SetActive(false);
                 ccChallengeProgress.SetActive(true);
                 ccChallengeGameLose.SetActive(true);
@@ -304,11 +304,11 @@ public partial class GameScene : SceneBase
                 ccWatchAdRewardGold.SetActive(false);
                 // The challenge loss gem payout is the fail amount times the loss rate times the
                 // gem factor, truncated to int.
-                goldAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().GemReward) * timeCarry * magnification2);
-                silverAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().CoinReward) * timeCarry * timeCarry1);
+                crystalAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().GemReward) * lossRate * crystalFactor);
+                goldAdd = (int)(GameManager.Instance.GetFailAddRes(PlayerData.Instance.GetMapTemplate().CoinReward) * lossRate * goldFactor);
 
                 int level = PlayerData.Instance.GetLevel();
-                int levelcopy = PlayerData.Instance.GetLevelNum();
+                int levelNum = PlayerData.Instance.GetLevelNum();
                 // On a challenge loss the player still moves on. Past the last map, the level
                 // wraps to that map's JumpMapKey, while the level number keeps counting up.
                 if(level>= MapTemplate.Dic().Count-1)
@@ -321,11 +321,11 @@ public partial class GameScene : SceneBase
                     level = level+1;
                    
                 }
-                      levelcopy = levelcopy+1;
+                      levelNum = levelNum+1;
 
 
                    PlayerData.Instance.SetLevel(level);
-                   PlayerData.Instance.SetLevelNum(levelcopy);
+                   PlayerData.Instance.SetLevelNum(levelNum);
 
 
                    
@@ -338,8 +338,8 @@ public partial class GameScene : SceneBase
                 ccGameLoseImageText.SetActive(true);
             }
             
-            GameManager.Instance.GetGoldTotal+=silverAdd;
-            GameManager.Instance.GetCrystalTotal += goldAdd;
+            GameManager.Instance.GetGoldTotal+=goldAdd;
+            GameManager.Instance.GetCrystalTotal += crystalAdd;
             ccGoldRewardNum_Text.text = "" + GameManager.Instance.GetGoldTotal;
             ccCrystalRewardNum_Text.text = "" + GameManager.Instance.GetCrystalTotal;
             if (StartChallenge)
